@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using YS.Core;
-using YS.Core.Utility;
 using YS.Core.WinForm;
 using YS.Core.WinForm.UI.DevExpress18;
 
@@ -81,7 +80,7 @@ namespace TalnoLio.UI.GalvoNo
 			{
 				// Lines can be added only while creating or editing; in any other mode the click
 				// does nothing.
-				if (_pWorkMode != WorkMode.신규 && _pWorkMode != WorkMode.수정) return;
+				if (_pWorkMode != WorkMode.Insert && _pWorkMode != WorkMode.Update) return;
 
 				this.DetailListAdd(false);
 			}
@@ -95,7 +94,7 @@ namespace TalnoLio.UI.GalvoNo
 		{
 			try
 			{
-				if (_pWorkMode != WorkMode.신규 && _pWorkMode != WorkMode.수정) return;
+				if (_pWorkMode != WorkMode.Insert && _pWorkMode != WorkMode.Update) return;
 
 				DataRow dr = _gvcDetailList.GetFocusedDataRow();
 				// With no focused row there is nothing to remove.

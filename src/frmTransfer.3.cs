@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
-using YS.Core.WinForm.UI.Logic;
 
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;

@@ -34,7 +34,7 @@ namespace TalnoLio.UI.GalvoNo
             _xic전표상태.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("임시", (int)NimsStatus.Temporary, -1));
             _xic전표상태.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("실패", (int)NimsStatus.Failure, -1));
             _xic전표상태.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("성공", (int)NimsStatus.Success, -1));
-            _xic전표상태.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("변경", (int)NimsStatus.Transfer, -1));
+            _xic전표상태.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("변경", (int)NimsStatus.Modify, -1));
             // Every new form starts as Temporary. That value is read back by the status switch in
             // SetWorkMode.
             _xic전표상태.EditValue = (int)NimsStatus.Temporary;
@@ -97,7 +97,7 @@ namespace TalnoLio.UI.GalvoNo
 
                 switch (pWorkMode)
                 {
-                    case WorkMode.ViewMode: // 조회모드
+                    case WorkMode.View: // 조회모드
                         _gccMasterList.Enabled = true;
 
                         // View mode closes the detail grid and its copy, add and remove buttons
@@ -155,7 +155,7 @@ namespace TalnoLio.UI.GalvoNo
                                 _sbcDelete.Text = "취소보고";
                                 _sbc보고완료.Text = "보고전송";
                                 break;
-                            case NimsStatus.Transfer:
+                            case NimsStatus.Modify:
                                 _sbcUpdate.Enabled = false;
                                 _sbcDelete.Enabled = false;
                                 _sbcSave.Enabled = false;
@@ -197,7 +197,7 @@ namespace TalnoLio.UI.GalvoNo
                     // Initialize mode disables every button, including close, so the form cannot
                     // be acted on or closed while it is being set up. It does not change any
                     // field's read-only state; fields keep whatever the previous mode left.
-                    case WorkMode.InitializeMode: // 초기화모드
+                    case WorkMode.Search: // 초기화모드
                         _sbcInsert.Enabled = false;
                         _sbcUpdate.Enabled = false;
                         _sbcDelete.Enabled = false;
@@ -208,7 +208,7 @@ namespace TalnoLio.UI.GalvoNo
 
                         _sbc일괄적용.Enabled = false;
                         break;
-                    case WorkMode.InsertMode: // 입력모드
+                    case WorkMode.Insert: // 입력모드
                         // The master list is disabled while editing so the selected report cannot
                         // change under unsaved edits. Only view mode turns it back on.
                         _gccMasterList.Enabled = false;
@@ -334,7 +334,7 @@ namespace TalnoLio.UI.GalvoNo
                     // Update mode applies the same field and button states as insert mode,
                     // including the report-type and status branches. A change to one mode needs
                     // the same change in the other.
-                    case WorkMode.UpdateMode: // 수정모드
+                    case WorkMode.Update: // 수정모드
                         _gccMasterList.Enabled = false;
 
                         _xtt전표구분.UseReadOnly = true;

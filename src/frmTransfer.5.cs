@@ -27,7 +27,7 @@ namespace TalnoLio.UI.GalvoNo
 		{
             // Validation runs only for new and edit modes; in any other mode the method returns
             // true without checking anything.
-            if (_pWorkMode == WorkMode.신규 || _pWorkMode == WorkMode.수정) {
+            if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update) {
                 if (String.IsNullOrEmpty(MainForm.LoginEntity.UID)) {
                     DevExpressManager.ShowInformationMessage("마약류통합관리 인증Key 가 없습니다.\n\n약국정보에서 해당 정보를 확인하시기 바랍니다.");
                     return false;

@@ -54,7 +54,7 @@ namespace TalnoLio.UI.GalvoNo
                 {
                     switch (_pWorkMode)
                     {
-                        case WorkMode.Add:
+                        case WorkMode.Insert:
                             {
                                 //Master Entity  Get(Input Form)
                                 NimsMasterEntity _tempMasterEntity = GetEntityFromMasterInputControl();
@@ -114,7 +114,7 @@ namespace TalnoLio.UI.GalvoNo
                                 break;
                             }
 
-                        case WorkMode.Modify:
+                        case WorkMode.Update:
                             {
                                 //Master Entity  Get(Input Form)
                                 NimsMasterEntity _tempMasterEntity = GetEntityFromMasterInputControl();
@@ -230,7 +230,7 @@ namespace TalnoLio.UI.GalvoNo
             // editors.
             if (pKeys == Keys.F2)                //제품코드 자동완성
             {
-                if (_pWorkMode == WorkMode.Add || _pWorkMode == WorkMode.Modify)    //입력 상태일때 
+                if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)    //입력 상태일때 
                 {
                     if (_xicRPT_TY_CD.EditValue.ToString() != "1")
                     {
@@ -250,7 +250,7 @@ namespace TalnoLio.UI.GalvoNo
             }
             else if (pKeys == Keys.F3)                //저장소 자동완성
             {
-                if (_pWorkMode == WorkMode.Add || _pWorkMode == WorkMode.Modify)    //입력 상태일때 
+                if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)    //입력 상태일때 
                 {
                     if (_xicRPT_TY_CD.EditValue.ToString() != "1")
                     {
@@ -263,7 +263,7 @@ namespace TalnoLio.UI.GalvoNo
             }
             else if (pKeys == Keys.F4)                //재고 자동완성
             {
-                if (_pWorkMode == WorkMode.Add || _pWorkMode == WorkMode.Modify)    //입력 상태일때 
+                if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)    //입력 상태일때 
                 {
                     if (_xicRPT_TY_CD.EditValue.ToString() != "1")
                     {
@@ -276,7 +276,7 @@ namespace TalnoLio.UI.GalvoNo
             }
             else if (pKeys == Keys.F5)                //일련번호 자동완성
             {
-                if (_pWorkMode == WorkMode.Add || _pWorkMode == WorkMode.Modify)    //입력 상태일때 
+                if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)    //입력 상태일때 
                 {
                     if (_xicRPT_TY_CD.EditValue.ToString() != "1")
                     {
@@ -613,7 +613,7 @@ namespace TalnoLio.UI.GalvoNo
         /// </summary>
         private void _xbeOPP_BSSH_NM_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (_pWorkMode == WorkMode.Add || _pWorkMode == WorkMode.Modify)            //입력 상태일때 
+            if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)            //입력 상태일때 
             {
                 string text = _xbeOPP_BSSH_NM.Text;
                 frmBsshinfo frmBsshinfo = new frmBsshinfo(MainForm.LoginEntity.TestMode, MainForm.LoginEntity.UID, text);
@@ -688,12 +688,15 @@ namespace TalnoLio.UI.GalvoNo
         {
             if(e.KeyCode ==  Keys.Return && _xbe제품명.Text != "")
             {
-                ProductinfoList(_xbe제품명.Text, false,false);
+                if ((_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update) && _xicRPT_TY_CD.EditValue.ToString() != "1")
+                {
+                    ProductinfoList(_xbe제품명.Text, false,false);
+                }
             }
         }
         private void _xbe제품명_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (_pWorkMode == WorkMode.Add || _pWorkMode == WorkMode.Modify)     //입력 상태일때 
+            if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)     //입력 상태일때 
             {
                 if (_xicRPT_TY_CD.EditValue.ToString() != "1")
                 {
@@ -767,11 +770,9 @@ namespace TalnoLio.UI.GalvoNo
             {
                 bool bFlage = false;
                 DataRow dr = null;
-                if (_dtDetail == null || _dtDetail.Rows.Count == 0)
+                if (_dtDetail != null && _dtDetail.Rows.Count == 0)
                 {
                     bFlage = true;
-                    // This branch also runs when _dtDetail is null, and then NewRow is called on
-                    // null.
                     dr = _dtDetail.NewRow();
                 }
                 else

@@ -109,7 +109,7 @@ namespace TalnoLio.UI.GalvoNo
 
                 // With no detail rows a new row is built and appended only after all columns are
                 // set; otherwise the focused row is overwritten in place.
-                if (_dtDetail == null || _dtDetail.Rows.Count == 0)
+                if (_dtDetail != null && _dtDetail.Rows.Count == 0)
                 {
                     bNew = true;
                     dr = _dtDetail.NewRow();
@@ -127,7 +127,8 @@ namespace TalnoLio.UI.GalvoNo
                 dr["PRD_MIN_DISTB_UNIT"] = pStockinfoEntity.PRD_MIN_DISTB_UNIT;
                 dr["PRD_TOT_PCE_QY"] = pStockinfoEntity.PRD_TOT_PCE_QY;
                 dr["PRD_PCE_UNIT"] = pStockinfoEntity.PRD_PCE_UNIT;
-                dr["중점일반"] = pStockinfoEntity.PRTM_SE_CD;
+                // PRTM_SE_CD 1-중점 / 2-일반: the lines keep the name, as the product pick does
+                dr["중점일반"] = pStockinfoEntity.PRTM_SE_CD == "1" ? "중점관리대상" : "일반";
 
                 _xtt제품유통단위.Text = "1" + pStockinfoEntity.PRD_MIN_DISTB_UNIT;
                 _xtt제품낱개단위.Text = pStockinfoEntity.PRD_TOT_PCE_QY.ToString() + pStockinfoEntity.PRD_PCE_UNIT;
@@ -170,14 +171,17 @@ namespace TalnoLio.UI.GalvoNo
             // filled field just moves on.
             if (e.KeyCode == Keys.Return && _xbe제조번호.Text == "")
             {
-                SeqinfoList(_xtt제품코드.Text, 1, false, false);
+                if ((_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update) && _xicRPT_TY_CD.EditValue.ToString() != "1")
+                {
+                    SeqinfoList(_xtt제품코드.Text, 1, false, false);
+                }
             }
         }
         private void _xbe제조번호_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             // The pickers open only in create or modify mode, keeping saved or reported slips read
             // only.
-            if (_pWorkMode == WorkMode.CreateData || _pWorkMode == WorkMode.ModifyData)
+            if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)
             {
                 if (_xicRPT_TY_CD.EditValue.ToString() != "1")
                 {
@@ -190,7 +194,7 @@ namespace TalnoLio.UI.GalvoNo
         #region  일련번호(-)
         private void _xbe일련번호_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (_pWorkMode == WorkMode.CreateData || _pWorkMode == WorkMode.ModifyData)
+            if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)
             {
                 if (_xicRPT_TY_CD.EditValue.ToString() != "1")
                 {
@@ -288,7 +292,7 @@ namespace TalnoLio.UI.GalvoNo
         #region  보고대상약사(-)
         private void _becRPTR_NM_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (_pWorkMode == WorkMode.CreateData || _pWorkMode == WorkMode.ModifyData)
+            if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)
             {
                 frmPharmacistinfo frm = new frmPharmacistinfo();
                 frm.SelectDataRowEvent += new frmPharmacistinfo.SelectEventHandler(pfrmPharmacistinfo_SelectDataRowEvent_RPTR_NM);
@@ -313,7 +317,7 @@ namespace TalnoLio.UI.GalvoNo
         #region  양도대상약사(-)
         private void _becCHRG_NM_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (_pWorkMode == WorkMode.CreateData || _pWorkMode == WorkMode.ModifyData)
+            if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)
             {
                 frmPharmacistinfo frm = new frmPharmacistinfo();
                 frm.SelectDataRowEvent += new frmPharmacistinfo.SelectEventHandler(pfrmPharmacistinfo_SelectDataRowEvent_CHRG_NM);
@@ -437,7 +441,7 @@ namespace TalnoLio.UI.GalvoNo
                 // in the same second would share a name. Example: "A1" + "3" + "20240105093000" +
                 // "_" + "0123" + ".xml".
                 string sReportNo = MainForm.LoginEntity.BSSH_CD + _xttRPT_SE_CD.Text + dtTime.ToString("yyyyMMddHHmmss") + "_" + _xtt전표코드.Text.YSGetRightString(4) + ".xml";
-                sFileName = @"C:\Nims\Report\" + sReportNo;
+                sFileName = ConfigManager.ReportFolder + sReportNo;
 
                 if (sFileName != "")
                 {

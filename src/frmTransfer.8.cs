@@ -14,14 +14,11 @@ namespace TalnoLio.UI.GalvoNo
     using System.Data;
     using System.Windows.Forms;
     using YS.Core;
-    using YS.Core.Interface;
     using YS.Core.WinForm.UI.DevExpress18;
     using YS.Core.WinForm.UI.DevExpress18.BaseControl;
 
     public partial class frmTransfer : XForm
     {
-        private YS.Core.WinForm.UI.DevExpress18.BaseControl.XImageComboBox _xic전표상태;
-
         private void _xic저장소_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
@@ -82,7 +79,7 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                if (_pWorkMode != WorkMode.Modify && _pWorkMode != WorkMode.Add)
+                if (_pWorkMode != WorkMode.Update && _pWorkMode != WorkMode.Insert)
                 {
                     return;
                 }
@@ -124,7 +121,6 @@ namespace TalnoLio.UI.GalvoNo
 
         #region 자동 생성
 
-        private System.Data.DataTable _dtDetail;
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -134,12 +130,6 @@ namespace TalnoLio.UI.GalvoNo
             base.Dispose(disposing);
         }
 
-        private System.ComponentModel.IContainer components;
-        private DevExpress.XtraGrid.Views.Grid.GridView _gvcDetailList;
-        private DevExpress.XtraLayout.LayoutControlGroup _lcg히든;
-        private YS.Core.WinForm.UI.DevExpress18.BaseControl.XButtonEdit _xbe제품명;
-        private YS.Core.WinForm.UI.DevExpress18.BaseControl.XButtonEdit _xbe제조번호;
-        private YS.Core.WinForm.UI.DevExpress18.BaseControl.XDouble _xdt유통단위양도수량;
 
 
         #endregion

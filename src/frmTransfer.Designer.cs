@@ -492,7 +492,7 @@ namespace TalnoLio.UI.GalvoNo
             _xdt낱개단위양도수량.StyleController = _lccMain;
             _xdt낱개단위양도수량.TabIndex = 58;
             _xdt낱개단위양도수량.UseEnterFocus = false;
-            _xdt낱개단위양도수량.UseMaskType = 1;
+            _xdt낱개단위양도수량.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XDirectEdit.MaskType.RegEx;
             _xdt낱개단위양도수량.UseReadOnly = false;
             _xdt낱개단위양도수량.Value = 0D;
             _xdt낱개단위양도수량.KeyDown += new KeyEventHandler(_xdt낱개단위양도수량_KeyDown);
@@ -525,7 +525,7 @@ namespace TalnoLio.UI.GalvoNo
             _xdt유통단위양도수량.StyleController = _lccMain;
             _xdt유통단위양도수량.TabIndex = 57;
             _xdt유통단위양도수량.UseEnterFocus = true;
-            _xdt유통단위양도수량.UseMaskType = 1;
+            _xdt유통단위양도수량.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XDirectEdit.MaskType.RegEx;
             _xdt유통단위양도수량.UseReadOnly = false;
             _xdt유통단위양도수량.Value = 0D;
             _xdt유통단위양도수량.Leave += new EventHandler(_xxx양도정보_Leave);
@@ -604,7 +604,7 @@ namespace TalnoLio.UI.GalvoNo
             _xdt유효기한.EditValue = null;
             _xdt유효기한.Location = new Point(589, 263);
             _xdt유효기한.Margin = new System.Windows.Forms.Padding(0);
-            _xdt유효기한.MaskType = 1;
+            _xdt유효기한.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             _xdt유효기한.Name = "_xdt유효기한";
             _xdt유효기한.Properties.Appearance.Options.UseTextOptions = true;
             _xdt유효기한.Properties.AppearanceDisabled.BackColor = Color.FromArgb(224, 224, 224);
@@ -773,7 +773,7 @@ namespace TalnoLio.UI.GalvoNo
             _xit전표연동.StyleController = _lccMain;
             _xit전표연동.TabIndex = 46;
             _xit전표연동.UseEnterFocus = false;
-            _xit전표연동.UseMaskType = 2;
+            _xit전표연동.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XDirectEdit.MaskType.Numeric;
             _xit전표연동.UseReadOnly = true;
             _xit전표연동.Value = 0;
             // 
@@ -919,7 +919,7 @@ namespace TalnoLio.UI.GalvoNo
             _dteFILE_CREAT_DT.EditValue = null;
             _dteFILE_CREAT_DT.Location = new Point(589, 821);
             _dteFILE_CREAT_DT.Margin = new System.Windows.Forms.Padding(0);
-            _dteFILE_CREAT_DT.MaskType = 2;
+            _dteFILE_CREAT_DT.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
             _dteFILE_CREAT_DT.Name = "_dteFILE_CREAT_DT";
             _dteFILE_CREAT_DT.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             _dteFILE_CREAT_DT.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] { new EditorButton() });
@@ -1014,7 +1014,7 @@ namespace TalnoLio.UI.GalvoNo
             _xitRND_DTL_RPT_CNT.StyleController = _lccMain;
             _xitRND_DTL_RPT_CNT.TabIndex = 24;
             _xitRND_DTL_RPT_CNT.UseEnterFocus = false;
-            _xitRND_DTL_RPT_CNT.UseMaskType = 2;
+            _xitRND_DTL_RPT_CNT.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XDirectEdit.MaskType.Numeric;
             _xitRND_DTL_RPT_CNT.UseReadOnly = true;
             _xitRND_DTL_RPT_CNT.Value = 0;
             // 
@@ -1122,7 +1122,7 @@ namespace TalnoLio.UI.GalvoNo
             _dteHDR_DE.EditValue = null;
             _dteHDR_DE.Location = new Point(341, 55);
             _dteHDR_DE.Margin = new System.Windows.Forms.Padding(0);
-            _dteHDR_DE.MaskType = 1;
+            _dteHDR_DE.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             _dteHDR_DE.Name = "_dteHDR_DE";
             _dteHDR_DE.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             _dteHDR_DE.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] { new EditorButton() });
@@ -1143,7 +1143,7 @@ namespace TalnoLio.UI.GalvoNo
             _dteNow.EditValue = null;
             _dteNow.Location = new Point(93, 55);
             _dteNow.Margin = new System.Windows.Forms.Padding(0);
-            _dteNow.MaskType = 1;
+            _dteNow.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             _dteNow.Name = "_dteNow";
             _dteNow.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             _dteNow.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] { new EditorButton() });

@@ -196,7 +196,7 @@ namespace TalnoLio.UI.GalvoNo
             this.Load += Form_Load;
 
             // Mode
-            _pWorkMode = WorkMode.I;
+            _pWorkMode = WorkMode.Insert;
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace TalnoLio.UI.GalvoNo
             _p전표코드 = p전표코드;
             _p전표일련 = p전표일련;
 
-            _pWorkMode = WorkMode.S;
+            _pWorkMode = WorkMode.Search;
             // The window title shows the report key as group, code and serial joined with no
             // separator.
             this.Text = "양도보고 - " + p전표구분 + p전표코드 + p전표일련;
@@ -281,11 +281,11 @@ namespace TalnoLio.UI.GalvoNo
 
                 // The first action depends on the constructor used: insert starts a new report and
                 // search loads the given one.
-                if (_pWorkMode == WorkMode.I)
+                if (_pWorkMode == WorkMode.Insert)
                 {
                     Form_InsertButtonClicked(null, null);
                 }
-                else if (_pWorkMode == WorkMode.S)
+                else if (_pWorkMode == WorkMode.Search)
                 {
                     Form_SearchButtonClicked(null, null);
                 }
@@ -317,7 +317,7 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                SetWorkMode(WorkMode.I);
+                SetWorkMode(WorkMode.Insert);
 
                 STORGE_NM_Fill();
                 // One timestamp feeds the on-screen date, HDR_DE and FILE_CREAT_DT, so all three
@@ -432,7 +432,7 @@ namespace TalnoLio.UI.GalvoNo
 
                 // A report in status SL cannot be edited in place. It is turned into a new report
                 // with type "2" and status 0, and the screen switches to insert mode.
-                if (nNims상태 == NimsStatus.SL)
+                if (nNims상태 == NimsStatus.Success)
                 {
                     this._xicRPT_TY_CD.EditValue = "2"; /*일부취소*/
                     // Status is set back to 0, the value a freshly entered report starts with in
@@ -454,9 +454,9 @@ namespace TalnoLio.UI.GalvoNo
                         }
                     }
 
-                    SetWorkMode(WorkMode.I);
+                    SetWorkMode(WorkMode.Insert);
                 }
-                else if (nNims상태 != NimsStatus.CNCLT)
+                else if (nNims상태 != NimsStatus.Modify)
                 {
                     // Reporter and contact fields left blank are filled from the logged-in user.
                     // Values already on the report are kept.
@@ -486,7 +486,7 @@ namespace TalnoLio.UI.GalvoNo
                     }
 
 
-                    SetWorkMode(WorkMode.Edit);
+                    SetWorkMode(WorkMode.Update);
                 }
 
                 this._xbeOPP_BSSH_NM.Focus();
@@ -506,7 +506,7 @@ namespace TalnoLio.UI.GalvoNo
                 // Deleting a report in status SL does not remove it. It prepares a new report with
                 // type "1" and status 0 that carries the removed lines, and the user then saves
                 // it.
-                if (nNims상태 == NimsStatus.SL)
+                if (nNims상태 == NimsStatus.Success)
                 {
                     if (this._gvcMasterList.GetFocusedDataRow() == null)
                     {
@@ -547,11 +547,11 @@ namespace TalnoLio.UI.GalvoNo
 
                     }
 
-                    SetWorkMode(WorkMode.I);
+                    SetWorkMode(WorkMode.Insert);
 
                     this._xttRMK.Focus();
                 }
-                else if (nNims상태 != NimsStatus.CNCLT) 
+                else if (nNims상태 != NimsStatus.Modify) 
                 {
                     DataRow pDataRow = this._gvcMasterList.GetFocusedDataRow();
                     int iRowIndex = this._gvcMasterList.FocusedRowHandle;
@@ -619,7 +619,7 @@ namespace TalnoLio.UI.GalvoNo
             {
                 // Cancelling a new report closes the form, because no saved report exists to go
                 // back to.
-                if (this._pWorkMode == WorkMode.I)
+                if (this._pWorkMode == WorkMode.Insert)
                 {
                     this.Form_CloseButtonClicked(null, null);
                 }
@@ -631,7 +631,7 @@ namespace TalnoLio.UI.GalvoNo
                         // from the focused row.
                         _dtDetail.RejectChanges();
                     }
-                    SetWorkMode(WorkMode.Selected);
+                    SetWorkMode(WorkMode.View);
                     UpdateFocusedMasterRow(this._gvcMasterList.FocusedRowHandle);
                 }
             }
@@ -654,12 +654,12 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                SetWorkMode(WorkMode.S);
+                SetWorkMode(WorkMode.Search);
 
                 // Check input data
                 if (!CheckInputData())
                 {
-                    SetWorkMode(WorkMode.Selected);
+                    SetWorkMode(WorkMode.View);
                     return;
                 }
 
@@ -736,7 +736,7 @@ namespace TalnoLio.UI.GalvoNo
 
                 // Restore visual component
                 DevExpressManager.EnableControl(this, true, this._pccCanvas);
-                SetWorkMode(WorkMode.Selected);
+                SetWorkMode(WorkMode.View);
                 DevExpressManager.SetCursor(this, Cursors.Default);
 
                 DevExpressManager.FocusControl(this._gccMasterList);

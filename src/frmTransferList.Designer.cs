@@ -12,9 +12,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
-using TalnoLio.Common;
 using TalnoLio.Core;
-using TalnoLio.Environment;
 using TalnoLio.Entity.GalvoNo;
 using TalnoLio.Business.GalvoNo;
 
@@ -62,13 +60,13 @@ namespace TalnoLio.UI.GalvoNo
 		{
 			try 
 			{
-				if (_pWorkMode == WorkMode.SEARCH) 
+				if (_pWorkMode == WorkMode.Search) 
 				{ 
 					DevExpressManager.ShowInformationMessage("조회 작업중 입니다."); 
 					pFormClosingEventArgs.Cancel = true; 
 					return; 
 				} 
-				else if (_pWorkMode == WorkMode.ADD)
+				else if (_pWorkMode == WorkMode.Insert)
 				{
 					if (DevExpressManager.ShowQuestionMessage("추가 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
 					{
@@ -76,7 +74,7 @@ namespace TalnoLio.UI.GalvoNo
 						return; 
 					}						
 				}
-				else if (_pWorkMode == WorkMode.UPDATE) 
+				else if (_pWorkMode == WorkMode.Update) 
 				{ 
 					if (DevExpressManager.ShowQuestionMessage("수정 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
 					{
@@ -216,9 +214,9 @@ namespace TalnoLio.UI.GalvoNo
 		{
 			try 
 			{
-					SetWorkMode(WorkMode.SEARCH);
+					SetWorkMode(WorkMode.Search);
 					
-					if (CheckInputData() == false) { SetWorkMode(WorkMode.NONE); return; }
+					if (CheckInputData() == false) { SetWorkMode(WorkMode.None); return; }
 					
 					_pListCondition.날짜구분 = (_cec취급일자.Checked) ? 1 : 0;
 					_pListCondition.보고구분 = "TNT"; //양도보고
@@ -277,7 +275,7 @@ namespace TalnoLio.UI.GalvoNo
 
 				DevExpressManager.EnableControl(this, true, _pccCanvas);
 				
-				SetWorkMode(WorkMode.NONE);
+				SetWorkMode(WorkMode.None);
 				
 				DevExpressManager.SetCursor(this, Cursors.Default);
 				DevExpressManager.FocusControl(_gccMasterList);
@@ -500,7 +498,7 @@ namespace TalnoLio.UI.GalvoNo
 		/// <summary>
 		/// 현재 Form 의 상태 설정 ( 해당 Form 의 컨트롤 활성/비활성 제어 )
 		/// </summary>
-		/// <param name="pWorkMode">Form 의 상태 열거자( WorkMode.NONE / WorkMode.SEARCH / WorkMode.ADD / WorkMode.UPDATE )</param>
+		/// <param name="pWorkMode">Form 의 상태 열거자( WorkMode.None / WorkMode.Search / WorkMode.Insert / WorkMode.Update )</param>
 		private void SetWorkMode(WorkMode pWorkMode)
 		{
 			if (this.InvokeRequired) // Another Thread
@@ -514,7 +512,7 @@ namespace TalnoLio.UI.GalvoNo
 			
 			switch (pWorkMode)
 			{
-				case WorkMode.NONE:
+				case WorkMode.None:
 				{
 					// Control Enable Setting
 					_gccMasterList.Enabled					= true;
@@ -527,7 +525,7 @@ namespace TalnoLio.UI.GalvoNo
 					
 					break;
 				}
-				case WorkMode.SEARCH:
+				case WorkMode.Search:
 				{
 					// Control Disable Setting
 					_sbcSearch.Enabled						= false;
@@ -536,7 +534,7 @@ namespace TalnoLio.UI.GalvoNo
 					_sbcClose.Enabled						= false;
 					break;
 				}
-				case WorkMode.ADD:
+				case WorkMode.Insert:
 				{
 					break;
 				}
@@ -919,7 +917,7 @@ namespace TalnoLio.UI.GalvoNo
 			this._dte종료일자.EditValue = null;
 			this._dte종료일자.Location = new System.Drawing.Point(361, 3);
 			this._dte종료일자.Margin = new System.Windows.Forms.Padding(0);
-			this._dte종료일자.MaskType = 1;
+			this._dte종료일자.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
 			this._dte종료일자.Name = "_dte종료일자";
 			this._dte종료일자.Properties.Appearance.Options.UseTextOptions = true;
 			this._dte종료일자.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
@@ -949,7 +947,7 @@ namespace TalnoLio.UI.GalvoNo
 			this._dte시작일자.EditValue = null;
 			this._dte시작일자.Location = new System.Drawing.Point(214, 3);
 			this._dte시작일자.Margin = new System.Windows.Forms.Padding(0);
-			this._dte시작일자.MaskType = 1;
+			this._dte시작일자.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
 			this._dte시작일자.Name = "_dte시작일자";
 			this._dte시작일자.Properties.Appearance.Options.UseTextOptions = true;
 			this._dte시작일자.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
