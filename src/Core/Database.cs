@@ -2,12 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
+using System.IO;
 using System.Linq;
 
 namespace TalnoLio.Core
 {
     /// <summary>
-    /// 로컬 SQLite 데이터베이스 (ConfigManager.DatabasePath). 처음 열 때 스키마 (Schema) 가 없으면 만든다.
+    /// 로컬 SQLite 데이터베이스 (ConfigManager.DatabasePath). 새 파일이거나 이 실행에서 처음 열 때 스키마 (Schema, 없는 테이블만) 를 만든다.
     /// 값은 모두 매개변수로 넘긴다.
     /// </summary>
     public static class Database
@@ -54,15 +55,16 @@ CREATE TABLE IF NOT EXISTS BPUseProduct (상품코드 TEXT, 표준코드 TEXT, �
 CREATE TABLE IF NOT EXISTS BPStock (상품코드 TEXT, 현재고 NUMERIC);
 ";
 
-        /// <summary>데이터베이스 연결을 연다 (이 경로를 처음 열 때 스키마를 만든다)</summary>
+        /// <summary>데이터베이스 연결을 연다 (새 파일이거나 이 경로를 처음 열 때 스키마를 만든다)</summary>
         public static SQLiteConnection Open()
         {
             string sPath = ConfigManager.DatabasePath;
+            bool bNew = !File.Exists(sPath) || new FileInfo(sPath).Length == 0;
             var conn = new SQLiteConnection(new SQLiteConnectionStringBuilder { DataSource = sPath }.ConnectionString);
             conn.Open();
             lock (_ready)
             {
-                if (!_ready.Contains(sPath))
+                if (bNew || !_ready.Contains(sPath))
                 {
                     Execute(conn, null, Schema);
                     _ready.Add(sPath);

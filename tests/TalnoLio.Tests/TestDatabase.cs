@@ -10,11 +10,13 @@ namespace TalnoLio.Tests
 {
     /// <summary>
     /// Points ConfigManager.DatabasePath at a new temporary file (the schema is created on first open);
-    /// Dispose deletes the file and the settings file beside it.
+    /// Dispose deletes the file and the settings file beside it and restores the previous path.
     /// </summary>
     public sealed class TestDatabase : IDisposable
     {
         public string FilePath { get; } = Path.Combine(Path.GetTempPath(), "GalvoNo-" + Guid.NewGuid().ToString("N") + ".db");
+
+        private readonly string _previous = ConfigManager.DatabasePath;
 
         public TestDatabase()
         {
@@ -27,6 +29,7 @@ namespace TalnoLio.Tests
             {
                 if (File.Exists(file)) File.Delete(file);
             }
+            ConfigManager.DatabasePath = _previous;
         }
     }
 }
