@@ -8,15 +8,20 @@ using System.Xml.Linq;
 using Newtonsoft.Json;
 using TalnoLio.Business.GalvoNo;
 using TalnoLio.Core;
+using Xunit;
 
 namespace TalnoLio.Tests
 {
     /// <summary>
     /// The NIMS stand-in (stubs/NimsServer) started on a free loopback port, with its own empty folder of received reports,
-    /// and TalnoLio.Core.NimsClient pointed at it (both TestModes). Use as IClassFixture&lt;NimsFixture&gt;.
+    /// and TalnoLio.Core.NimsClient pointed at it (both TestModes). Use as IClassFixture&lt;NimsFixture&gt; on a class marked
+    /// [Collection("NIMS")]: the address is static, so classes that call NIMS run one after another, each with its own server.
     /// Sample data (stubs/NimsServer/Data): pharmacy UID TESTUID0001 / BSSH_CD H00000001 (places 1001, 1002),
     /// wholesaler WHOLESALE01 / W00000001 (places 2001, 2002).
     /// </summary>
+    [CollectionDefinition("NIMS")]
+    public class NimsCollection { }
+
     public class NimsFixture : IDisposable
     {
         public const string UID = "TESTUID0001", BSSH_CD = "H00000001";

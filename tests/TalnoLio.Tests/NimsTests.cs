@@ -8,6 +8,7 @@ using Xunit;
 namespace TalnoLio.Tests
 {
     /// <summary>The NIMS client classes against the stand-in: searches, uploads, what is computed from the uploads.</summary>
+    [Collection("NIMS")]
     public class NimsTests : IClassFixture<NimsFixture>
     {
         private const string UID = NimsFixture.UID, BSSH = NimsFixture.BSSH_CD;
