@@ -1,4 +1,6 @@
-// Stand-in for the maker's YS.Core framework: XForm, the base of every screen, and XMainForm, the main window.
+// Stand-in for the maker's YS.Core framework: XForm (base of every screen), XFormDialog (popups) and XMainForm (main window).
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -17,15 +19,63 @@ namespace YS.Core.WinForm.UI.DevExpress18
         }
     }
 
+    /// <summary>업무 화면의 바탕: 작업모드, 캔버스(_pccCanvas), 아래쪽 진행 표시줄</summary>
     public class XForm : XtraForm
     {
+        public delegate void SetWorkModeDelegate(WorkMode pWorkMode);
+        public delegate void UpdateFocusedRowDelegate(int nRowHandle);
+        public delegate void SimpleDelegate();
+
         public WorkMode _pWorkMode = WorkMode.None;
+        protected PanelControl _pccCanvas;
+        readonly Panel _progressPanel = new Panel { Dock = DockStyle.Bottom, Height = 24, Visible = false };
+        readonly ProgressBar _progressBar = new ProgressBar { Dock = DockStyle.Right, Width = 240, Minimum = 0, Maximum = 100 };
+        readonly Label _progressLabel = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft };
+
+        public XForm()
+        {
+            _pccCanvas = new PanelControl { Dock = DockStyle.Fill, Name = "_pccCanvas" };
+            _progressPanel.Controls.Add(_progressLabel);
+            _progressPanel.Controls.Add(_progressBar);
+            Controls.Add(_pccCanvas);
+            Controls.Add(_progressPanel);
+        }
 
         public XMainForm MainForm => (MdiParent as XMainForm) ?? XMainForm.Current;
+
+        void OnUi(Action a)
+        {
+            if (InvokeRequired && IsHandleCreated) Invoke(a); else a();
+        }
+
+        public void ShowProgressBar() => OnUi(() => { _progressBar.Value = 0; _progressLabel.Text = ""; _progressPanel.Visible = true; _progressPanel.BringToFront(); });
+
+        /// <summary>진행 표시줄에 글과 백분율(0~100)을 보인다</summary>
+        public void SetProgressBar(string pCaption, int nPercent) => OnUi(() =>
+        {
+            _progressLabel.Text = pCaption;
+            _progressBar.Value = Math.Max(0, Math.Min(100, nPercent));
+            _progressPanel.Update();
+        });
+
+        public void HideProgressBar() => OnUi(() => _progressPanel.Visible = false);
     }
 
-    public class XFormDialog : XtraForm
+    /// <summary>팝업 화면의 바탕. TestShown 이 있으면 보인 뒤 한 번 부른다 (시험 전용).</summary>
+    public class XFormDialog : XForm
     {
-        public XMainForm MainForm => XMainForm.Current;
+        public static Action<XFormDialog> TestShown;
+
+        public XFormDialog()
+        {
+            StartPosition = FormStartPosition.CenterParent;
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            var hook = TestShown;
+            if (hook != null) BeginInvoke(new Action(() => hook(this)));
+        }
     }
 }
