@@ -54,8 +54,18 @@ namespace DevExpress.XtraEditors
         {
             if (Syncing) return;
             Syncing = true;
+            object old = _value;
             try { SetValue(ReadInner()); } finally { Syncing = false; }
+            if (!Equals(old, _value)) WriteBindings();
             OnTextChanged(EventArgs.Empty);
+        }
+
+        /// <summary>사용자가 바꾼 값은 바로 EditValue 바인딩의 자료에 쓴다</summary>
+        void WriteBindings()
+        {
+            foreach (Binding b in DataBindings)
+                if (b.PropertyName == nameof(EditValue) && b.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                    try { b.WriteValue(); } catch (Exception) { }
         }
 
         void SetValue(object value)
@@ -206,7 +216,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemImageComboBox Properties => (RepositoryItemImageComboBox)base.Properties;
         protected override bool ShowButtons => false;
         ComboBox Combo => (ComboBox)Inner;
-        protected override Control CreateInner() => new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FlatStyle = FlatStyle.Flat };
+        protected override Control CreateInner() => new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
 
         public int SelectedIndex { get => Combo.SelectedIndex; set => Combo.SelectedIndex = value; }
         public override string Text

@@ -102,6 +102,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.ColumnHeaderMouseClick += (s, e) => SortBy(ColumnAt(e.ColumnIndex));
             g.Scroll += (s, e) => CloseEditor();
             ColumnsChanged();
+            if (GridControl.DataSource != null && _list == null) Bind(GridControl.DataSource);
         }
 
         GridColumn ColumnAt(int index) => Grid != null && index >= 0 && index < Grid.Columns.Count ? Grid.Columns[index].Tag as GridColumn : null;

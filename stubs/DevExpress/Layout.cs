@@ -187,6 +187,30 @@ namespace DevExpress.XtraLayout
             ApplyVisibility();
         }
 
+        bool IsShown(BaseLayoutItem item)
+        {
+            for (var i = item; i != null; i = i.ParentGroup) if (!i.Shown || HiddenItems.Contains(i)) return false;
+            return true;
+        }
+
+        /// <summary>테두리가 있는 그룹은 틀과 제목을 그린다</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (_root == null) return;
+            foreach (var (item, at) in Walk(_root, Point.Empty))
+            {
+                if (!(item is LayoutControlGroup g) || !g.GroupBordersVisible || g.Size.IsEmpty || !IsShown(g)) continue;
+                var r = new Rectangle(at.X + AutoScrollPosition.X + 1, at.Y + AutoScrollPosition.Y + 1, g.Size.Width - 3, g.Size.Height - 3);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, r);
+                if (g.TextVisible && !string.IsNullOrEmpty(g.Text))
+                {
+                    e.Graphics.FillRectangle(SystemBrushes.ControlLight, r.X + 1, r.Y + 1, r.Width - 1, 18);
+                    TextRenderer.DrawText(e.Graphics, g.Text, Font, new Rectangle(r.X + 6, r.Y + 1, r.Width - 8, 18), ForeColor, TextFormatFlags.VerticalCenter);
+                }
+            }
+        }
+
         /// <summary>숨긴 항목/그룹의 컨트롤과 제목을 숨기고, 다시 보이면 보인다</summary>
         internal void ApplyVisibility()
         {
@@ -204,6 +228,7 @@ namespace DevExpress.XtraLayout
             }
             Apply(_root, true);
             foreach (var h in HiddenItems) Apply(h, false);
+            Invalidate();
         }
     }
 }
