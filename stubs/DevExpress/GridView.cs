@@ -146,7 +146,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (g != null)
             {
                 _sync = true;
-                try { if (g.RowCount != n) g.RowCount = n; g.Invalidate(); }
+                try { if (g.ColumnCount > 0 && g.RowCount != n) g.RowCount = n; g.Invalidate(); }
                 finally { _sync = false; }
             }
             int prev = _focused;
@@ -443,7 +443,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                         dc.DefaultCellStyle.Alignment = h == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight : h == HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
                         g.Columns.Add(dc);
                     }
-                    if (g.RowCount != _order.Count) g.RowCount = _order.Count;
+                    if (g.ColumnCount > 0 && g.RowCount != _order.Count) g.RowCount = _order.Count;
                 }
                 finally { _sync = false; }
                 MoveGridCell();

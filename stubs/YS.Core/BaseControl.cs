@@ -58,7 +58,7 @@ namespace YS.Core.WinForm.UI.DevExpress18.BaseControl
         public SimpleButton CancelButton { get; set; }
         public DateTime DateTime2 { get; set; }
         public DevExpress.XtraEditors.Mask.MaskType MaskType { get; set; } = DevExpress.XtraEditors.Mask.MaskType.DateTime;
-        protected override string DateFormat => MaskType == DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret ? "yyyy-MM-dd HH:mm:ss" : "yyyy-MM-dd";
+        protected override string DateFormat => MaskType == DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret ? "yyyy-MM-dd HH:mm:ss" : base.DateFormat;
         protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); XKeys.Handle(this, e, UseEnterFocus, CommandButton, CancelButton); }
     }
 
