@@ -44,7 +44,12 @@ namespace DevExpress.XtraEditors
         public virtual object EditValue
         {
             get => _value;
-            set { SetValue(value); if (!Syncing) ShowValue(); }
+            set
+            {
+                bool same = Equals(_value, value);
+                SetValue(value);
+                if (!Syncing && !(same && Inner.ContainsFocus)) ShowValue();
+            }
         }
 
         public override string Text { get => Inner.Text; set => Inner.Text = value ?? ""; }

@@ -55,6 +55,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         GridColumn _focusedColumn, _sortColumn;
         bool _sortDesc, _sync;
         BaseEdit _editor;
+        object _dataSource;
+        CurrencyManager _cm;
         int _editorRow;
         GridColumn _editorColumn;
 
@@ -116,6 +118,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 CloseEditor();
                 if (_list is IBindingList old) old.ListChanged -= List_ListChanged;
                 _list = dataSource is DataTable t ? t.DefaultView : dataSource is IListSource ls ? ls.GetList() : dataSource as IList;
+                if (_cm != null) _cm.PositionChanged -= Cm_PositionChanged;
+                _cm = null;
+                _dataSource = dataSource;
                 if (_list is IBindingList bl) bl.ListChanged += List_ListChanged;
                 if (Columns.Count == 0 && _list is DataView dv)
                     foreach (DataColumn dc in dv.Table.Columns) Columns.Add(new GridColumn { FieldName = dc.ColumnName, Caption = dc.Caption, Visible = true });
@@ -275,8 +280,35 @@ namespace DevExpress.XtraGrid.Views.Grid
                 int prev = _focused;
                 _focused = IsValidRowHandle(rowHandle) ? rowHandle : GridControl.InvalidRowHandle;
                 MoveGridCell();
+                SyncCurrencyManager();
                 if (prev != _focused || raiseAlways) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, _focused));
             });
+        }
+
+        /// <summary>
+        /// 같은 자료원에 바인딩된 편집기들이 포커스 행을 따르도록, 폼의 BindingContext 위치를 포커스 행에 맞춘다 (반대 방향도).
+        /// </summary>
+        void SyncCurrencyManager()
+        {
+            if (_cm == null && _dataSource != null && GridControl?.BindingContext != null && _list != null)
+            {
+                _cm = GridControl.BindingContext[_dataSource] as CurrencyManager;
+                if (_cm != null) _cm.PositionChanged += Cm_PositionChanged;
+            }
+            if (_cm == null || !IsValidRowHandle(_focused) || _cm.Count != _list.Count) return;
+            int src = _order[_focused];
+            if (_cm.Position == src) return;
+            _sync = true;
+            try { _cm.Position = src; }
+            catch (IndexOutOfRangeException) { try { _cm.Refresh(); _cm.Position = src; } catch (Exception) { } }   // 지운 행에 머문 위치 (Mono)
+            finally { _sync = false; }
+        }
+
+        void Cm_PositionChanged(object sender, EventArgs e)
+        {
+            if (_sync || _cm == null || _cm.Position < 0) return;
+            int h = GetRowHandle(_cm.Position);
+            if (h >= 0 && h != _focused) SetFocusedRow(h, false);
         }
 
         public GridColumn FocusedColumn
