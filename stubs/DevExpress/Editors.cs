@@ -94,6 +94,12 @@ namespace DevExpress.XtraEditors
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Inner.Focus(); }
         internal Control InnerControl => Inner;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _props.OwnerEdit == this) _props.OwnerEdit = null;
+            base.Dispose(disposing);
+        }
     }
 
     public class TextEdit : BaseEdit

@@ -71,7 +71,14 @@ namespace YS.Core.WinForm.UI.DevExpress18
         #endregion
 
         #region 화면
-        public static void FocusControl(this Control pControl) => OnUi(pControl, () => { pControl.Select(); pControl.Focus(); });
+        /// <summary>컨트롤에 포커스 (편집기는 안쪽 입력 칸으로)</summary>
+        public static void FocusControl(this Control pControl) => OnUi(pControl, () =>
+        {
+            Control target = pControl;
+            while (!target.CanSelect && target.Controls.Count > 0)
+                target = target.Controls.Cast<Control>().Where(c => c.Visible && c.TabStop).OrderBy(c => c.TabIndex).FirstOrDefault() ?? target.Controls[0];
+            target.Focus();
+        });
 
         /// <summary>폼의 바로 아래 컨트롤들을 켜거나 끈다 (pExcept 는 그대로 둔다)</summary>
         public static void EnableControl(Control pForm, bool bEnable, params Control[] pExcept)
