@@ -103,19 +103,46 @@ namespace DevExpress.XtraGrid
         }
         GridView View => _owner.View;
 
-        protected override bool ProcessDialogKey(Keys keyData)
+        bool _enterSeen;
+
+        /// <summary>Enter 는 셀 편집 중에도 여기로 온다 (.NET): 값을 넣고 보기의 키 처리로</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             if ((keyData & Keys.KeyCode) == Keys.Enter && View != null)
             {
+                _enterSeen = true;
                 if (IsCurrentCellInEditMode) EndEdit();
                 if (View.HandleKey(new KeyEventArgs(keyData))) return true;
             }
-            return base.ProcessDialogKey(keyData);
+            return base.ProcessCmdKey(ref msg, keyData);
         }
+
+        /// <summary>Mono 는 Enter 를 KeyDown 으로만 준다: 편집칸과 그리드의 KeyDown 도 보기의 키 처리로</summary>
+        bool Key(KeyEventArgs e)
+        {
+            if (View == null) return false;
+            if (e.KeyCode == Keys.Enter)
+            {
+                if (_enterSeen) { _enterSeen = false; return false; }
+                if (IsCurrentCellInEditMode) EndEdit();
+            }
+            if (!View.HandleKey(e)) return false;
+            e.Handled = true;
+            e.SuppressKeyPress = true;
+            return true;
+        }
+
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            base.OnEditingControlShowing(e);
+            e.Control.KeyDown -= EditingKeyDown;
+            e.Control.KeyDown += EditingKeyDown;
+        }
+        void EditingKeyDown(object sender, KeyEventArgs e) => Key(e);
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (e.KeyCode != Keys.Enter && View != null && View.HandleKey(e)) return;
+            if (Key(e)) return;
             base.OnKeyDown(e);
         }
 
