@@ -10,8 +10,6 @@ using TalnoLio.Core;
 using YS.Core.WinForm.UI.DevExpress18;
 using YS.Core.WinForm.UI.DevExpress18.BaseControl;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using TalnoLio.Business;
 using DevExpress.XtraSplashScreen;
 

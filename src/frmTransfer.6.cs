@@ -507,7 +507,7 @@ namespace TalnoLio.UI.GalvoNo
             string result = new PlaceinfoBusiness().List(MainForm.LoginEntity.TestMode, MainForm.LoginEntity.UID, "1", "1", MainForm.LoginEntity.BSSH_CD, "");
 
             //JSON파일 객체화.
-            var data = JsonConvert.DeserializeObject<placeinfo.RootObject>(result);
+            var data = JsonConvert.DeserializeObject<TalnoLio.Core.placeinfo.RootObject>(result);
             RESULT_CODE = data.response.header.RESULT_CODE.ToString(); // 결과코드
             RESULT_MSG = data.response.header.RESULT_MSG;              // 결과메세지
             TOTAL_COUNT = data.response.body.TOTAL_COUNT.ToString();   // 전체 n건
@@ -520,7 +520,7 @@ namespace TalnoLio.UI.GalvoNo
             {
                 Dictionary<string, string> z = new Dictionary<string, string>();
 
-                foreach (placeinfo.List gStoageNo in data.response.body.list)
+                foreach (TalnoLio.Core.placeinfo.List gStoageNo in data.response.body.list)
                 {
                     // Dictionary.Add throws if the response repeats a storage number.
                     z.Add(gStoageNo.STORGE_NO.ToString(), gStoageNo.STORGE_NM.ToString());
@@ -561,7 +561,7 @@ namespace TalnoLio.UI.GalvoNo
             string result = new PlaceinfoBusiness().List(MainForm.LoginEntity.TestMode, MainForm.LoginEntity.UID, "1", "1", _xttOPP_BSSH_CD.Text, "");
 
             //JSON파일 객체화.
-            var data = JsonConvert.DeserializeObject<placeinfo.RootObject>(result);
+            var data = JsonConvert.DeserializeObject<TalnoLio.Core.placeinfo.RootObject>(result);
             RESULT_CODE = data.response.header.RESULT_CODE.ToString(); // 결과코드
             RESULT_MSG = data.response.header.RESULT_MSG;              // 결과메세지
             TOTAL_COUNT = data.response.body.TOTAL_COUNT.ToString();   // 전체 n건
@@ -574,7 +574,7 @@ namespace TalnoLio.UI.GalvoNo
             {
                 Dictionary<string, string> z = new Dictionary<string, string>();
 
-                foreach (placeinfo.List gStoageNo in data.response.body.list)
+                foreach (TalnoLio.Core.placeinfo.List gStoageNo in data.response.body.list)
                 {
                     z.Add(gStoageNo.STORGE_NO.ToString(), gStoageNo.STORGE_NO.ToString() + "(" + gStoageNo.STORGE_NM.ToString() + ")");
                 }

@@ -3,7 +3,6 @@ namespace TalnoLio.UI.GalvoNo
     using TalnoLio.Business;
     using TalnoLio.Core;
     using TalnoLio.Entity;
-    using DevExpress.Data.Filtering;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;

@@ -492,7 +492,7 @@ namespace TalnoLio.UI.GalvoNo
             _xdt낱개단위양도수량.StyleController = _lccMain;
             _xdt낱개단위양도수량.TabIndex = 58;
             _xdt낱개단위양도수량.UseEnterFocus = false;
-            _xdt낱개단위양도수량.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XDirectEdit.MaskType.RegEx;
+            _xdt낱개단위양도수량.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Double;
             _xdt낱개단위양도수량.UseReadOnly = false;
             _xdt낱개단위양도수량.Value = 0D;
             _xdt낱개단위양도수량.KeyDown += new KeyEventHandler(_xdt낱개단위양도수량_KeyDown);
@@ -525,7 +525,7 @@ namespace TalnoLio.UI.GalvoNo
             _xdt유통단위양도수량.StyleController = _lccMain;
             _xdt유통단위양도수량.TabIndex = 57;
             _xdt유통단위양도수량.UseEnterFocus = true;
-            _xdt유통단위양도수량.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XDirectEdit.MaskType.RegEx;
+            _xdt유통단위양도수량.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Double;
             _xdt유통단위양도수량.UseReadOnly = false;
             _xdt유통단위양도수량.Value = 0D;
             _xdt유통단위양도수량.Leave += new EventHandler(_xxx양도정보_Leave);
@@ -773,7 +773,7 @@ namespace TalnoLio.UI.GalvoNo
             _xit전표연동.StyleController = _lccMain;
             _xit전표연동.TabIndex = 46;
             _xit전표연동.UseEnterFocus = false;
-            _xit전표연동.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XDirectEdit.MaskType.Numeric;
+            _xit전표연동.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Integer;
             _xit전표연동.UseReadOnly = true;
             _xit전표연동.Value = 0;
             // 
@@ -1014,7 +1014,7 @@ namespace TalnoLio.UI.GalvoNo
             _xitRND_DTL_RPT_CNT.StyleController = _lccMain;
             _xitRND_DTL_RPT_CNT.TabIndex = 24;
             _xitRND_DTL_RPT_CNT.UseEnterFocus = false;
-            _xitRND_DTL_RPT_CNT.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XDirectEdit.MaskType.Numeric;
+            _xitRND_DTL_RPT_CNT.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Integer;
             _xitRND_DTL_RPT_CNT.UseReadOnly = true;
             _xitRND_DTL_RPT_CNT.Value = 0;
             // 

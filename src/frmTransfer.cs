@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
