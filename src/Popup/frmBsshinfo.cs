@@ -119,14 +119,14 @@ namespace TalnoLio.UI.GalvoNo.Popup
             try
             {
                 // A close request is always refused while a search runs, because the worker still
-                // touches the form's controls. The Add and Edit modes ask the user first instead.
+                // touches the form's controls. The Insert and Update modes ask the user first instead.
                 if (_pWorkMode == WorkMode.Search)
                 {
                     DevExpressManager.ShowInformationMessage("조회 작업중 입니다.");
                     pFormClosingEventArgs.Cancel = true;
                     return;
                 }
-                else if (_pWorkMode == WorkMode.Add)
+                else if (_pWorkMode == WorkMode.Insert)
                 {
                     if (DevExpressManager.ShowQuestionMessage("추가 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
                     {
@@ -134,7 +134,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
                         return;
                     }
                 }
-                else if (_pWorkMode == WorkMode.Edit)
+                else if (_pWorkMode == WorkMode.Update)
                 {
                     if (DevExpressManager.ShowQuestionMessage("수정 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
                     {
@@ -211,7 +211,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
                TalnoLio.Core.bsshinfo.RootObject entity = Newtonsoft.Json.JsonConvert.DeserializeObject<TalnoLio.Core.bsshinfo.RootObject>(result);
 
                // These strings are copied to fields rather than to the text boxes. The boxes are
-               // only written in SetWorkMode(Search_End), which marshals to the UI thread from the
+               // only written in SetWorkMode(View), which marshals to the UI thread from the
                // finally block.
                RESULT_CODE = entity.response.header.RESULT_CODE.ToString();
                RESULT_MSG = entity.response.header.RESULT_MSG;
@@ -314,7 +314,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
                 // This sits in finally so the buttons are re-enabled even after a failed request.
                 // Without it the form would stay in Search mode, and Form_Closing would refuse to
                 // close it.
-                this.SetWorkMode(WorkMode.Search_End);
+                this.SetWorkMode(WorkMode.View);
                 DevExpressManager.SetCursor(this, Cursors.Default);
 
                 // Focus goes to the grid only when rows were loaded. Otherwise it returns to the
@@ -383,7 +383,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
             switch (pWorkMode)
             {
                 // 조회 끝
-                case WorkMode.Search_End:
+                case WorkMode.View:
                     _gccList.Enabled = true;
                     _xttRESULT_CODE.Text = RESULT_CODE;
                     _xttRESULT_MSG.Text = RESULT_MSG;
@@ -413,13 +413,13 @@ namespace TalnoLio.UI.GalvoNo.Popup
                     break;
 
                 // 추가
-                case WorkMode.Add:
+                case WorkMode.Insert:
                     _gccList.Enabled = false;
                     _sbc조회.Enabled = false;
                     break;
                 
                 // 수정
-                case WorkMode.Edit:
+                case WorkMode.Update:
                     _gccList.Enabled = false;
                     _sbc조회.Enabled = false;
                     break;

@@ -51,7 +51,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
         private int iTestMode;
         /// <summary>
         /// These result fields are filled on the worker thread and copied into the read-only result
-        /// boxes when SetWorkMode(Default) runs on the UI thread.
+        /// boxes when SetWorkMode(View) runs on the UI thread.
         /// </summary>
         string RESULT_CODE = string.Empty;
         string RESULT_MSG = string.Empty;
@@ -406,14 +406,14 @@ namespace TalnoLio.UI.GalvoNo.Popup
             catch (Exception e)
             {
                 e.ShowErrorMessage();
-                // After an error the finally block still hides the progress bar, restores Default
+                // After an error the finally block still hides the progress bar, restores View
                 // mode and resets the cursor.
                 return;
             }
             finally
             {
                 HideProgressBar();
-                SetWorkMode(WorkMode.Default);
+                SetWorkMode(WorkMode.View);
                 DevExpressManager.SetCursor(this, Cursors.Default);
 
                 // Focus goes to the grid only when rows came back. Otherwise it returns to the
@@ -456,8 +456,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
             _gvcList.Columns.Add(DevExpressManager.GetGridColumn("대표코드", "PRDLST_MST_CD", UnboundColumnType.String, 114, HorzAlignment.Near, false, FormatType.None, null, 10, false));
             _gvcList.Columns.Add(DevExpressManager.GetGridColumn("최소유통수량", "PRD_MIN_DISTB_QY", UnboundColumnType.Integer, 99, HorzAlignment.Near, false, FormatType.None, null, 11, false));
             _gvcList.Columns.Add(DevExpressManager.GetGridColumn("최소유통단위", "STD_PACKNG_STLE_NM", UnboundColumnType.String, 99, HorzAlignment.Near, false, FormatType.None, null, 12, false));
-            // Bound to "PCE_CO", which is not among the columns the search table builds.
-            _gvcList.Columns.Add(DevExpressManager.GetGridColumn("낱개수량", "PCE_CO", UnboundColumnType.Integer, 99, HorzAlignment.Near, false, FormatType.None, null, 13, false));
+            _gvcList.Columns.Add(DevExpressManager.GetGridColumn("낱개수량", "PRD_TOT_PCE_QY", UnboundColumnType.Integer, 99, HorzAlignment.Near, false, FormatType.None, null, 13, false));
             _gvcList.Columns.Add(DevExpressManager.GetGridColumn("낱개단위", "PCE_CO_UNIT_NM", UnboundColumnType.String, 99, HorzAlignment.Near, false, FormatType.None, null, 14, false));
             _gvcList.Columns.Add(DevExpressManager.GetGridColumn("등록일", "RGS_DT", UnboundColumnType.String, 99, HorzAlignment.Near, false, FormatType.None, null, 15, false));
             _gvcList.Columns.Add(DevExpressManager.GetGridColumn("변경일", "UPD_DT", UnboundColumnType.String, 99, HorzAlignment.Near, false, FormatType.None, null, 16, false));
@@ -489,7 +488,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
 
                 switch (pWorkMode)
                 {
-                    case WorkMode.Default:
+                    case WorkMode.View:
                         _gccList.Enabled = true;
                         _xttRESULT_CODE.Text = RESULT_CODE;
                         _xttRESULT_MSG.Text = RESULT_MSG;

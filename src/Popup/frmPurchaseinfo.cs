@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using YS.Core;
-using YS.Core.WinForm.Support;
 using YS.Core.WinForm.UI.DevExpress18;
 using DevExpress.Data;
 using DevExpress.XtraGrid;
@@ -122,11 +121,11 @@ namespace TalnoLio.UI.GalvoNo.Popup
                     DevExpressManager.ShowInformationMessage("조회 작업중 입니다.");
                     pFormClosingEventArgs.Cancel = true;
                 }
-                else if (this._pWorkMode == WorkMode.Add && DevExpressManager.ShowQuestionMessage("추가 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
+                else if (this._pWorkMode == WorkMode.Insert && DevExpressManager.ShowQuestionMessage("추가 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
                 {
                     pFormClosingEventArgs.Cancel = true;
                 }
-                else if (this._pWorkMode == WorkMode.Modify && DevExpressManager.ShowQuestionMessage("수정 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
+                else if (this._pWorkMode == WorkMode.Update && DevExpressManager.ShowQuestionMessage("수정 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
                 {
                     pFormClosingEventArgs.Cancel = true;
                 }
@@ -423,11 +422,11 @@ namespace TalnoLio.UI.GalvoNo.Popup
                     case WorkMode.Search:       // 검색
                         _sbc조회.Enabled = false;
                         break;
-                    case WorkMode.Add:          // 추가
+                    case WorkMode.Insert:          // 추가
                         _gccList.Enabled = false;
                         _sbc조회.Enabled = false;
                         break;
-                    case WorkMode.Modify:       // 수정
+                    case WorkMode.Update:       // 수정
                         _gccList.Enabled = false;
                         _sbc조회.Enabled = false;
                         break;
@@ -473,8 +472,8 @@ namespace TalnoLio.UI.GalvoNo.Popup
             }
             else if (pKeys == Keys.F5)       // 조회
             {
-                // F5 does nothing while the search button is disabled, that is, during Search, Add
-                // or Modify.
+                // F5 does nothing while the search button is disabled, that is, during Search, Insert
+                // or Update.
                 if (_sbc조회.Enabled) { this.Form_SearchButtonClicked(null, null); }
                 return true;
             }

@@ -90,13 +90,13 @@ namespace TalnoLio.UI.GalvoNo.Popup
             {
                 // Closing is refused while a search runs, since the worker still updates this
                 // form's controls.
-                if (_pWorkMode == WorkMode.Searching)
+                if (_pWorkMode == WorkMode.Search)
                 {
                     DevExpressManager.ShowInformationMessage("조회 작업중 입니다.");
                     pFormClosingEventArgs.Cancel = true;
                     return;
                 }
-                if (_pWorkMode == WorkMode.Adding)
+                if (_pWorkMode == WorkMode.Insert)
                 {
                     if (DevExpressManager.ShowQuestionMessage("추가 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
                     {
@@ -104,7 +104,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
                         return;
                     }
                 }
-                if (_pWorkMode == WorkMode.Editing)
+                if (_pWorkMode == WorkMode.Update)
                 {
                     if (DevExpressManager.ShowQuestionMessage("수정 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
                     {
@@ -124,7 +124,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
         {
             try
             {
-                SetWorkMode(WorkMode.Searching);
+                SetWorkMode(WorkMode.Search);
                 // A new search always restarts at page 1, so an earlier paging position does not
                 // carry into a new product code or filter.
                 _xit조회페이지.Text = "1";
@@ -163,10 +163,10 @@ namespace TalnoLio.UI.GalvoNo.Popup
                 // empty.
                 string tempCall = new SeqinfoBusiness().List(iTestMode,sUID, _xcb번호조건.EditValue.ToString(), _xtt제품코드.Text, _xit조회페이지.Text, _xtt번호일부검색.Text, _dte기준일자이후.Text.Replace("-",""));
                 SetProgressBar("데이터 로딩...", 50);
-                seqinfo.RootObject rootObject = JsonConvert.DeserializeObject<seqinfo.RootObject>(tempCall);
+                TalnoLio.Core.seqinfo.RootObject rootObject = JsonConvert.DeserializeObject<TalnoLio.Core.seqinfo.RootObject>(tempCall);
 
                 // These fields are only stored here on the worker thread. They reach the text
-                // boxes later, when SetWorkMode(Viewing) runs from the finally block.
+                // boxes later, when SetWorkMode(View) runs from the finally block.
                 RESULT_CODE = rootObject.response.header.RESULT_CODE.ToString();
                 RESULT_MSG = rootObject.response.header.RESULT_MSG;
                 TOTAL_COUNT = rootObject.response.body.TOTAL_COUNT.ToString();
@@ -229,7 +229,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
                 HideProgressBar();
                 // This runs on success and on error alike, so the search button is always enabled
                 // again and the form can be closed after a failed call.
-                SetWorkMode(WorkMode.Viewing);
+                SetWorkMode(WorkMode.View);
                 DevExpressManager.SetCursor(this, Cursors.Default);
                 // Focus goes to the grid when there are rows to pick, otherwise back to the
                 // partial-number box for a new search.
@@ -273,7 +273,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
 
             switch (pWorkMode)
             {
-                case WorkMode.Viewing:
+                case WorkMode.View:
                     _gccList.Enabled = true;
                     _xttRESULT_CODE.Text = RESULT_CODE;
                     _xttRESULT_MSG.Text = RESULT_MSG;
@@ -290,14 +290,14 @@ namespace TalnoLio.UI.GalvoNo.Popup
                     else _sbc이전페이지.Enabled = false;
                     _sbc조회.Enabled = true;
                     break;
-                case WorkMode.Searching:
+                case WorkMode.Search:
                     _sbc조회.Enabled = false;
                     break;
-                case WorkMode.Adding:
+                case WorkMode.Insert:
                     _gccList.Enabled = false;
                     _sbc조회.Enabled = false;
                     break;
-                case WorkMode.Editing:
+                case WorkMode.Update:
                     _gccList.Enabled = false;
                     _sbc조회.Enabled = false;
                     break;
@@ -382,7 +382,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
             _xit조회페이지.Text = (Convert.ToInt32(_xit조회페이지.Text) - 1).ToString();
             try
             {
-                SetWorkMode(WorkMode.Searching);
+                SetWorkMode(WorkMode.Search);
                 _gvcList.ClearSorting();
                 _bwcSearch.RunWorkerAsync();
             }
@@ -399,7 +399,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
 
             try
             {
-                SetWorkMode(WorkMode.Searching);
+                SetWorkMode(WorkMode.Search);
                 _gvcList.ClearSorting();
                 _bwcSearch.RunWorkerAsync();
             }

@@ -151,7 +151,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
                     }
                 }
                 // 수정 작업중 닫을지 않을지 체크
-                else if (this._pWorkMode == WorkMode.Modify)
+                else if (this._pWorkMode == WorkMode.Update)
                 {
                     if (DevExpressManager.ShowQuestionMessage(
                         "수정 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
@@ -161,7 +161,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
                     }
                 }
 
-                // Normal mode, and Insert or Modify after confirmation, fall through to here and
+                // View mode, and Insert or Update after confirmation, fall through to here and
                 // allow the close.
                 pFormClosingEventArgs.Cancel = false;
             }
@@ -209,7 +209,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
         /// <summary>
         /// Runs on the BackgroundWorker thread started by the search and paging handlers. Scope "3"
         /// (insurance code) is a two-step lookup; other scopes make one paged stock call. The
-        /// finally block always returns the form to Normal mode, so the search button and paging
+        /// finally block always returns the form to View mode, so the search button and paging
         /// buttons come back even when the call or JSON parsing throws.
         /// </summary>
         void _bwSearch_DoWork(object pSender, DoWorkEventArgs pDoWorkEventArgs)
@@ -495,7 +495,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
                 this.HideProgressBar( );
 
                 // 조회 작업 모드 해제
-                SetWorkMode(WorkMode.Normal);
+                SetWorkMode(WorkMode.View);
 
                 // 마우스 커서를 원복
                 DevExpressManager.SetCursor(this, Cursors.Default);
@@ -568,10 +568,10 @@ namespace TalnoLio.UI.GalvoNo.Popup
             // 그룹 업무 구분에 따른 컨트롤 활성화
             switch (pWorkMode)
             {
-                // Normal mode refreshes the result boxes and paging buttons from the last
+                // View mode refreshes the result boxes and paging buttons from the last
                 // response. Previous is enabled only past page 1, so the page number cannot drop
                 // below 1 through the button.
-                case WorkMode.Normal:
+                case WorkMode.View:
                     _gccList.Enabled = true;
                     _xttRESULT_CODE.Text = RESULT_CODE;
                     _xttRESULT_MSG.Text = RESULT_MSG;
@@ -602,7 +602,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
                     _gccList.Enabled = false;
                     _sbc조회.Enabled = false;
                     break;
-                case WorkMode.Modify:
+                case WorkMode.Update:
                     _gccList.Enabled = false;
                     _sbc조회.Enabled = false;
                     break;

@@ -1,4 +1,3 @@
-using TalnoLio.Business;
 using TalnoLio.Business.GalvoNo;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
@@ -100,22 +99,22 @@ namespace TalnoLio.UI.GalvoNo.Popup
         {
             try
             {
-                // While in 조회 the worker is still running, so closing is refused. The finally
-                // block in the worker always returns the mode to 보통.
-                if (_pWorkMode == WorkMode.조회)
+                // While in Search the worker is still running, so closing is refused. The finally
+                // block in the worker always returns the mode to View.
+                if (_pWorkMode == WorkMode.Search)
                 {
                     DevExpressManager.ShowInformationMessage("조회 작업중 입니다.");
                     pFormClosingEventArgs.Cancel = true;
                     return;
                 }
 
-                if (_pWorkMode == WorkMode.추가 && DevExpressManager.ShowQuestionMessage("추가 작업중입니다.\n창을 닫으시겠습니까?") == System.Windows.Forms.DialogResult.No)
+                if (_pWorkMode == WorkMode.Insert && DevExpressManager.ShowQuestionMessage("추가 작업중입니다.\n창을 닫으시겠습니까?") == System.Windows.Forms.DialogResult.No)
                 {
                     pFormClosingEventArgs.Cancel = true;
                     return;
                 }
 
-                if (_pWorkMode == WorkMode.수정 && DevExpressManager.ShowQuestionMessage("수정 작업중입니다.\n창을 닫으시겠습니까?") == System.Windows.Forms.DialogResult.No)
+                if (_pWorkMode == WorkMode.Update && DevExpressManager.ShowQuestionMessage("수정 작업중입니다.\n창을 닫으시겠습니까?") == System.Windows.Forms.DialogResult.No)
                 {
                     pFormClosingEventArgs.Cancel = true;
                     return;
@@ -139,7 +138,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
             {
                 // Switching to 조회 first disables the send button, so a second click cannot call
                 // RunWorkerAsync while the worker is still busy.
-                SetWorkMode(WorkMode.조회);
+                SetWorkMode(WorkMode.Search);
                 _gvcList.ClearSorting();
                 _bwcSearch.RunWorkerAsync();
             }
@@ -306,9 +305,9 @@ namespace TalnoLio.UI.GalvoNo.Popup
             finally
             {
                 HideProgressBar();
-                // Entering 보통 is what copies the parsed RESULT_* values into the read-only text
+                // Entering View is what copies the parsed RESULT_* values into the read-only text
                 // boxes. Without this call the reply would never reach the screen.
-                SetWorkMode(WorkMode.보통);
+                SetWorkMode(WorkMode.View);
                 DevExpressManager.SetCursor(this, Cursors.Default);
 
                 // Focus goes to the grid only when at least one error row came back. Otherwise it
@@ -363,7 +362,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
             {
                 #region Normal
 
-                case WorkMode.보통:
+                case WorkMode.View:
                     _gccList.Enabled = true;
 
                     _xttUID.Text = RESULT_UID;
@@ -374,6 +373,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
                     _xttRESULT_MSG.Text = RESULT_RESULT_MSG;
                     _xttRPT_RCEPT_NO.Text = RESULT_RPT_RCEPT_NO;
                     _sbc전송.Enabled = true;
+                    _sbc확인.Enabled = true;
 
                     break;
 
@@ -381,15 +381,18 @@ namespace TalnoLio.UI.GalvoNo.Popup
 
                 #region 조회중
 
-                case WorkMode.조회:
+                case WorkMode.Search:
+                    // 확인 is held back too: a click during the upload would hand back an empty
+                    // result now and the real one again after the reply.
                     _sbc전송.Enabled = false;
+                    _sbc확인.Enabled = false;
                     break;
 
                 #endregion
 
                 #region 추가
 
-                case WorkMode.추가:
+                case WorkMode.Insert:
                     _gccList.Enabled = false;
                     _sbc전송.Enabled = false;
                     break;
@@ -398,7 +401,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
 
                 #region 수정
 
-                case WorkMode.수정:
+                case WorkMode.Update:
                     _gccList.Enabled = false;
                     _sbc전송.Enabled = false;
                     break;
@@ -435,7 +438,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
         private void _sbc확인_Click(object sender, EventArgs e)
         {
             // The value handed back is the 보고결과코드 text box, that is, the RESULT_CD parsed at the
-            // last return to 보통, or empty if nothing was parsed.
+            // last return to View, or empty if nothing was parsed.
             ResultEvent(_xttRESULT_CD.Text);
             this.Close();
         }
