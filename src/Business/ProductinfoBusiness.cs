@@ -1,4 +1,6 @@
+using System.Data;
 using TalnoLio.Core;
+using TalnoLio.Entity.GalvoNo;
 
 namespace TalnoLio.Business.GalvoNo
 {
@@ -13,6 +15,14 @@ namespace TalnoLio.Business.GalvoNo
         public string List(int TestMode, string k, string 조회범위, string 조회페이지, string 기준일자이후, string 중점일반구분, string 제품코드, string 제품명)
         {
             return NimsClient.Get(TestMode, "productinfo", k, "fg", 조회범위, "pg", 조회페이지, "ymd", 기준일자이후, "PRTM_SE_CD", 중점일반구분, "PRDUCT_CD", 제품코드, "PRDUCT_NM", 제품명);
+        }
+
+        /// <summary>팝업 목록의 선택한 행 → 엔티티 (같은 이름의 열)</summary>
+        public ProductinfoEntity GetEntity(DataRow pRow)
+        {
+            ProductinfoEntity entity = Database.ToEntity<ProductinfoEntity>(pRow);
+            if (entity != null) entity.중점일반 = pRow["PRTM_SE_NM"].ToString();
+            return entity;
         }
     }
 }

@@ -1,4 +1,6 @@
+using System.Data;
 using TalnoLio.Core;
+using TalnoLio.Entity.GalvoNo;
 
 namespace TalnoLio.Business.GalvoNo
 {
@@ -13,6 +15,12 @@ namespace TalnoLio.Business.GalvoNo
         public string List(int TestMode, string k, string 조회범위, string 조회페이지, string 업체명, string 취급자식별번호, string 제품코드, string 시작일자, string 종료일자)
         {
             return NimsClient.Get(TestMode, "purchaseinfo", k, "fg", 조회범위, "pg", 조회페이지, "BSSH_NM", 업체명, "BSSH_CD", 취급자식별번호, "PRDUCT_CD", 제품코드, "sdt", 시작일자, "edt", 종료일자);
+        }
+
+        /// <summary>팝업 목록의 선택한 행 → 엔티티 (같은 이름의 열)</summary>
+        public PurchaseinfoEntity GetEntity(DataRow pRow)
+        {
+            return Database.ToEntity<PurchaseinfoEntity>(pRow);
         }
     }
 }

@@ -1,4 +1,6 @@
+using System.Data;
 using TalnoLio.Core;
+using TalnoLio.Entity.GalvoNo;
 
 namespace TalnoLio.Business.GalvoNo
 {
@@ -12,6 +14,12 @@ namespace TalnoLio.Business.GalvoNo
         public string List(int TestMode, string k, string 번호조건, string 제품코드, string 조회페이지, string 번호일부검색, string 기준일자이후)
         {
             return NimsClient.Get(TestMode, "seqinfo", k, "fg", 번호조건, "PRDUCT_CD", 제품코드, "pg", 조회페이지, "no", 번호일부검색, "ymd", 기준일자이후);
+        }
+
+        /// <summary>팝업 목록의 선택한 행 → 엔티티 (같은 이름의 열)</summary>
+        public SeqinfoEntity GetEntity(DataRow pRow)
+        {
+            return Database.ToEntity<SeqinfoEntity>(pRow);
         }
     }
 }

@@ -1,4 +1,6 @@
+using System.Data;
 using TalnoLio.Core;
+using TalnoLio.Entity.GalvoNo;
 
 namespace TalnoLio.Business.GalvoNo
 {
@@ -12,6 +14,12 @@ namespace TalnoLio.Business.GalvoNo
         public string List(int TestMode, string k, string 조회범위, string 조회페이지, string 제품코드, string 영재고구분)
         {
             return NimsClient.Get(TestMode, "stockinfo", k, "fg", 조회범위, "pg", 조회페이지, "PRDUCT_CD", 제품코드, "zero", 영재고구분);
+        }
+
+        /// <summary>팝업 목록의 선택한 행 → 엔티티 (같은 이름의 열)</summary>
+        public StockinfoEntity GetEntity(DataRow pRow)
+        {
+            return Database.ToEntity<StockinfoEntity>(pRow);
         }
     }
 }
