@@ -11,7 +11,6 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.GridSupport;
 
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
@@ -350,7 +349,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
             this._dte기준일자이후.EditValue = null;
             this._dte기준일자이후.Location = new System.Drawing.Point(752, 71);
             this._dte기준일자이후.Margin = new System.Windows.Forms.Padding(0);
-            this._dte기준일자이후.MaskType = 1;
+            this._dte기준일자이후.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this._dte기준일자이후.Name = "_dte기준일자이후";
             this._dte기준일자이후.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});

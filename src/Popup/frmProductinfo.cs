@@ -15,6 +15,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
+    using Padding = System.Windows.Forms.Padding;
     using Newtonsoft.Json;
     using System;
     using System.ComponentModel;
@@ -961,7 +962,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
             this._dte기준일자이후.EditValue = null;
             this._dte기준일자이후.Location = new Point(537, 69);
             this._dte기준일자이후.Margin = new Padding(0);
-            this._dte기준일자이후.MaskType = 1;
+            this._dte기준일자이후.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this._dte기준일자이후.Name = "_dte기준일자이후";
             this._dte기준일자이후.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this._dte기준일자이후.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] { new EditorButton() });

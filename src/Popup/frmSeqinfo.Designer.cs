@@ -296,7 +296,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
             this._dte기준일자이후.EditValue = null;
             this._dte기준일자이후.Location = new System.Drawing.Point(107, 71);
             this._dte기준일자이후.Margin = new System.Windows.Forms.Padding(0);
-            this._dte기준일자이후.MaskType = 1;
+            this._dte기준일자이후.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this._dte기준일자이후.Name = "_dte기준일자이후";
             this._dte기준일자이후.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
