@@ -51,6 +51,16 @@ namespace TalnoLio.Tests
         public XElement Upload(string kind, string uid, string bsshCd, string id, string hdrDe, string opp, string oppStorge,
                                string rptTy = "0", string refId = "", params string[] lines)
         {
+            string path = Write(kind, uid, bsshCd, id, hdrDe, opp, oppStorge, rptTy, refId, lines);
+            var reply = JsonConvert.DeserializeObject<TalnoLio.Core.UploadXml.RootObject>(new UploadXmlBusiness().Upload(1, uid, path));
+            File.Delete(path);
+            return XDocument.Parse(reply.result).Root.Element("RESULT_SET").Element("RESULT");
+        }
+
+        /// <summary>The report file alone (as Upload writes it), for a test that hands it to frmUploadXml; returns its path.</summary>
+        public string Write(string kind, string uid, string bsshCd, string id, string hdrDe, string opp, string oppStorge,
+                            string rptTy = "0", string refId = "", params string[] lines)
+        {
             XNamespace ns = "https://www.nims.or.kr/schema/nims";
             string[] names = { "STORGE_NO", "PRDUCT_CD", "MNF_NO", "MNF_SEQ", "MIN_DISTB_QY", "PCE_QY", "PRD_VALID_DE" };
             XElement header = new XElement(ns + "HEADER",
@@ -64,9 +74,7 @@ namespace TalnoLio.Tests
                 new XElement(ns + "REPORT_SET", new XElement(ns + "UID", uid), new XElement(ns + "SW_ID", "TALNOLIO-SW-0001"), header)));
             string path = Path.Combine(StoreDir, "..", "upload-" + Guid.NewGuid().ToString("N") + ".xml");
             File.WriteAllText(path, doc.ToString(), Encoding.UTF8);
-            var reply = JsonConvert.DeserializeObject<TalnoLio.Core.UploadXml.RootObject>(new UploadXmlBusiness().Upload(1, uid, path));
-            File.Delete(path);
-            return XDocument.Parse(reply.result).Root.Element("RESULT_SET").Element("RESULT");
+            return path;
         }
 
         public void Dispose()
