@@ -186,7 +186,7 @@ namespace TalnoLio.Tests
         [Fact]
         public void UploadXml_HandsBackTheResultOnceAcceptedOrRefused()
         {
-            string Report() => _nims.Write("pcm", UID, NimsFixture.BSSH_CD, "U-POP-1", "20261120", "W00000001", "2001", "0", "", "1001," + Fentanyl + ",U01,,1,0,20281130");
+            string Report() => _nims.Write("pcm", UID, NimsFixture.BSSH_CD, "U-POP-1", "20261120", "W00000001", "2001", "0", "", "1001,8800000000169,U01,,1,0,20281130");
             var results = new List<string>();
 
             // while the upload runs 확인 is held back; the reply then shows and 확인 hands back its code once
