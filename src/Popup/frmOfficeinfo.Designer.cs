@@ -273,6 +273,8 @@ namespace TalnoLio.UI.GalvoNo.Popup
             this.MinimizeBox = false;
             this.Name = "frmOfficeinfo";
             this.Text = "행정기관정보";
+            this.Controls.SetChildIndex(this._pccCanvas, 0);
+            this.Controls.SetChildIndex(this._lccList, 0);
             ((System.ComponentModel.ISupportInitialize)(this._lccList)).EndInit();
             this._lccList.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this._gccList)).EndInit();
