@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using TalnoLio.Business;
 using TalnoLio.Business.GalvoNo;
 using TalnoLio.Core;
 using TalnoLio.Entity.GalvoNo;
@@ -88,7 +87,7 @@ namespace TalnoLio.UI.GalvoNo
 			try
 			{
 				// Lines may only change while a record is being added or edited.
-				if (_pWorkMode != WorkMode.Add && _pWorkMode != WorkMode.Edit)
+				if (_pWorkMode != WorkMode.Insert && _pWorkMode != WorkMode.Update)
 				{
 					return;
 				}
@@ -103,7 +102,7 @@ namespace TalnoLio.UI.GalvoNo
 		{
 			try
 			{
-				if (_pWorkMode != WorkMode.Add && _pWorkMode != WorkMode.Edit)
+				if (_pWorkMode != WorkMode.Insert && _pWorkMode != WorkMode.Update)
 				{
 					return;
 				}

@@ -1,7 +1,4 @@
-using TalnoLio.Business;
 using TalnoLio.Core;
-using TalnoLio.Entity;
-using TalnoLio.UI;
 using TalnoLio.UI.GalvoNo;
 using DevExpress.Utils.CodedUISupport;
 using DevExpress.XtraEditors.Controls;

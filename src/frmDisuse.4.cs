@@ -3,18 +3,14 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using TalnoLio.Business;
 using TalnoLio.Core;
-using TalnoLio.Entity;
 using System.Windows.Forms;
 using YS.Core;
-using YS.Core.Data;
-using YS.Core.WinForm;
 using YS.Core.WinForm.UI.DevExpress18;
 
 namespace TalnoLio.UI.GalvoNo
 {
-    public partial class frmDisuse : YS.Core.WinForm.XForm
+    public partial class frmDisuse : YS.Core.WinForm.UI.DevExpress18.XForm
     {
         #region Initialize Control
 
@@ -51,7 +47,7 @@ namespace TalnoLio.UI.GalvoNo
             _xicRPT_TY_CD.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("취소보고", "1"));
             _xicRPT_TY_CD.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("변경보고", "2"));
             // The report type defaults to "0". On a fresh form this makes the detail grid editable
-            // and the remark read-only in Write mode.
+            // and the remark read-only in Insert mode.
             _xicRPT_TY_CD.EditValue = "0";
 
             #endregion
@@ -135,8 +131,8 @@ namespace TalnoLio.UI.GalvoNo
 
             switch (pWorkMode)
             {
-                case WorkMode.Read:
-                    // In read mode the master list stays usable for browsing, while the detail
+                case WorkMode.View:
+                    // In View mode the master list stays usable for browsing, while the detail
                     // grid and its row buttons are locked.
                     _gccMasterList.Enabled = true;
 
@@ -174,15 +170,15 @@ namespace TalnoLio.UI.GalvoNo
                     _xttREGISTER_ID.UseReadOnly = true;
                     _dteFILE_CREAT_DT.UseReadOnly = true;
 
-                    // Insert is enabled in read mode only. Write and Modify both disable it.
+                    // Insert is enabled in View mode only. Insert and Update both disable it.
                     _sbcInsert.Enabled = true;
 
-                    // In read mode the status sets the button captions. For SUCCESS, update and
+                    // In View mode the status sets the button captions. For Success, update and
                     // delete become change report and cancel report. For other statuses they keep
                     // the plain edit and delete captions.
                     switch (recordStatus)
                     {
-                        case NimsStatus.SUCCESS:
+                        case NimsStatus.Success:
                             _sbcUpdate.Enabled = true;
                             _sbcDelete.Enabled = true;
                             _sbcSave.Enabled = false;
@@ -194,9 +190,9 @@ namespace TalnoLio.UI.GalvoNo
                             _sbcDelete.Text = "취소보고";
                             _sbc보고완료.Text = "보고전송";
                             break;
-                        // A record in CHANGE status offers no update or delete from read mode.
+                        // A record in Modify status offers no update or delete from View mode.
                         // Only insert and close stay enabled.
-                        case NimsStatus.CHANGE:
+                        case NimsStatus.Modify:
                             _sbcUpdate.Enabled = false;
                             _sbcDelete.Enabled = false;
                             _sbcSave.Enabled = false;
@@ -208,7 +204,7 @@ namespace TalnoLio.UI.GalvoNo
                             _sbcDelete.Text = "삭제";
                             _sbc보고완료.Text = "보고전송";
                             break;
-                        // TEMPORARY, FAIL and any unknown status fall here, with plain edit and
+                        // Temporary, Failure and any unknown status fall here, with plain edit and
                         // delete enabled.
                         default:
                             _sbcUpdate.Enabled = true;
@@ -224,7 +220,7 @@ namespace TalnoLio.UI.GalvoNo
                             break;
                     }
 
-                    // Batch apply is enabled only in Write and Modify.
+                    // Batch apply is enabled only in Insert and Update.
                     _sbc일괄적용.Enabled = false;
 
                     _xbe제품명.UseReadOnly = true;
@@ -252,9 +248,9 @@ namespace TalnoLio.UI.GalvoNo
 
                     _sbc일괄적용.Enabled = false;
                     break;
-                // Write and Modify apply the same settings. A change to one branch must be
+                // Insert and Update apply the same settings. A change to one branch must be
                 // repeated in the other to keep them equal.
-                case WorkMode.Write:
+                case WorkMode.Insert:
 
                     // The master list is disabled while editing, so the user cannot switch records
                     // with unsaved changes.
@@ -327,13 +323,13 @@ namespace TalnoLio.UI.GalvoNo
                     _sbcInsert.Enabled = false;
 
                     // Status decides which actions are offered while editing. Save and send are
-                    // enabled only for TEMPORARY, FAIL and SUCCESS. Cancel is always enabled so
+                    // enabled only for Temporary, Failure and Success. Cancel is always enabled so
                     // the user can leave the mode. Close is always disabled until the edit is
                     // saved or cancelled.
                     switch (recordStatus)
                     {
-                        case NimsStatus.TEMPORARY:
-                        case NimsStatus.FAIL:
+                        case NimsStatus.Temporary:
+                        case NimsStatus.Failure:
                             _sbcUpdate.Enabled = false;
                             _sbcDelete.Enabled = false;
                             _sbcSave.Enabled = true;
@@ -348,7 +344,7 @@ namespace TalnoLio.UI.GalvoNo
                         // An already accepted record keeps its update and delete buttons labelled
                         // as change report and cancel report, even though both are disabled while
                         // editing.
-                        case NimsStatus.SUCCESS:
+                        case NimsStatus.Success:
                             _sbcUpdate.Enabled = false;
                             _sbcDelete.Enabled = false;
                             _sbcSave.Enabled = true;
@@ -360,7 +356,7 @@ namespace TalnoLio.UI.GalvoNo
                             _sbcDelete.Text = "취소보고";
                             _sbc보고완료.Text = "보고전송";
                             break;
-                        // This case covers CHANGE and any status outside 0 to 3. Only Cancel is
+                        // This case covers Modify and any status outside 0 to 3. Only Cancel is
                         // enabled, so such a record cannot be saved or sent from this mode.
                         default:
                             _sbcUpdate.Enabled = false;
@@ -392,8 +388,8 @@ namespace TalnoLio.UI.GalvoNo
                     _xdt유통단위폐기수량.UseReadOnly = false;
                     _xdt낱개단위폐기수량.UseReadOnly = false;
                     break;
-                // This branch matches the Write branch field for field.
-                case WorkMode.Modify:
+                // This branch matches the Insert branch field for field.
+                case WorkMode.Update:
 
                     _gccMasterList.Enabled = false;
 
@@ -459,8 +455,8 @@ namespace TalnoLio.UI.GalvoNo
 
                     switch (recordStatus)
                     {
-                        case NimsStatus.TEMPORARY:
-                        case NimsStatus.FAIL:
+                        case NimsStatus.Temporary:
+                        case NimsStatus.Failure:
                             _sbcUpdate.Enabled = false;
                             _sbcDelete.Enabled = false;
                             _sbcSave.Enabled = true;
@@ -472,7 +468,7 @@ namespace TalnoLio.UI.GalvoNo
                             _sbcDelete.Text = "삭제";
                             _sbc보고완료.Text = "보고전송";
                             break;
-                        case NimsStatus.SUCCESS:
+                        case NimsStatus.Success:
                             _sbcUpdate.Enabled = false;
                             _sbcDelete.Enabled = false;
                             _sbcSave.Enabled = true;

@@ -18,14 +18,14 @@ namespace TalnoLio.UI.GalvoNo
 	public partial class frmDisuse : XForm
 	{
 		/// <summary>
-		/// Validates the report header and product lines before saving. Only INSERT and UPDATE
+		/// Validates the report header and product lines before saving. Only Insert and Update
 		/// modes are checked; any other mode returns true at once. On failure a message is shown
 		/// and false is returned.
 		/// </summary>
 		private bool CheckInputData()
 		{
-			if (_pWorkMode == WorkMode.INSERT
-				|| _pWorkMode == WorkMode.UPDATE)
+			if (_pWorkMode == WorkMode.Insert
+				|| _pWorkMode == WorkMode.Update)
 			{
 				if (string.IsNullOrEmpty(MainForm.LoginEntity.UID))
 				{

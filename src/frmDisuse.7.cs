@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Xml;
 using YS.Core;
-using YS.Core.WinForm.Report;
 using YS.Core.WinForm.UI.DevExpress18;
 using YS.Core.WinForm.UI.DevExpress18.BaseControl;
 using TalnoLio.Business.GalvoNo;
@@ -209,7 +208,7 @@ namespace TalnoLio.UI.GalvoNo
 
         private void _xbe제조번호_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (this._pWorkMode == WorkMode.New || this._pWorkMode == WorkMode.Update)
+            if (this._pWorkMode == WorkMode.Insert || this._pWorkMode == WorkMode.Update)
             {
                 // Report type "1" blocks the batch and sequence lookups from the header editors;
                 // other types may pick a batch only in New or Update mode.
@@ -222,7 +221,7 @@ namespace TalnoLio.UI.GalvoNo
 
         private void _xbe일련번호_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (this._pWorkMode == WorkMode.New || this._pWorkMode == WorkMode.Update)
+            if (this._pWorkMode == WorkMode.Insert || this._pWorkMode == WorkMode.Update)
             {
                 if (this._xicRPT_TY_CD.EditValue.ToString() != "1")
                 {
@@ -345,7 +344,7 @@ namespace TalnoLio.UI.GalvoNo
         #region 폐기정보
         private void _becRPTR_NM_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (this._pWorkMode == WorkMode.New || this._pWorkMode == WorkMode.Update)
+            if (this._pWorkMode == WorkMode.Insert || this._pWorkMode == WorkMode.Update)
             {
                 Popup.frmPharmacistinfo frm = new Popup.frmPharmacistinfo();
                 frm.SelectDataRowEvent += new TalnoLio.UI.GalvoNo.Popup.frmPharmacistinfo.SelectEventHandler(pfrmPharmacistinfo_SelectDataRowEvent_RPTR_NM);
@@ -368,7 +367,7 @@ namespace TalnoLio.UI.GalvoNo
 
         private void _becCHRG_NM_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (this._pWorkMode == WorkMode.New || this._pWorkMode == WorkMode.Update)
+            if (this._pWorkMode == WorkMode.Insert || this._pWorkMode == WorkMode.Update)
             {
 
                 Popup.frmPharmacistinfo frm = new Popup.frmPharmacistinfo();

@@ -16,7 +16,6 @@ using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
 using YS.Core.WinForm.UI.DevExpress18.BaseControl;
 using TalnoLio.Business.GalvoNo;
-using TalnoLio.Business.User;
 using TalnoLio.Core;
 using TalnoLio.Entity.GalvoNo;
 
@@ -46,9 +45,8 @@ namespace TalnoLio.UI.GalvoNo
                 // saves within the same second with the same codes produce the same name.
                 string sFile = base.MainForm.LoginEntity.BSSH_CD + _xttRPT_SE_CD.Text + dtNow.ToString("yyyyMMddHHmmss") + "_" + _xtt전표코드.Text.YSGetRightString(4) + ".xml";
 
-                // The report folder is fixed, so it must already exist on the machine; otherwise
-                // the writer throws and the method returns false.
-                sFileName = "C:\\Nims\\Report\\" + sFile;
+                // The report folder comes from the settings (ConfigManager creates it).
+                sFileName = ConfigManager.ReportFolder + sFile;
 
                 if (sFileName != "")
                 {
@@ -398,8 +396,8 @@ namespace TalnoLio.UI.GalvoNo
             {
                 // Copying only works while creating or modifying; in any other mode the click does
                 // nothing.
-                if (_pWorkMode == WorkMode.New
-                    || _pWorkMode == WorkMode.Modify)
+                if (_pWorkMode == WorkMode.Insert
+                    || _pWorkMode == WorkMode.Update)
                 {
                     DataRow drRow = _gvcDetailList.GetFocusedDataRow();
 

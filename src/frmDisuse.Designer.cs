@@ -1,4 +1,3 @@
-using YS.Core.Log;
 using System;
 using System.Data.SQLite;
 using System.Drawing;
@@ -7,12 +6,11 @@ using DevExpress.Utils;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using YS.Core.Utility;
 using System.Linq.Expressions;
 
 namespace TalnoLio.UI.GalvoNo
 {
-    public partial class frmDisuse : XForm
+    public partial class frmDisuse : YS.Core.WinForm.UI.DevExpress18.XForm
     {
         #region IContainer 구성 요소
         private global::System.ComponentModel.IContainer components;

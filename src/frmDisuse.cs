@@ -67,134 +67,6 @@ namespace TalnoLio.UI.GalvoNo
         private string s첫저장소번호 = string.Empty;
         #endregion [ 변수 선언 ]
 
-        #region [ 컨트롤 ]
-
-        private System.ComponentModel.IContainer components;
-        private LayoutControl _lccMain;
-        private GridControl _gccDetailList;
-        private GridView _gvcDetailList;
-        private XText _xttREGISTER_ID;
-        private XInteger _xitRND_DTL_RPT_CNT;
-        private XText _xttCHRG_MP_NO;
-        private XText _xttCHRG_TEL_NO;
-        private XText _xttRPTR_ENTRPS_NM;
-        private XText _xttRMK;
-        private XText _xttREF_USR_RPT_ID_NO;
-        private XText _xttUSR_RPT_ID_NO;
-        private XText _xttRPT_SE_CD;
-        private LayoutControlGroup _lcgMain;
-        private LayoutControlItem _lciHDR_DE;
-        private LayoutControlItem _lciRPT_SE_CD;
-        private LayoutControlItem _lciUSR_RPT_ID_NO;
-        private LayoutControlItem _lciREF_USR_RPT_ID_NO;
-        private LayoutControlItem _lciRPT_TY_CD;
-        private LayoutControlItem _lciRMK;
-        private LayoutControlItem _lciRPTR_NM;
-        private LayoutControlItem _lciRPTR_ENTRPS_NM;
-        private LayoutControlItem _lciCHRG_NM;
-        private LayoutControlItem _lciCHRG_TEL_NO;
-        private LayoutControlItem _lciCHRG_MP_NO;
-        private LayoutControlItem _lciRND_DTL_RPT_CNT;
-        private LayoutControlItem _lciREGISTER_ID;
-        private LayoutControlItem _lciNow;
-        private LayoutControlItem _lciDetailList;
-        private SimpleButton _sbc보고완료;
-        private LayoutControlItem _lci보고완료;
-        private EmptySpaceItem emptySpaceItem1;
-        private LayoutControlGroup _lcg히든;
-        private LayoutControlGroup _lcg상대정보;
-        private LayoutControlGroup _lcg기본정보;
-        private XDate _dteHDR_DE;
-        private XDate _dteNow;
-        private EmptySpaceItem emptySpaceItem4;
-        private LayoutControlGroup _lcg폐기정보;
-        private SimpleButton _sbcDetailListAdd;
-        private SimpleButton _sbcDetailListRemove;
-        private LayoutControlItem _lciMinus;
-        private LayoutControlItem _lciPlus;
-        private EmptySpaceItem emptySpaceItem5;
-        private XDate _dteFILE_CREAT_DT;
-        private LayoutControlItem _lciFILE_CREAT_DT;
-        private GridControl _gccMasterList;
-        private GridView _gvcMasterList;
-        private LayoutControlItem _lciMasterList;
-        private SimpleButton _sbcInsert;
-        private SimpleButton _sbcUpdate;
-        private SimpleButton _sbcDelete;
-        private SimpleButton _sbcSave;
-        private SimpleButton _sbcCancel;
-        private LayoutControlItem _lciCancel;
-        private LayoutControlItem _lciSave;
-        private LayoutControlItem _lciDelete;
-        private LayoutControlItem _lciUpdate;
-        private LayoutControlItem _lciInsert;
-        private SimpleButton _sbcClose;
-        private LayoutControlItem _lciClose;
-        private System.ComponentModel.BackgroundWorker _bwcSearch;
-        private XText _xtt전표코드;
-        private XText _xtt전표일련;
-        private XText _xtt전표구분;
-        private LayoutControlItem _lci전표구분;
-        private LayoutControlItem _lci전표일련;
-        private LayoutControlItem _lci전표코드;
-        private XInteger _xit전표연동;
-        private LayoutControlItem _lci전표상태;
-        private LayoutControlItem _lci전표연동;
-        private XButtonEdit _becRPTR_NM;
-        private XButtonEdit _becCHRG_NM;
-        private XButtonEdit _xbe제품명;
-        private LayoutControlItem _lci제품명;
-        private XImageComboBox _xic저장소;
-        private XText _xtt제품코드;
-        private LayoutControlItem _lci제품코드;
-        private LayoutControlItem _lci저장소;
-        private XDate _xdt유효기한;
-        private XButtonEdit _xbe일련번호;
-        private XButtonEdit _xbe제조번호;
-        private LayoutControlItem _lci제조번호;
-        private LayoutControlItem _lci일련번호;
-        private LayoutControlItem _lci유효기한;
-        private XText _xtt제품낱개단위;
-        private XText _xtt제품유통단위;
-        private XText _xtt중점일반관리구분;
-        private LayoutControlItem _lci중점일반관리구분;
-        private LayoutControlItem _lci제품유통단위;
-        private LayoutControlItem _lci제품낱개단위;
-        private XDouble _xdt낱개단위폐기수량;
-        private XDouble _xdt유통단위폐기수량;
-        private LayoutControlItem _lci유통단위폐기수량;
-        private LayoutControlItem _lci낱개단위폐기수량;
-        private SimpleButton _sbc일괄적용;
-        private LayoutControlItem _lci일괄적용;
-        private EmptySpaceItem _esi메시지1;
-        private EmptySpaceItem _esi메시지2;
-        private DXValidationProvider _dxValidationProvider;
-        private XText _xtt생성파일명;
-        private LayoutControlItem _lci생성파일명;
-        private XImageComboBox _xicRPT_TY_CD;
-        private XImageComboBox _xic전표상태;
-        private EmptySpaceItem emptySpaceItem2;
-        private SimpleButton _sbcDetailListCopy;
-        private LayoutControlItem _lciCopy;
-        private XImageComboBox _xicDSUSE_PRV_CD;
-        private XDate _dteDSUSE_DE;
-        private XText _xttDSUSE_LOC;
-        private XImageComboBox _xicDSUSE_MTH_CD;
-        private XImageComboBox _xicDSUSE_SE_CD;
-        private XText _xttDSUSE_INSTT_CD;
-        private XButtonEdit _xbeDSUSE_INSTT_NM;
-        private LayoutControlItem _lciDSUSE_INSTT_NM;
-        private LayoutControlItem _lciDSUSE_INSTT_CD;
-        private LayoutControlItem _lciDSUSE_PRV_CD;
-        private LayoutControlItem _lciDSUSE_SE_CD;
-        private LayoutControlItem _lciDSUSE_LOC;
-        private LayoutControlItem _lciDSUSE_DE;
-        private LayoutControlItem _lciDSUSE_MTH_CD;
-        private XText _xtt상대사업자번호;
-        private LayoutControlItem _lci상대사업자번호;
-
-        #endregion [ 컨트롤 ]
-
         #region [ 기본 폼 ]
 
         public frmDisuse()
@@ -204,7 +76,7 @@ namespace TalnoLio.UI.GalvoNo
             this.Activated += new EventHandler(this.Form_Activated);
             this.FormClosing += new FormClosingEventHandler(this.Form_Closing);
             this.Load += new EventHandler(this.Form_Load);
-            base._pWorkMode = WorkMode.삽입;
+            base._pWorkMode = WorkMode.Insert;
         }
 
         public frmDisuse(
@@ -226,7 +98,7 @@ namespace TalnoLio.UI.GalvoNo
             // Opening with a report key starts in 조회 mode, and Form_Load then runs the search for
             // that key. The parameterless constructor starts in 삽입 mode and opens a blank report
             // instead.
-            base._pWorkMode = WorkMode.조회;
+            base._pWorkMode = WorkMode.Search;
             this.Text = "폐기보고 - " + p전표구분 + p전표코드 + p전표일련;
         }
 
@@ -282,11 +154,11 @@ namespace TalnoLio.UI.GalvoNo
 
                 // Any other mode set by a caller before the form loads is applied as it is,
                 // without loading data.
-                if (base._pWorkMode == WorkMode.삽입)
+                if (base._pWorkMode == WorkMode.Insert)
                 {
                     this.Form_InsertButtonClicked(null, null);
                 }
-                else if (base._pWorkMode == WorkMode.조회)
+                else if (base._pWorkMode == WorkMode.Search)
                 {
                     this.Form_SearchButtonClicked(null, null);
                 }
@@ -318,7 +190,7 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                this.SetWorkMode(WorkMode.삽입);
+                this.SetWorkMode(WorkMode.Insert);
                 this.STORGE_NM_Fill();
                 DateTime now = DateTime.Now;
                 NimsMasterEntity masterEntity = new NimsMasterEntity();
@@ -421,10 +293,10 @@ namespace TalnoLio.UI.GalvoNo
                 // is re-reported as a new copy with report type "2", status reset to 편집중 and a
                 // fresh file creation time, and the form switches to insert mode so saving creates
                 // a new record.
-                if (ns == NimsStatus.폐기완료)       //복사로 수정할 경우
+                if (ns == NimsStatus.Success)       //복사로 수정할 경우
                 {
                     this._xicRPT_TY_CD.EditValue = "2";
-                    this._xic전표상태.EditValue = (int)NimsStatus.편집중;
+                    this._xic전표상태.EditValue = (int)NimsStatus.Temporary;
                     this._dteFILE_CREAT_DT.DateTime = DateTime.Now;
 
                     //ChangedFlag를 지워주는 것 만으론 충분하지 않아서 insert할 대상임을 명시를 해주어야 함
@@ -439,9 +311,9 @@ namespace TalnoLio.UI.GalvoNo
                             dr.SetAdded();
                         }
 
-                    this.SetWorkMode(WorkMode.삽입);
+                    this.SetWorkMode(WorkMode.Insert);
                 }
-                else if (ns != NimsStatus.신청완료)
+                else if (ns != NimsStatus.Modify)
                 {
                     if (string.IsNullOrEmpty(this._becRPTR_NM.Text))
                         this._becRPTR_NM.Text = base.MainForm.LoginEntity.RPTR_NM;
@@ -456,7 +328,7 @@ namespace TalnoLio.UI.GalvoNo
                     if (string.IsNullOrEmpty(this._xttREGISTER_ID.Text))
                         this._xttREGISTER_ID.Text = base.MainForm.LoginEntity.REGISTER_ID;
 
-                    this.SetWorkMode(WorkMode.수정);
+                    this.SetWorkMode(WorkMode.Update);
                 }
 
                 this._xbeDSUSE_INSTT_NM.Focus();
@@ -477,7 +349,7 @@ namespace TalnoLio.UI.GalvoNo
                 // cancellation report instead: report type "1", status 편집중, remark cleared, new
                 // file creation time, and the form goes to insert mode so the cancellation saves
                 // as a new record.
-                if (ns == NimsStatus.폐기완료)   //폐기완료상태의 자료를 삭제하고자 할 경우에는 보고취소로 처리한다.
+                if (ns == NimsStatus.Success)   //폐기완료상태의 자료를 삭제하고자 할 경우에는 보고취소로 처리한다.
                 {
                     if (this._gvcMasterList.GetFocusedDataRow() == null)
                     {
@@ -488,7 +360,7 @@ namespace TalnoLio.UI.GalvoNo
                     this.InitializeDetailListDeleted();
 
                     this._xicRPT_TY_CD.EditValue = "1";
-                    this._xic전표상태.EditValue = (int)NimsStatus.편집중;
+                    this._xic전표상태.EditValue = (int)NimsStatus.Temporary;
                     this._xttRMK.Text = "";
                     this._dteFILE_CREAT_DT.DateTime = DateTime.Now;
 
@@ -516,10 +388,10 @@ namespace TalnoLio.UI.GalvoNo
                         _dtDetail.Clear();
                     }
 
-                    this.SetWorkMode(WorkMode.삽입);
+                    this.SetWorkMode(WorkMode.Insert);
                     this._xttRMK.Focus();
                 }
-                else if (ns != NimsStatus.신청완료)
+                else if (ns != NimsStatus.Modify)
                 {
                     DataRow masterCurrentRow = this._gvcMasterList.GetFocusedDataRow();
                     int masterDataIndex = this._gvcMasterList.FocusedRowHandle;
@@ -590,7 +462,7 @@ namespace TalnoLio.UI.GalvoNo
                 // Cancelling a new report closes the form, since there is no saved record to fall
                 // back to. Otherwise pending detail edits are rolled back and the focused master
                 // row is redisplayed in 탐색 mode.
-                if (base._pWorkMode == WorkMode.삽입)
+                if (base._pWorkMode == WorkMode.Insert)
                 {
                     this.Form_CloseButtonClicked(null, null);
                 }
@@ -600,7 +472,7 @@ namespace TalnoLio.UI.GalvoNo
                     {
                         _dtDetail.RejectChanges();
                     }
-                    this.SetWorkMode(WorkMode.탐색);    //조회모드로 전환
+                    this.SetWorkMode(WorkMode.View);    //조회모드로 전환
                     this.UpdateFocusedMasterRow(this._gvcMasterList.FocusedRowHandle);
                 }
             }
@@ -614,12 +486,12 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                this.SetWorkMode(WorkMode.조회);
+                this.SetWorkMode(WorkMode.Search);
                 // If the input check fails, the form drops back to 탐색 mode, so it never stays in
                 // 조회 mode with no search running.
                 if (!this.CheckInputData())
                 {
-                    this.SetWorkMode(WorkMode.탐색);
+                    this.SetWorkMode(WorkMode.View);
                     return;
                 }
 
@@ -695,7 +567,7 @@ namespace TalnoLio.UI.GalvoNo
                 // re-enabled and the mode set to 탐색, so the form is never left locked.
                 base.HideProgressBar();
                 DevExpressManager.EnableControl(this, true, this._pccCanvas);
-                this.SetWorkMode(WorkMode.탐색);
+                this.SetWorkMode(WorkMode.View);
                 DevExpressManager.SetCursor(this, Cursors.Default);
                 DevExpressManager.FocusControl(this._gccMasterList);
             }

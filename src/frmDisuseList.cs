@@ -15,8 +15,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
 
 using YS.Core;
-using YS.Core.WinForm.IO;
-using YS.Core.WinForm.Excel;
 using YS.Core.WinForm.UI.DevExpress18;
 #endregion
 
@@ -80,24 +78,24 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                if (_pWorkMode == WorkMode.SELECT)
+                if (_pWorkMode == WorkMode.Search)
                 {
                     DevExpressManager.ShowInformationMessage("조회 작업중 입니다.");
                     pFormClosingEventArgs.Cancel = true;
                     return;
                 }
-                else if (_pWorkMode == WorkMode.INSERT && DevExpressManager.ShowQuestionMessage("추가 작업중입니다.\n창을 닫으시겠습니까?") == System.Windows.Forms.DialogResult.No)
+                else if (_pWorkMode == WorkMode.Insert && DevExpressManager.ShowQuestionMessage("추가 작업중입니다.\n창을 닫으시겠습니까?") == System.Windows.Forms.DialogResult.No)
                 {
                     pFormClosingEventArgs.Cancel = true;
                     return;
                 }
-                else if (_pWorkMode == WorkMode.UPDATE && DevExpressManager.ShowQuestionMessage("수정 작업중입니다.\n창을 닫으시겠습니까?") == System.Windows.Forms.DialogResult.No)
+                else if (_pWorkMode == WorkMode.Update && DevExpressManager.ShowQuestionMessage("수정 작업중입니다.\n창을 닫으시겠습니까?") == System.Windows.Forms.DialogResult.No)
                 {
                     pFormClosingEventArgs.Cancel = true;
                     return;
                 }
 
-                // Any mode that reaches this point, including DEFAULT, lets the form close.
+                // Any mode that reaches this point, including View, lets the form close.
                 pFormClosingEventArgs.Cancel = false;
             }
             catch (Exception exception)
@@ -287,13 +285,13 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                // SELECT mode is set before validation, so the buttons are disabled at once. A
-                // failed check puts the form back to DEFAULT.
-                SetWorkMode(WorkMode.SELECT);
+                // Search mode is set before validation, so the buttons are disabled at once. A
+                // failed check puts the form back to View.
+                SetWorkMode(WorkMode.Search);
 
                 if (!CheckInputData())
                 {
-                    SetWorkMode(WorkMode.DEFAULT);
+                    SetWorkMode(WorkMode.View);
                     return;
                 }
 
@@ -379,13 +377,13 @@ namespace TalnoLio.UI.GalvoNo
             }
             finally
             {
-                // The finally block always runs, so the progress bar, enabled state, DEFAULT mode
+                // The finally block always runs, so the progress bar, enabled state, View mode
                 // and cursor are restored even when loading fails.
                 HideProgressBar();
 
                 DevExpressManager.EnableControl(this, true, this._pccCanvas);
 
-                SetWorkMode(WorkMode.DEFAULT);
+                SetWorkMode(WorkMode.View);
                 DevExpressManager.SetCursor(this, Cursors.Default);
 
                 DevExpressManager.FocusControl(this._gccMasterList);
@@ -559,7 +557,7 @@ namespace TalnoLio.UI.GalvoNo
             switch (pWorkMode)
             {
                 // 기본 모드
-                case WorkMode.DEFAULT:
+                case WorkMode.View:
                     this._gccMasterList.Enabled = true;
                     DevExpressManager.SetGridViewEditable(this._gvcDetailList, false);
                     this._sbcSearch.Enabled = true;
@@ -569,7 +567,7 @@ namespace TalnoLio.UI.GalvoNo
                     break;
 
                 // 조회 모드
-                case WorkMode.SELECT:
+                case WorkMode.Search:
                     this._sbcSearch.Enabled = false;
                     this._sbcInsert.Enabled = false;
                     this._sbcUpdate.Enabled = false;
@@ -577,11 +575,11 @@ namespace TalnoLio.UI.GalvoNo
                     break;
 
                 // 신규 등록 모드
-                case WorkMode.INSERT:
+                case WorkMode.Insert:
                     break;
 
                 // 수정 모드
-                case WorkMode.UPDATE:
+                case WorkMode.Update:
                     break;
 
                 default:
@@ -597,7 +595,7 @@ namespace TalnoLio.UI.GalvoNo
             switch (this._pWorkMode)
             {
                 // 조회.
-                case WorkMode.SELECT:
+                case WorkMode.Search:
                     break;
                 default:
                     break;
