@@ -153,7 +153,8 @@ namespace TalnoLio.UI.GalvoNo
                 dr["PRD_MIN_DISTB_UNIT"] = pStockinfoEntity.PRD_MIN_DISTB_UNIT;    //제품최소유통포장단위
                 dr["PRD_TOT_PCE_QY"] = pStockinfoEntity.PRD_TOT_PCE_QY;            //단위제품포장수량
                 dr["PRD_PCE_UNIT"] = pStockinfoEntity.PRD_PCE_UNIT;                //제품포장단위
-                dr["중점일반"] = pStockinfoEntity.PRTM_SE_CD;
+                // PRTM_SE_CD 1-중점 / 2-일반: the line keeps the name that CheckInputData reads, as the product pick does
+                dr["중점일반"] = pStockinfoEntity.PRTM_SE_CD == "1" ? "중점관리대상" : "일반";
 
                 // Label text is count plus unit, e.g. "1" + unit; the piece label is total piece
                 // quantity plus piece unit, e.g. 10 and its unit give "10" followed by the unit.
