@@ -1,11 +1,9 @@
 using TalnoLio.Core;
 using TalnoLio.UI.GalvoNo;
-using DevExpress.Utils.CodedUISupport;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraLayout;
 using System;
 using System.Collections.Generic;
