@@ -73,10 +73,10 @@ namespace TalnoLio.UI.GalvoNo
                                 }
                                 _dtMaster.Rows.Add(drEntity);
                                 int iIndex = _dtMaster.Rows.IndexOf(drEntity);
-                                // The new row is focused even at index 0 (the first save of a new
-                                // form), because the finally block reloads the focused row and
-                                // 보고전송 then reads it.
-                                if (iIndex >= 0)
+                                // A new row at index 0 is not scrolled to or focused, and the
+                                // finally block then reads whatever row handle is focused at that
+                                // point.
+                                if (iIndex > 0)
                                 {
                                     int rowHandle = _gvcMasterList.GetRowHandle(iIndex);
                                     _gvcMasterList.MakeRowVisible(rowHandle, true);
@@ -84,11 +84,9 @@ namespace TalnoLio.UI.GalvoNo
                                 }
                                 // A failure in a subscriber is swallowed here, so it can neither
                                 // undo nor report failure for a save that has already succeeded.
-                                // The stored entity carries the keys the insert assigned, by which
-                                // the list reads the new report back.
                                 try
                                 {
-                                    InsertEntityEvent(pNimsMaster);
+                                    InsertEntityEvent(oInputHeader);
                                 }
                                 catch
                                 {

@@ -34,6 +34,21 @@ namespace DevExpress.XtraEditors
             Inner.KeyPress += (s, e) => OnKeyPress(e);
             Inner.DoubleClick += (s, e) => OnDoubleClick(e);
             Inner.TextChanged += (s, e) => InnerChanged();
+            DataBindings.CollectionChanged += Bindings_CollectionChanged;
+        }
+
+        /// <summary>
+        /// Mono 의 CurrencyManager 는 빈 목록에 더해진 행의 값이 바뀌어도 바인딩에 다시 보내지 않는다:
+        /// 편집기가 자료원의 ItemChanged 에서 현재 행이면 값을 다시 읽는다.
+        /// </summary>
+        void Bindings_CollectionChanged(object sender, CollectionChangeEventArgs e)
+        {
+            if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding b) || !((b.DataSource as IListSource)?.GetList() is IBindingList list)) return;
+            list.ListChanged += (s, a) =>
+            {
+                if (a.ListChangedType != ListChangedType.ItemChanged || IsDisposed || InvokeRequired || !DataBindings.Cast<Binding>().Contains(b)) return;
+                if (b.BindingManagerBase != null && a.NewIndex == b.BindingManagerBase.Position) b.ReadValue();
+            };
         }
 
         protected abstract Control CreateInner();
