@@ -118,7 +118,7 @@ namespace TalnoLio.UI.GalvoNo {
         private void Form_Closing(object pSender, FormClosingEventArgs pFormClosingEventArgs) {
             try {
                 // While a search runs, closing is refused outright with no question. Insert and
-                // Update ask first. Ready closes without a prompt.
+                // Update ask first. View closes without a prompt.
                 if (_pWorkMode == WorkMode.Search) {
                     //---------------------------------------------------------
                     //검색을 위한 화면 폐쇄 방지
@@ -145,7 +145,7 @@ namespace TalnoLio.UI.GalvoNo {
 						}
                     }
 
-                    // Reached in Ready mode, or after the user answers yes in Insert or Update
+                    // Reached in View mode, or after the user answers yes in Insert or Update
                     // mode.
                     pFormClosingEventArgs.Cancel = false;
                 }
@@ -238,11 +238,11 @@ namespace TalnoLio.UI.GalvoNo {
         private void Form_SearchButtonClicked(object pSender, EventArgs pEventArgs) {
             try {
                 // Search mode is set before validation so the check runs under its Search case. If
-                // the check fails, the mode goes back to Ready so the form can be closed again.
+                // the check fails, the mode goes back to View so the form can be closed again.
                 SetWorkMode(WorkMode.Search);
 
                 if (!CheckInputControl()) {
-                    SetWorkMode(WorkMode.Ready);
+                    SetWorkMode(WorkMode.View);
                     return;
                 }
 
@@ -328,10 +328,10 @@ namespace TalnoLio.UI.GalvoNo {
                 DevExpressManager.ShowErrorMessage(pException);
             } finally {
                 // These run whether or not loading failed. They undo the disabling done in the
-                // search handler and return the form to Ready, so the form is never left locked.
+                // search handler and return the form to View, so the form is never left locked.
                 HideProgressBar();
                 DevExpressManager.EnableControl(this, true, _pccCanvas);
-                SetWorkMode(WorkMode.Ready);
+                SetWorkMode(WorkMode.View);
                 DevExpressManager.SetCursor(this, Cursors.Default);
 
                 // With rows, the grid takes focus. With no rows or a failed load, the product code
@@ -448,7 +448,7 @@ namespace TalnoLio.UI.GalvoNo {
                 // was. The canvas is disabled separately.
                 _pWorkMode = pWorkMode;
                 switch (pWorkMode) {
-                    case WorkMode.Ready:
+                    case WorkMode.View:
                         _gccList.Enabled = true;
                         break;
                     case WorkMode.Insert:

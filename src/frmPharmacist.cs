@@ -7,9 +7,7 @@ using TalnoLio.Core;
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
 
-using TalnoLio.Entity;
 using TalnoLio.Entity.GalvoNo;
-using TalnoLio.Business;
 using TalnoLio.Business.GalvoNo;
 
 namespace TalnoLio.UI.GalvoNo
@@ -159,7 +157,7 @@ namespace TalnoLio.UI.GalvoNo
             {
                 // This writes the grid to an xlsx file named from the form title. The handler is
                 // not attached to any button here.
-                DevExpressManager.ExportToFile(_gvcList, this.Text, ExportToFileType.xlsx);
+                DevExpressManager.ExportToFile(_gvcList, this.Text, ExportToFileType.Xlsx);
             }
             catch (Exception ex)
             {
@@ -297,7 +295,7 @@ namespace TalnoLio.UI.GalvoNo
                             PharmacistEntity pInsertPharmacistEntity = this.GetEntityFromInputControl();
                             DataTable dtInsert = new PharmacistBusiness().Insert(pInsertPharmacistEntity);
                             // An empty or null result ends the save without touching the list. The
-                            // finally block below still returns the form to Normal mode and
+                            // finally block below still returns the form to View mode and
                             // redisplays the focused row.
                             if (dtInsert == null || dtInsert.Rows.Count == 0)
                             {
@@ -327,7 +325,7 @@ namespace TalnoLio.UI.GalvoNo
                             {
                                 // The grid is disabled in Insert mode, so it is enabled briefly to
                                 // scroll to and focus the new row, then disabled again. The
-                                // finally block then switches the mode to Normal.
+                                // finally block then switches the mode to View.
                                 _gccList.Enabled = true;
                                 Int32 nRowHandle = _gvcList.GetRowHandle(index);
                                 _gvcList.MakeRowVisible(nRowHandle, true);
@@ -369,7 +367,7 @@ namespace TalnoLio.UI.GalvoNo
                     // This runs even after an early return or an exception. The form never stays
                     // in Insert or Update, and the detail panel is refilled from the focused grid
                     // row, which drops any unsaved edits.
-                    this.SetWorkMode(WorkMode.Normal);
+                    this.SetWorkMode(WorkMode.View);
                     this.UpdateFocusedRow(_gvcList.FocusedRowHandle);
                     DevExpressManager.FocusControl(_gccList);
                 }
@@ -386,7 +384,7 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                this.SetWorkMode(WorkMode.Normal);
+                this.SetWorkMode(WorkMode.View);
                 this.UpdateFocusedRow(_gvcList.FocusedRowHandle);
                 DevExpressManager.FocusControl(_gccList);
 
@@ -410,7 +408,7 @@ namespace TalnoLio.UI.GalvoNo
 
                 if (!this.CheckInputControl())
                 {
-                    this.SetWorkMode(WorkMode.Normal);
+                    this.SetWorkMode(WorkMode.View);
                     return;
                 }
 
@@ -491,7 +489,7 @@ namespace TalnoLio.UI.GalvoNo
 
                 DevExpressManager.EnableControl(this, true, _dpcInformation, _pccCanvas);
 
-                this.SetWorkMode(WorkMode.Normal);
+                this.SetWorkMode(WorkMode.View);
 
                 DevExpressManager.SetCursor(this, Cursors.Default);
 
@@ -622,7 +620,7 @@ namespace TalnoLio.UI.GalvoNo
 
             switch (pWorkMode)
             {
-                case WorkMode.Normal:
+                case WorkMode.View:
 
                     _gccList.Enabled = true;
 

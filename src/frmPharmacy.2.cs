@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using TalnoLio.Core;
-using TalnoLio.Business;
-using TalnoLio.Entity;
 using TalnoLio.Entity.GalvoNo;
 using TalnoLio.Business.GalvoNo;
 using DevExpress.Utils;
@@ -15,7 +13,7 @@ using DevExpress.XtraGrid.Views.Layout;
 using YS.Core;
 
 namespace TalnoLio.UI.GalvoNo {
-	public partial class frmPharmacy : XForm {
+	public partial class frmPharmacy {
 		private void InitializeControl() {
 			// The list is cleared first so calling this again does not add the branches twice.
 			_xic연합회지부.Properties.Items.Clear();
@@ -57,7 +55,7 @@ namespace TalnoLio.UI.GalvoNo {
 
 			this._pWorkMode = pWorkMode;
 			switch (pWorkMode) {
-				case WorkMode.WaitMode:		
+				case WorkMode.View:		
 					_gccList.Enabled = true;
 
 					_xtt약국명.UseReadOnly = true;
@@ -89,13 +87,13 @@ namespace TalnoLio.UI.GalvoNo {
 
 					_sbcUpdate.Enabled = true;		_sbcSave.Enabled = false;		_sbcCancel.Enabled = false;		_sbcClose.Enabled = true;
 					break;
-				// Open mode only disables the four buttons and leaves the read-only state of every
+				// Search mode only disables the four buttons and leaves the read-only state of every
 				// field as it was.
-				case WorkMode.OpenMode:
+				case WorkMode.Search:
 					_sbcUpdate.Enabled = false;		_sbcSave.Enabled = false;		_sbcCancel.Enabled = false;		_sbcClose.Enabled = false;
 					break;
-				case WorkMode.CreateMode:
-				case WorkMode.UpdateMode:
+				case WorkMode.Insert:
+				case WorkMode.Update:
 					// The list is locked while editing so the focused row, and with it the loaded
 					// entity, cannot change under unsaved input.
 					_gccList.Enabled = false;
@@ -142,11 +140,11 @@ namespace TalnoLio.UI.GalvoNo {
 		private bool CheckInputControl() {
 			switch (this._pWorkMode) {
 					// 일반 보기 모드 변경
-				case WorkMode.WaitMode:
+				case WorkMode.View:
 					break;
 
 					// 작업 중..
-				case WorkMode.OpenMode:
+				case WorkMode.Search:
 				default:
 					break;
 			}
@@ -302,12 +300,12 @@ namespace TalnoLio.UI.GalvoNo {
 		}
 
         /// <summary>
-        /// The lookup page only opens while the postcode field is editable, so in wait mode the
+        /// The lookup page only opens while the postcode field is editable, so in view mode the
         /// button cannot change the address.
         /// </summary>
         private void _xbe우편번호_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
             if (!_xbe우편번호.UseReadOnly) {
-	    		_wbcZip.Navigate("http://www.zipsearch.example/web/juso.html");
+	    		_wbcZip.Navigate(new Uri(new Uri(Application.StartupPath + "/"), System.Configuration.ConfigurationManager.AppSettings["ZipSearchUrl"]));
 	    		// The timer is what later copies the page's answer back into the postcode and
 	    		// first address fields.
 	    		_tmrZip.Enabled = true;

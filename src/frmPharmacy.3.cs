@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using TalnoLio.BaseForm;
-using TalnoLio.Business;
 using TalnoLio.Core;
-using TalnoLio.Entity;
 using YS.Core;
-using YS.Core.WinForm.UI.BaseControl;
 using YS.Core.WinForm.UI.DevExpress18.BaseControl;
 
 using DevExpress.Data;
@@ -19,7 +15,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace TalnoLio.UI.GalvoNo
 {
-    public partial class frmPharmacy : XForm
+    public partial class frmPharmacy
     {
         /// <summary>
         /// Builds the form layout. The grid and postcode browser items start in HiddenItems, so

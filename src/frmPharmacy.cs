@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
-using YS.Core.WinForm.UI.DevExpress18.Miscellaneous;
 using TalnoLio.Entity.GalvoNo;
 using TalnoLio.Business.GalvoNo;
 
@@ -250,7 +249,7 @@ namespace TalnoLio.UI.GalvoNo
                 }
 
                 // 수정중일때.
-                if (_pWorkMode == WorkMode.Edit)
+                if (_pWorkMode == WorkMode.Update)
                 {
                     // Same rule as insert mode: No cancels the close, otherwise the edit is
                     // discarded.
@@ -362,7 +361,7 @@ namespace TalnoLio.UI.GalvoNo
                 }
 
                 // 수정모드로 변경.
-                SetWorkMode(WorkMode.Edit);
+                SetWorkMode(WorkMode.Update);
 
                 // 제일먼저 나오는 INPUT 컨트롤로 포커스 이동.
                 _xtt약국명.Focus();
@@ -442,7 +441,7 @@ namespace TalnoLio.UI.GalvoNo
 
                             // 추가한 행 번호.
                             var iDatarowIndex = _dtList.Rows.IndexOf(pNewRow);
-                            // The grid stays disabled outside normal mode, so it is switched on
+                            // The grid stays disabled outside view mode, so it is switched on
                             // just long enough to move focus onto the new row. Focusing it while
                             // disabled would leave the old row selected, and the `finally` block
                             // would then reload that row into the inputs.
@@ -470,7 +469,7 @@ namespace TalnoLio.UI.GalvoNo
 
                             break;
                         // 수정모드 일때.
-                        case WorkMode.Edit:
+                        case WorkMode.Update:
                             // INPUT 컨트롤 데이타를 메모리로 이관.
                             var pUpdatePharmacyEntity = GetEntityFromInputControl();
 
@@ -514,7 +513,7 @@ namespace TalnoLio.UI.GalvoNo
                 finally
                 {
                     // 버튼 제어를 위해서 작업 모드를 변경.
-                    SetWorkMode(WorkMode.None);
+                    SetWorkMode(WorkMode.View);
 
                     // 현재줄 선택.
                     UpdateFocusedRow(_gvcList.FocusedRowHandle);
@@ -538,7 +537,7 @@ namespace TalnoLio.UI.GalvoNo
             try
             {
                 // 버튼 제어를 위해서 작업 모드를 변경.
-                SetWorkMode(WorkMode.None);
+                SetWorkMode(WorkMode.View);
 
                 // 현재줄 선택.
                 UpdateFocusedRow(_gvcList.FocusedRowHandle);
@@ -565,7 +564,7 @@ namespace TalnoLio.UI.GalvoNo
                 if (CheckInputControl() == false)
                 {
                     // 편집작업 중지하고.
-                    SetWorkMode(WorkMode.None);
+                    SetWorkMode(WorkMode.View);
                     // When validation fails, the mode goes back to none and no search starts, so
                     // the controls are never disabled.
                     return;
@@ -633,7 +632,7 @@ namespace TalnoLio.UI.GalvoNo
             catch (Exception e)
             {
                 // A load error is shown and the `finally` block still runs. The form is re-enabled
-                // and returns to normal mode even if `_dtList` was not loaded.
+                // and returns to view mode even if `_dtList` was not loaded.
                 DevExpressManager.ShowErrorMessage(e);
             }
             finally
@@ -645,7 +644,7 @@ namespace TalnoLio.UI.GalvoNo
                 DevExpressManager.EnableControl(this, true, _pccCanvas);
 
                 // 작업모드 초기화.
-                SetWorkMode(WorkMode.None);
+                SetWorkMode(WorkMode.View);
 
                 // 기본커서로 변경.
                 DevExpressManager.SetCursor(this, System.Windows.Forms.Cursors.Default);

@@ -5,7 +5,6 @@ using System.Data.SQLite;
 using System.Drawing;
 using System.Windows.Forms;
 
-using TalnoLio.Entity;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -23,12 +22,8 @@ using YS.Core.WinForm.UI.DevExpress18;
 
 using Newtonsoft.Json;
 
-using TalnoLio.UI;
 using TalnoLio.Core;
 using TalnoLio.Core.reportcnt;
-using TalnoLio.Core.Common;
-using TalnoLio.Business;
-using TalnoLio.Business.Common;
 using TalnoLio.Business.GalvoNo;
 
 
@@ -111,7 +106,7 @@ namespace TalnoLio.UI.GalvoNo
             {
                 // Closing is refused while a search runs, because the worker still updates this
                 // form's controls.
-                if (this._pWorkMode == WorkMode.Searching)
+                if (this._pWorkMode == WorkMode.Search)
                 {
                     DevExpressManager.ShowInformationMessage("조회 작업중 입니다.");
                     pFormClosingEventArgs.Cancel = true;
@@ -141,7 +136,7 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                this.SetWorkMode(WorkMode.Searching);
+                this.SetWorkMode(WorkMode.Search);
 
                 // A fresh search always restarts at page 1, and only the paging buttons move off
                 // it.
@@ -166,6 +161,9 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
+                // 실패한 조회 뒤에 이전 조회의 결과값과 페이지 상태가 남지 않도록 먼저 비운다.
+                this.RESULT_CODE = this.RESULT_MSG = this.TOTAL_COUNT = this.nRecord = this.IS_END_YN = string.Empty;
+
                 DevExpressManager.SetCursor(this, Cursors.WaitCursor);
                 this.ShowProgressBar();
 
@@ -229,7 +227,7 @@ namespace TalnoLio.UI.GalvoNo
                 // grid keeps the null binding set at the start of this run.
                 TalnoLio.Core.reportcnt.Root ReportCntRoot = Newtonsoft.Json.JsonConvert.DeserializeObject<TalnoLio.Core.reportcnt.Root>(_Result);
 
-                // These fields are kept as text for SetWorkMode(Default) to show in the result
+                // These fields are kept as text for SetWorkMode(View) to show in the result
                 // boxes and to drive the paging buttons once the worker finishes.
                 this.RESULT_CODE = ReportCntRoot.response.header.RESULT_CODE.ToString();
                 this.RESULT_MSG = ReportCntRoot.response.header.RESULT_MSG;
@@ -352,7 +350,7 @@ namespace TalnoLio.UI.GalvoNo
                     // Summing per DE sets each missing side to 0 rather than NULL, because every
                     // inserted row fills all eight count columns. The CP columns are service minus
                     // BP, e.g. 7 service and 5 BP on one date give CP_COUNT_T = 2.
-                    SQLiteDataAdapter SpitData = new SQLiteDataAdapter("SELECT '취급일자' as DE_CD, DE"
+                    SQLiteDataAdapter SpitData = new SQLiteDataAdapter("SELECT MAX(DE_CD) as DE_CD, DE"
                         + ", SUM(BP_COUNT_T) as BP_COUNT_T"
                         + ", SUM(BP_COUNT_N) as BP_COUNT_N"
                         + ", SUM(BP_COUNT_M) as BP_COUNT_M"
@@ -392,10 +390,10 @@ namespace TalnoLio.UI.GalvoNo
             finally
             {
                 this.HideProgressBar();
-                // Setting Default here, even after an error, enables the search button again and
+                // Setting View here, even after an error, enables the search button again and
                 // copies the latest paging fields into the result boxes. The form can then be
-                // closed, since Form_Closing refuses while the mode is Searching.
-                this.SetWorkMode(WorkMode.Default);
+                // closed, since Form_Closing refuses while the mode is Search.
+                this.SetWorkMode(WorkMode.View);
                 DevExpressManager.SetCursor(this, Cursors.Default);
 
                 // Focus goes to the grid only when rows came back; otherwise it returns to the
@@ -489,7 +487,7 @@ namespace TalnoLio.UI.GalvoNo
 
                 switch (pWorkMode)
                 {
-                    case WorkMode.Default:
+                    case WorkMode.View:
                         {
                             this._gccList.Enabled = true;
 
@@ -526,7 +524,7 @@ namespace TalnoLio.UI.GalvoNo
                         }
 
                         break;
-                    case WorkMode.Searching:
+                    case WorkMode.Search:
                         {
                             this._sbc조회.Enabled = false;
                         }
@@ -614,7 +612,7 @@ namespace TalnoLio.UI.GalvoNo
 
             try
             {
-                this.SetWorkMode(WorkMode.Searching);
+                this.SetWorkMode(WorkMode.Search);
 
                 this._gvcList.ClearSorting();
 
@@ -632,7 +630,7 @@ namespace TalnoLio.UI.GalvoNo
 
             try
             {
-                this.SetWorkMode(WorkMode.Searching);
+                this.SetWorkMode(WorkMode.Search);
 
                 this._gvcList.ClearSorting();
 
