@@ -537,7 +537,7 @@ namespace TalnoLio.UI.GalvoNo
             this._xdtUP_Date.EditValue = null;
             this._xdtUP_Date.Location = new System.Drawing.Point(110, 53);
             this._xdtUP_Date.Margin = new System.Windows.Forms.Padding(0);
-            this._xdtUP_Date.MaskType = YS.Core.WinForm.UI.DevExpress18.DateMaskType.Date;
+            this._xdtUP_Date.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this._xdtUP_Date.Name = "_xdtUP_Date";
             this._xdtUP_Date.Properties.Appearance.Options.UseTextOptions = true;
             this._xdtUP_Date.Properties.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
@@ -571,7 +571,7 @@ namespace TalnoLio.UI.GalvoNo
             this._xdtDEL_Date.EditValue = null;
             this._xdtDEL_Date.Location = new System.Drawing.Point(122, 134);
             this._xdtDEL_Date.Margin = new System.Windows.Forms.Padding(0);
-            this._xdtDEL_Date.MaskType = YS.Core.WinForm.UI.DevExpress18.DateMaskType.DateTime;
+            this._xdtDEL_Date.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
             this._xdtDEL_Date.Name = "_xdtDEL_Date";
             this._xdtDEL_Date.Properties.Appearance.Options.UseTextOptions = true;
             this._xdtDEL_Date.Properties.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
@@ -622,7 +622,7 @@ namespace TalnoLio.UI.GalvoNo
             this._xitDel_Chk.StyleController = this._lccInformation;
             this._xitDel_Chk.TabIndex = 6;
             this._xitDel_Chk.UseEnterFocus = true;
-            this._xitDel_Chk.UseMaskType = YS.Core.WinForm.UI.DevExpress18.MaskType.Numeric;
+            this._xitDel_Chk.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Integer;
             this._xitDel_Chk.UseReadOnly = false;
             this._xitDel_Chk.Value = 0;
             // 
@@ -729,7 +729,7 @@ namespace TalnoLio.UI.GalvoNo
             this._xit오류횟수.StyleController = this._lccInformation;
             this._xit오류횟수.TabIndex = 11;
             this._xit오류횟수.UseEnterFocus = true;
-            this._xit오류횟수.UseMaskType = YS.Core.WinForm.UI.DevExpress18.MaskType.Numeric;
+            this._xit오류횟수.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Integer;
             this._xit오류횟수.UseReadOnly = false;
             this._xit오류횟수.Value = 0;
             // 

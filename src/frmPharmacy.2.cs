@@ -9,7 +9,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
 using YS.Core;
 
 namespace TalnoLio.UI.GalvoNo {

@@ -5,6 +5,7 @@ using System.Data.SQLite;
 using System.Drawing;
 using System.Windows.Forms;
 
+using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -15,7 +16,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
