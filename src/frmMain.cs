@@ -27,6 +27,10 @@ namespace TalnoLio.UI.GalvoNo
             LoginEntity.SW_ID = ConfigurationManager.AppSettings["SW_ID"];
             LoginEntity.EncryptKey = ConfigurationManager.AppSettings["EncryptKey"];
 
+            AddMenu("약국정보", () => new frmPharmacy());
+            AddMenu("약사정보", () => new frmPharmacist());
+            AddMenu("보고건수 확인", () => new frmReportCnt(LoginEntity.TestMode, LoginEntity.UID));
+
             // 로그인 값: 약국정보 (마약류키, 마약류식별, 약국명, 요양기관번호) 와 마지막으로 쓴 보고자/담당자 (ConfigManager)
             DataTable dtPharmacy = new PharmacyBusiness().Search();
             PharmacyEntity pharmacy = dtPharmacy.Rows.Count > 0 ? new PharmacyBusiness().GetEntity(dtPharmacy.Rows[0]) : new PharmacyEntity();

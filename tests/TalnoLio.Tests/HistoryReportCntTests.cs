@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using TalnoLio.Business.GalvoNo;
+using TalnoLio.Core;
+using TalnoLio.Entity.GalvoNo;
+using TalnoLio.UI.GalvoNo;
+using YS.Core;
+using YS.Core.WinForm.UI.DevExpress18;
+using YS.Core.WinForm.UI.DevExpress18.BaseControl;
+using Xunit;
+using static TalnoLio.Tests.PharmacyTests;
+
+namespace TalnoLio.Tests
+{
+    /// <summary>보고건수 확인 (frmReportCnt) from the main menu: this program's slips against the NIMS stand-in's counts.</summary>
+    [Collection("NIMS")]
+    public class HistoryReportCntTests : IClassFixture<NimsFixture>, IDisposable
+    {
+        private readonly TestDatabase _db = new TestDatabase();
+        private readonly List<string> _messages = new List<string>();
+        private readonly frmMain _main;
+
+        public HistoryReportCntTests(NimsFixture nims)
+        {
+            new PharmacyBusiness().Insert(new PharmacyEntity { 약국명 = "테스트약국", 요양기관번호 = "12345678", 마약류키 = NimsFixture.UID, 마약류식별 = NimsFixture.BSSH_CD });
+            XtraMessageBox.TestHook = (text, caption, buttons) => { _messages.Add(text); return DialogResult.OK; };
+            _main = new frmMain();
+            _main.LoginEntity.UID = NimsFixture.UID;   // as a pharmacy save sets it
+            _main.Show();
+
+            // two 구입 slips reported here (성공); only the first one reached NIMS
+            foreach (string day in new[] { "20261110", "20261111" })
+            {
+                new NimsMasterBusiness().Insert(new NimsMasterEntity { 전표구분 = "N", 전표상태 = (int)NimsStatus.Success, HDR_DE = day, RPT_SE_CD = "PCM", RPT_TY_CD = "0", FILE_CREAT_DT = day + "090000" }, null);
+            }
+            nims.Upload("pcm", NimsFixture.UID, NimsFixture.BSSH_CD, "PCMN2026111000001", "20261110", "W00000002", "2101", "0", "", "1002,8800000000053,LZ01,,1,0,20291231");
+        }
+
+        public void Dispose()
+        {
+            _main.Close();
+            _main.Dispose();
+            XtraMessageBox.TestHook = null;
+            _db.Dispose();
+        }
+
+        private static string[] Row(GridView grid, int handle, params string[] fields) => fields.Select(f => Convert.ToString(grid.GetRowCellValue(handle, f))).ToArray();
+
+        private static void Search(frmReportCnt form)
+        {
+            Click(form, "_sbc조회");
+            Until(() => form._pWorkMode == WorkMode.View);
+        }
+
+        [Fact]
+        public void ReportCountsCompareThisProgramWithNimsPerDay()
+        {
+            frmReportCnt form = Open<frmReportCnt>(_main, "보고건수 확인", false);
+            F<BaseEdit>(form, "_xic전표종류").EditValue = "PCM";
+            F<XDate>(form, "_dte시작일자").DateTime = new DateTime(2026, 11, 10);
+            F<XDate>(form, "_dte종료일자").DateTime = new DateTime(2026, 11, 11);
+            Search(form);
+
+            GridView grid = F<GridView>(form, "_gvcList");
+            string[] fields = { "DE_CD", "DE", "BP_COUNT_T", "RPT_COUNT_T", "CP_COUNT_T" };
+            Assert.Equal(2, grid.RowCount);
+            Assert.Equal(new[] { "취급일자", "20261110", "1", "1", "0" }, Row(grid, 0, fields));
+            Assert.Equal(new[] { "취급일자", "20261111", "1", "0", "-1" }, Row(grid, 1, fields));
+            Assert.Equal(new[] { "0", "Y" }, new[] { F<BaseEdit>(form, "_xttRESULT_CODE").Text, F<BaseEdit>(form, "_xttIS_END_YN").Text });
+
+            // by 보고일자 the rows say so
+            F<CheckEdit>(form, "_cec보고일자").Checked = true;
+            Search(form);
+            Assert.Equal(new[] { "보고일자", "20261110", "1" }, Row(grid, 0, "DE_CD", "DE", "BP_COUNT_T"));
+            Assert.Empty(_messages);
+        }
+
+        [Fact]
+        public void FailedSearchLeavesNoEarlierResultBehind()
+        {
+            frmReportCnt form = Open<frmReportCnt>(_main, "보고건수 확인", false);
+            F<BaseEdit>(form, "_xic전표종류").EditValue = "PCM";
+            F<XDate>(form, "_dte시작일자").DateTime = new DateTime(2026, 11, 10);
+            Search(form);
+            Assert.Equal("0", F<BaseEdit>(form, "_xttRESULT_CODE").Text);
+
+            string address = NimsClient.BaseUrl1;
+            NimsClient.BaseUrl0 = NimsClient.BaseUrl1 = "http://127.0.0.1:1/";
+            try { Search(form); }
+            finally { NimsClient.BaseUrl0 = NimsClient.BaseUrl1 = address; }
+
+            Assert.Single(_messages);
+            Assert.Equal(new[] { "", "", "" }, new[] { "_xttRESULT_CODE", "_xttTOTAL_COUNT", "_xttIS_END_YN" }.Select(b => F<BaseEdit>(form, b).Text));
+            Assert.False(F<SimpleButton>(form, "_sbc다음페이지").Enabled);
+            Assert.Equal(0, F<GridView>(form, "_gvcList").RowCount);
+        }
+    }
+}
