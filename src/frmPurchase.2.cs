@@ -9,10 +9,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using TalnoLio.Entity.GalvoNo;
 using TalnoLio.Business;
-using TalnoLio.Core.Common;
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
-using TalnoLio.UI;   // XForm
+using TalnoLio.UI;
 
 namespace TalnoLio.UI.GalvoNo {
     public partial class frmPurchase : XForm {
@@ -76,9 +75,9 @@ namespace TalnoLio.UI.GalvoNo {
 
         private void _sbcDetailListAdd_Click(object pSender, EventArgs pEventArgs) {
             try {
-                // Rows can change only in Insert or Modify mode; in any other mode the click does
+                // Rows can change only in Insert or Update mode; in any other mode the click does
                 // nothing.
-                if (_pWorkMode != WorkMode.Insert && _pWorkMode != WorkMode.Modify) return;
+                if (_pWorkMode != WorkMode.Insert && _pWorkMode != WorkMode.Update) return;
                 DetailListAdd(false);
             }
             catch (Exception vException) {
@@ -88,7 +87,7 @@ namespace TalnoLio.UI.GalvoNo {
 
         private void _sbcDetailListRemove_Click(object pSender, EventArgs pEventArgs) {
             try {
-                if (_pWorkMode != WorkMode.Insert && _pWorkMode != WorkMode.Modify) return;
+                if (_pWorkMode != WorkMode.Insert && _pWorkMode != WorkMode.Update) return;
                 var vFocusedDataRow = (_gvcDetailList).GetFocusedDataRow();
                 // With no focused row there is nothing to remove, so nothing is recorded for
                 // deletion.

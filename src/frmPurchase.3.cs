@@ -1,12 +1,8 @@
 using System.Windows.Forms;
 using YS.Core;
-using YS.Core.Data;
-using YS.Core.Se;
-using YS.Core.Se.Com;
 using YS.Core.WinForm;
 using YS.Core.WinForm.UI;
 using YS.Core.WinForm.UI.DevExpress18;
-using YS.Core.Utility;
 using YS.Core.WinForm.UI.DevExpress18.BaseControl;
 using TalnoLio.Core;
 using TalnoLio.Entity;
@@ -161,7 +157,7 @@ namespace TalnoLio.UI.GalvoNo
                     }
 
                     // Bulk apply and all detail input fields are locked in View mode, so nothing
-                    // can be edited until Add or Mod is chosen.
+                    // can be edited until Insert or Update is set.
                     _sbc일괄적용.Enabled = false;
                     _xbe제품명.UseReadOnly = true;
                     _xtt제품코드.UseReadOnly = true;
@@ -177,9 +173,9 @@ namespace TalnoLio.UI.GalvoNo
 
                     break;
 
-                // Init disables every toolbar button and leaves field read-only states as they
-                // are. Another mode has to be set afterwards to make the form usable.
-                case WorkMode.Init:
+                // Search (a slip being loaded) disables every toolbar button and leaves field read-only
+                // states as they are; the loader sets View when it is done.
+                case WorkMode.Search:
                     _sbcInsert.Enabled = false;
                     _sbcUpdate.Enabled = false;
                     _sbcDelete.Enabled = false;
@@ -190,10 +186,10 @@ namespace TalnoLio.UI.GalvoNo
                     _sbc일괄적용.Enabled = false;
                     break;
 
-                // In Add mode the master list is locked so that the selection cannot change while
+                // In Insert mode the master list is locked so that the selection cannot change while
                 // editing. Header identity fields, reporter fields and derived product fields stay
                 // read-only.
-                case WorkMode.Add:
+                case WorkMode.Insert:
                     _gccMasterList.Enabled = false;
                     _sbc구입대상목록조회.Enabled = true;
                     _sbc기재고등록.Enabled = true;
@@ -257,8 +253,8 @@ namespace TalnoLio.UI.GalvoNo
                     switch (eStatus)
                     {
                         // A temporary or failed report can be saved and sent again.
-                        case NimsStatus.None:
-                        case NimsStatus.Fail:
+                        case NimsStatus.Temporary:
+                        case NimsStatus.Failure:
                             _sbcUpdate.Enabled = false;
                             _sbcDelete.Enabled = false;
                             _sbcSave.Enabled = true;
@@ -315,9 +311,9 @@ namespace TalnoLio.UI.GalvoNo
                     _xdt유통단위구입수량.UseReadOnly = false;
                     _xdt낱개단위구입수량.UseReadOnly = false;
                     break;
-                // Mod applies the same field and button rules as Add. The two cases are duplicated
+                // Update applies the same field and button rules as Insert. The two cases are duplicated
                 // and must be kept in step.
-                case WorkMode.Mod:
+                case WorkMode.Update:
                     _gccMasterList.Enabled = false;
                     _sbc구입대상목록조회.Enabled = true;
                     _sbc기재고등록.Enabled = true;
@@ -378,8 +374,8 @@ namespace TalnoLio.UI.GalvoNo
                     _sbcInsert.Enabled = false;
                     switch (eStatus)
                     {
-                        case NimsStatus.None:
-                        case NimsStatus.Fail:
+                        case NimsStatus.Temporary:
+                        case NimsStatus.Failure:
                             _sbcUpdate.Enabled = false;
                             _sbcDelete.Enabled = false;
                             _sbcSave.Enabled = true;

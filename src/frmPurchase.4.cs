@@ -15,7 +15,6 @@ namespace TalnoLio.UI.GalvoNo
     using System.Data;
     using System.Windows.Forms;
     using System.Text;
-    using TalnoLio.Core.Job;
     using TalnoLio.Entity.GalvoNo;
     using TalnoLio.Business.GalvoNo;
 

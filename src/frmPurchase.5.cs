@@ -18,6 +18,7 @@ using DevExpress.XtraEditors.Repository;
 using TalnoLio.Entity;
 using TalnoLio.Entity.GalvoNo;
 using TalnoLio.Core;
+using placeinfo = TalnoLio.Core.placeinfo;
 using TalnoLio.Business.GalvoNo;
 using TalnoLio.UI.GalvoNo.Popup;
 
@@ -45,7 +46,7 @@ namespace TalnoLio.UI.GalvoNo
                 {
                     switch (_pWorkMode)
                     {
-                        case YS.Core.WorkMode.WORK_NEW:
+                        case YS.Core.WorkMode.Insert:
                             NimsMasterEntity entityInsert = this.GetEntityFromMasterInputControl();
                             DataTable dtMasterInserted = new NimsMasterBusiness().Insert(entityInsert, _dtDetail);
                             if (dtMasterInserted == null || dtMasterInserted.Rows.Count == 0) { return false; }
@@ -88,7 +89,7 @@ namespace TalnoLio.UI.GalvoNo
                             }
                             catch { }
                             break;
-                        case YS.Core.WorkMode.WORK_EDIT:
+                        case YS.Core.WorkMode.Update:
                             NimsMasterEntity entityUpdate = this.GetEntityFromMasterInputControl();
                             DataTable dtMasterUpdated = new NimsMasterBusiness().Update(entityUpdate, _dtDetail, _dtDetailDeleted);
                             if (dtMasterUpdated == null || dtMasterUpdated.Rows.Count == 0) { return false; }
@@ -151,7 +152,7 @@ namespace TalnoLio.UI.GalvoNo
                     // This finally block runs even when Insert or Update returns no rows (the
                     // early return false) or throws. The work mode is reset and the deleted-detail
                     // list is cleared whether or not the save succeeded.
-                    this.SetWorkMode(YS.Core.WorkMode.WORK_NONE);
+                    this.SetWorkMode(YS.Core.WorkMode.View);
                     InitializeDetailListDeleted();
                     this.UpdateFocusedMasterRow(_gvcMasterList.FocusedRowHandle);
                 }
@@ -172,7 +173,7 @@ namespace TalnoLio.UI.GalvoNo
         {
             if (pKeys == Keys.F2)
             {
-                if (_pWorkMode == YS.Core.WorkMode.WORK_NEW || _pWorkMode == YS.Core.WorkMode.WORK_EDIT)
+                if (_pWorkMode == YS.Core.WorkMode.Insert || _pWorkMode == YS.Core.WorkMode.Update)
                 {
                     // Report type "1" blocks the lookups. F2, F4 and F5 still return true in that
                     // case, so the key never reaches the base handling.
@@ -189,7 +190,7 @@ namespace TalnoLio.UI.GalvoNo
             }
             else if (pKeys == Keys.F4)
             {
-                if (_pWorkMode == YS.Core.WorkMode.WORK_NEW || _pWorkMode == YS.Core.WorkMode.WORK_EDIT)
+                if (_pWorkMode == YS.Core.WorkMode.Insert || _pWorkMode == YS.Core.WorkMode.Update)
                 {
                     if (((_xicRPT_TY_CD.EditValue)).ToString() != "1")
                     {
@@ -200,7 +201,7 @@ namespace TalnoLio.UI.GalvoNo
             }
             else if (pKeys == Keys.F5)
             {
-                if (_pWorkMode == YS.Core.WorkMode.WORK_NEW || _pWorkMode == YS.Core.WorkMode.WORK_EDIT)
+                if (_pWorkMode == YS.Core.WorkMode.Insert || _pWorkMode == YS.Core.WorkMode.Update)
                 {
                     if (((_xicRPT_TY_CD.EditValue)).ToString() != "1")
                     {
@@ -512,7 +513,7 @@ namespace TalnoLio.UI.GalvoNo
         /// </summary>
         private void _xbeOPP_BSSH_NM_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (_pWorkMode == YS.Core.WorkMode.WORK_NEW || _pWorkMode == YS.Core.WorkMode.WORK_EDIT)
+            if (_pWorkMode == YS.Core.WorkMode.Insert || _pWorkMode == YS.Core.WorkMode.Update)
             {
                 frmBsshinfo popup = new frmBsshinfo(this.MainForm.LoginEntity.TestMode, this.MainForm.LoginEntity.UID, _xbeOPP_BSSH_NM.Text);
                 popup.SelectDataRowEvent += new frmBsshinfo.SelectEventHandler(pfrmBsshinfo_SelectDataRowEvent);
@@ -580,7 +581,7 @@ namespace TalnoLio.UI.GalvoNo
         /// </summary>
         private void _xbe제품명_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (_pWorkMode == YS.Core.WorkMode.WORK_NEW || _pWorkMode == YS.Core.WorkMode.WORK_EDIT)
+            if (_pWorkMode == YS.Core.WorkMode.Insert || _pWorkMode == YS.Core.WorkMode.Update)
             {
                 if (((_xicRPT_TY_CD.EditValue)).ToString() != "1")
                 {
@@ -640,9 +641,12 @@ namespace TalnoLio.UI.GalvoNo
                 bool bAddYn = false;
                 DataRow targetRow = null;
 
+                // With no detail table loaded there is no line to fill, so the pick is dropped.
+                if (_dtDetail == null) return;
+
                 // When the table has no rows, a new row is built, filled, and only then added, so
                 // it is added with its fields already set.
-                if (_dtDetail == null || _dtDetail.Rows.Count == 0)
+                if (_dtDetail.Rows.Count == 0)
                 {
                     bAddYn = true;
                     targetRow = _dtDetail.NewRow();
@@ -705,7 +709,7 @@ namespace TalnoLio.UI.GalvoNo
         /// </summary>
         private void _xbe제조번호_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (_pWorkMode == YS.Core.WorkMode.WORK_NEW || _pWorkMode == YS.Core.WorkMode.WORK_EDIT)
+            if (_pWorkMode == YS.Core.WorkMode.Insert || _pWorkMode == YS.Core.WorkMode.Update)
             {
                 if (((_xicRPT_TY_CD.EditValue)).ToString() != "1")
                 {
@@ -718,7 +722,7 @@ namespace TalnoLio.UI.GalvoNo
         /// </summary>
         private void _xbe일련번호_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (_pWorkMode == YS.Core.WorkMode.WORK_NEW || _pWorkMode == YS.Core.WorkMode.WORK_EDIT)
+            if (_pWorkMode == YS.Core.WorkMode.Insert || _pWorkMode == YS.Core.WorkMode.Update)
             {
                 if (((_xicRPT_TY_CD.EditValue)).ToString() != "1")
                 {

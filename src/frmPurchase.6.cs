@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using YS.Core;
 using YS.Core.WinForm.UI;
 using YS.Core.WinForm.UI.DevExpress18;
-using YS.Core.WinForm.UI.DevExpress18.BaseForm;
 using YS.Core.WinForm.UI.DevExpress18.BaseControl;
 
 using DevExpress.XtraEditors;
@@ -321,12 +320,11 @@ namespace TalnoLio.UI.GalvoNo
                 // Two reports made in the same second for the same slip therefore get the same
                 // name.
                 String FileNm = MainForm.LoginEntity.BSSH_CD + _xttRPT_SE_CD.Text + MyDateTime.ToString("yyyyMMddHHmmss") + "_" + _xtt전표코드.Text.YSGetRightString(4) + ".xml";
-                // The report folder is fixed. It is not created here, so the XmlTextWriter
-                // constructor throws if the folder is absent, and that surfaces as the false
-                // return.
-                sFileName = "C:\\Nims\\Report\\" + FileNm;
+                // The report folder is a setting; ConfigManager.ReportFolder creates it when it is
+                // absent and ends with a separator.
+                sFileName = ConfigManager.ReportFolder + FileNm;
 
-                // sFileName is built just above from a literal path, so this check always passes.
+                // sFileName is built just above from the folder and the name, so this check always passes.
                 if (sFileName != "")
                 {
 

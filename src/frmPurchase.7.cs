@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using YS.Core;
-using YS.Core.Data;
 using YS.Core.WinForm.UI.DevExpress18;
 
 using DevExpress.XtraEditors;

@@ -8,11 +8,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using TalnoLio.Business.GalvoNo;
 using TalnoLio.Core;
-using TalnoLio.Core.DashBoard;
-using TalnoLio.Core.DataAccess;
-using YS.Core.Data;
-using YS.Core.Debug;
-using YS.Core.Utilities;
+using YS.Core.WinForm.UI.DevExpress18;
 using Newtonsoft.Json;
 
 namespace TalnoLio.UI.GalvoNo

@@ -1,7 +1,7 @@
 using System;
 namespace TalnoLio.UI.GalvoNo
 {
-    public partial class frmPurchase : YS.Core.WinForm.UI.DevExpress18.Template.XForm
+    public partial class frmPurchase : YS.Core.WinForm.UI.DevExpress18.XForm
     {
         private void InitializeComponent()
         {

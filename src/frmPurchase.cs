@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using Newtonsoft.Json;
-using YS.Core.WinForm.UI.DevExpress18.BaseForm;
 using YS.Core.WinForm.UI.DevExpress18.BaseControl;
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
@@ -419,10 +418,10 @@ namespace TalnoLio.UI.GalvoNo
 
                 NimsStatus nimsStatus = (NimsStatus)_xic전표상태.EditValue;
 
-                if (nimsStatus == NimsStatus.COM)
+                if (nimsStatus == NimsStatus.Success)
                 {//완료일 때
                     _xicRPT_TY_CD.EditValue = (Object)"2"; 
-                    _xic전표상태.EditValue = (Object)NimsStatus.NML;
+                    _xic전표상태.EditValue = (int)NimsStatus.Temporary;
                     _dteFILE_CREAT_DT.DateTime = System.DateTime.Now;
 
                     if (_dtDetail != null)
@@ -435,8 +434,8 @@ namespace TalnoLio.UI.GalvoNo
                     }
                     SetWorkMode(WorkMode.Insert);
                 }
-                else if (nimsStatus == NimsStatus.DEL)
-                {//삭제일 때
+                else if (nimsStatus == NimsStatus.Modify)
+                {//변경일 때
                 }
                 else
                 { 
@@ -485,7 +484,7 @@ namespace TalnoLio.UI.GalvoNo
 
 			try
 			{
-                if (((NimsStatus)_xic전표상태.EditValue) == NimsStatus.COM)
+                if (((NimsStatus)_xic전표상태.EditValue) == NimsStatus.Success)
                 {
                     if (_gvcMasterList.GetFocusedDataRow() == null)
                     {
@@ -494,7 +493,7 @@ namespace TalnoLio.UI.GalvoNo
                     }
                     InitializeDetailListDeleted();
                     _xicRPT_TY_CD.EditValue = (Object)"1";
-                    _xic전표상태.EditValue = (Object)NimsStatus.NML;
+                    _xic전표상태.EditValue = (int)NimsStatus.Temporary;
                     _xttRMK.Text = "";
                     _dteFILE_CREAT_DT.DateTime = System.DateTime.Now;
 
@@ -517,11 +516,11 @@ namespace TalnoLio.UI.GalvoNo
                     SetWorkMode(WorkMode.Insert);
                     _xttRMK.Focus();
                 }
-                else if (((NimsStatus)_xic전표상태.EditValue) == NimsStatus.DEL)
-                {//삭제된 전표일 때
+                else if (((NimsStatus)_xic전표상태.EditValue) == NimsStatus.Modify)
+                {//변경된 전표일 때
                 }
-                else if (((NimsStatus)_xic전표상태.EditValue) == NimsStatus.REP)
-                {//보고여부
+                else if (((NimsStatus)_xic전표상태.EditValue) == NimsStatus.Failure)
+                {//보고실패
                     System.Data.DataRow pDataRow = _gvcMasterList.GetFocusedDataRow();
                     int nFocusedRowHandle = _gvcMasterList.FocusedRowHandle;
 
@@ -614,7 +613,7 @@ namespace TalnoLio.UI.GalvoNo
 					{
 						_dtDetail.RejectChanges();
 					}
-					SetWorkMode(WorkMode.None);
+					SetWorkMode(WorkMode.View);
                     UpdateFocusedMasterRow(_gvcMasterList.FocusedRowHandle);
                 }
             }
@@ -628,7 +627,7 @@ namespace TalnoLio.UI.GalvoNo
 		{//조회
 			try
             {
-                SetWorkMode(WorkMode.View);
+                SetWorkMode(WorkMode.Search);
 				if (!CheckInputData())
 				{
 					SetWorkMode(WorkMode.None);
@@ -693,7 +692,7 @@ namespace TalnoLio.UI.GalvoNo
 			{
 				HideProgressBar();
 				DevExpressManager.EnableControl(this, true, _pccCanvas);
-				SetWorkMode(WorkMode.None);
+				SetWorkMode(WorkMode.View);
 				DevExpressManager.SetCursor(this, Cursors.Default);
 				DevExpressManager.FocusControl(_gccMasterList);
 			}

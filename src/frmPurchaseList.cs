@@ -17,7 +17,6 @@ using TalnoLio.Entity.GalvoNo;
 using TalnoLio.Business.GalvoNo;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using YS.Core.WinForm.UI.DevExpress18.SubForm;
 
 namespace TalnoLio.UI.GalvoNo
 {

@@ -1,15 +1,10 @@
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using YS.Core._Lib;
 using YS.Core.WinForm.UI;
 
 using TalnoLio.Business.GalvoNo;
-using TalnoLio.Core.DataAccess;
-using YS.Core.Utilities;
 using TalnoLio.Core;
-using YS.Core.Data;
-using TalnoLio.Core.GalvoNo;
 
 namespace TalnoLio.UI.GalvoNo
 {
