@@ -3,7 +3,6 @@ namespace TalnoLio.UI.GalvoNo
     using YS.Core;
     using YS.Core.WinForm.UI.DevExpress18;
     using DevExpress.Utils;
-    using DevExpress.Utils.Drawing;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;

@@ -2,7 +2,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
