@@ -408,7 +408,7 @@ namespace TalnoLio.UI.GalvoNo
             this._xdt낱개단위구입수량.StyleController = this._lccMain;
             this._xdt낱개단위구입수량.TabIndex = 58;
             this._xdt낱개단위구입수량.UseEnterFocus = false;
-            this._xdt낱개단위구입수량.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XDirectEdit.MaskType.RegEx;
+            this._xdt낱개단위구입수량.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Double;
             this._xdt낱개단위구입수량.UseReadOnly = false;
             this._xdt낱개단위구입수량.Value = 0D;
             this._xdt낱개단위구입수량.KeyDown += new System.Windows.Forms.KeyEventHandler(this._xdt낱개단위구입수량_KeyDown);
@@ -441,7 +441,7 @@ namespace TalnoLio.UI.GalvoNo
             this._xdt유통단위구입수량.StyleController = this._lccMain;
             this._xdt유통단위구입수량.TabIndex = 57;
             this._xdt유통단위구입수량.UseEnterFocus = true;
-            this._xdt유통단위구입수량.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XDirectEdit.MaskType.RegEx;
+            this._xdt유통단위구입수량.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Double;
             this._xdt유통단위구입수량.UseReadOnly = false;
             this._xdt유통단위구입수량.Value = 0D;
             this._xdt유통단위구입수량.Leave += new System.EventHandler(this._xxx구입정보_Leave);
@@ -695,7 +695,7 @@ namespace TalnoLio.UI.GalvoNo
             this._xit전표연동.StyleController = this._lccMain;
             this._xit전표연동.TabIndex = 46;
             this._xit전표연동.UseEnterFocus = false;
-            this._xit전표연동.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XDirectEdit.MaskType.Numeric;
+            this._xit전표연동.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Integer;
             this._xit전표연동.UseReadOnly = true;
             this._xit전표연동.Value = 0;
             // 
@@ -979,7 +979,7 @@ namespace TalnoLio.UI.GalvoNo
             this._xitRND_DTL_RPT_CNT.StyleController = this._lccMain;
             this._xitRND_DTL_RPT_CNT.TabIndex = 24;
             this._xitRND_DTL_RPT_CNT.UseEnterFocus = false;
-            this._xitRND_DTL_RPT_CNT.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XDirectEdit.MaskType.Numeric;
+            this._xitRND_DTL_RPT_CNT.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Integer;
             this._xitRND_DTL_RPT_CNT.UseReadOnly = true;
             this._xitRND_DTL_RPT_CNT.Value = 0;
             // 
