@@ -34,6 +34,18 @@ namespace DevExpress.XtraEditors
             Inner.KeyPress += (s, e) => OnKeyPress(e);
             Inner.DoubleClick += (s, e) => OnDoubleClick(e);
             Inner.TextChanged += (s, e) => InnerChanged();
+            DataBindings.CollectionChanged += (s, e) => ReadOnItemChange(e.Action == CollectionChangeAction.Add ? e.Element as Binding : null);
+        }
+
+        /// <summary>바인딩된 현재 행의 값이 코드에서 바뀌면 (예: 팝업에서 고른 제품) 편집기도 새 값을 보인다</summary>
+        void ReadOnItemChange(Binding b)
+        {
+            if (!(b?.BindingManagerBase is CurrencyManager cm) || !(cm.List is IBindingList list)) return;
+            list.ListChanged += (s, e) =>
+            {
+                if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == cm.Position && b.Control == this)
+                    try { b.ReadValue(); } catch (Exception) { }
+            };
         }
 
         protected abstract Control CreateInner();
