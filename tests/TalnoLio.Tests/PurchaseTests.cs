@@ -122,19 +122,19 @@ namespace TalnoLio.Tests
         private static DataTable Lines(frmPurchase slip) => F<DataTable>(slip, "_dtDetail");
 
         /// <summary>A new slip from 신규보고: supplier and product through their searches, lot and quantity typed on the line.</summary>
-        private frmPurchase NewSlip(frmPurchaseList list, string product = "8800000000022", int units = 2)
+        private frmPurchase NewSlip(frmPurchaseList list)
         {
             frmPurchase slip = Opened<frmPurchase>(() => Click(list, "_sbcInsert"));
             OnPopup();
             F<ButtonEdit>(slip, "_xbeOPP_BSSH_NM").Text = "가나다약품";
             F<ButtonEdit>(slip, "_xbeOPP_BSSH_NM").PerformClick(null);
-            OnPopup(d => Focus(d, "PRDUCT_CD", product));
+            OnPopup(d => Focus(d, "PRDUCT_CD", "8800000000022"));
             F<ButtonEdit>(slip, "_xbe제품명").Text = "졸피뎀";
             F<ButtonEdit>(slip, "_xbe제품명").PerformClick(null);
             DataRow line = Lines(slip).Rows[0];
             line["MNF_NO"] = "ZP2401";
             line["PRD_VALID_DE"] = new DateTime(2028, 12, 31);
-            line["MIN_DISTB_QY"] = units;
+            line["MIN_DISTB_QY"] = 2;
             return slip;
         }
 
@@ -188,9 +188,11 @@ namespace TalnoLio.Tests
             F<ImageComboBoxEdit>(list, "_xic전표상태").EditValue = 2;
             Assert.Equal(new[] { old }, Found(Search(list)));
             F<ImageComboBoxEdit>(list, "_xic전표상태").EditValue = -1;
+            Assert.Equal(new[] { today }, Found(Search(list)));                  // 미전송 (임시, 실패)
+            F<ImageComboBoxEdit>(list, "_xic전표상태").EditValue = -2;
             F<CheckEdit>(list, "_cec보고일자").Checked = true;
             Click(list, "_sbcDateD0");
-            Assert.Equal(new[] { today }, Found(Search(list)));                  // 보고일자 오늘, 미전송
+            Assert.Equal(new[] { today, old }, Found(Search(list)));             // 보고일자 오늘: both were reported today
         }
 
         [Fact]
