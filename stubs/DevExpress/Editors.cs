@@ -34,20 +34,17 @@ namespace DevExpress.XtraEditors
             Inner.KeyPress += (s, e) => OnKeyPress(e);
             Inner.DoubleClick += (s, e) => OnDoubleClick(e);
             Inner.TextChanged += (s, e) => InnerChanged();
-            DataBindings.CollectionChanged += Bindings_CollectionChanged;
+            DataBindings.CollectionChanged += (s, e) => ReadOnItemChange(e.Action == CollectionChangeAction.Add ? e.Element as Binding : null);
         }
 
-        /// <summary>
-        /// Mono 의 CurrencyManager 는 빈 목록에 더해진 행의 값이 바뀌어도 바인딩에 다시 보내지 않는다:
-        /// 편집기가 자료원의 ItemChanged 에서 현재 행이면 값을 다시 읽는다.
-        /// </summary>
-        void Bindings_CollectionChanged(object sender, CollectionChangeEventArgs e)
+        /// <summary>바인딩된 현재 행의 값이 코드에서 바뀌면 (예: 팝업에서 고른 제품) 편집기도 새 값을 보인다</summary>
+        void ReadOnItemChange(Binding b)
         {
-            if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding b) || !((b.DataSource as IListSource)?.GetList() is IBindingList list)) return;
-            list.ListChanged += (s, a) =>
+            if (!(b?.BindingManagerBase is CurrencyManager cm) || !(cm.List is IBindingList list)) return;
+            list.ListChanged += (s, e) =>
             {
-                if (a.ListChangedType != ListChangedType.ItemChanged || IsDisposed || InvokeRequired || !DataBindings.Cast<Binding>().Contains(b)) return;
-                if (b.BindingManagerBase != null && a.NewIndex == b.BindingManagerBase.Position) b.ReadValue();
+                if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == cm.Position && b.Control == this)
+                    try { b.ReadValue(); } catch (Exception) { }
             };
         }
 
