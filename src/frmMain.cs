@@ -43,6 +43,7 @@ namespace TalnoLio.UI.GalvoNo
             AddMenu("약국정보", () => new frmPharmacy());
             AddMenu("약사정보", () => new frmPharmacist());
             AddMenu("구입보고", () => new frmPurchaseList());
+            AddMenu("폐기보고", () => new frmDisuseList());
             AddMenu("보고건수 확인", () => new frmReportCnt(LoginEntity.TestMode, LoginEntity.UID));
         }
 
