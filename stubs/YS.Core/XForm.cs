@@ -43,6 +43,13 @@ namespace YS.Core.WinForm.UI.DevExpress18
 
         public XMainForm MainForm => (MdiParent as XMainForm) ?? XMainForm.Current;
 
+        /// <summary>빈 캔버스는 디자이너가 폼에 바로 놓은 컨트롤(팝업의 레이아웃)을 가리지 않도록 맨 뒤로 보낸다</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (_pccCanvas.Controls.Count == 0) _pccCanvas.SendToBack();
+            base.OnLoad(e);
+        }
+
         void OnUi(Action a)
         {
             if (InvokeRequired && IsHandleCreated) Invoke(a); else a();
