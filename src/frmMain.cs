@@ -39,6 +39,12 @@ namespace TalnoLio.UI.GalvoNo
             LoginEntity.CHRG_NM = ConfigManager.CHRG_NM;
             LoginEntity.CHRG_TEL_NO = ConfigManager.CHRG_TEL_NO;
             LoginEntity.CHRG_MP_NO = ConfigManager.CHRG_MP_NO;
+
+            AddMenu("약국정보", () => new frmPharmacy());
+            AddMenu("약사정보", () => new frmPharmacist());
+            AddMenu("구입보고", () => new frmPurchaseList());
+            AddMenu("폐기보고", () => new frmDisuseList());
+            AddMenu("보고건수 확인", () => new frmReportCnt(LoginEntity.TestMode, LoginEntity.UID));
         }
 
         private void AddMenu(string text, Func<Form> create)
