@@ -13,13 +13,14 @@ DELETE FROM WebProduct;
 DELETE FROM BPUseProduct;
 DELETE FROM BPStock;
 
--- PdtCd: NIMS product code (13-digit barcode); StdCd: insurance code (empty: taken from ManCd, characters 4-12 of ManCd)
-INSERT INTO WebProduct VALUES ('8806430000120', '643000012', '8806430000120', '졸피뎀정10mg', '일반');
-INSERT INTO WebProduct VALUES ('8806500000012', '', '8806500000012', '알프라졸람정0.25mg', '일반');
-INSERT INTO WebProduct VALUES ('8806710000307', '671000030', '8806710000307', '펜타닐패치12mcg', '중점관리대상');
+-- PdtCd: NIMS product code (13-digit barcode, as in stubs/NimsServer/Data/product.csv); StdCd: insurance code
+-- (empty: taken from ManCd, characters 4-12 of ManCd). BPUseProduct.표준코드 gives the barcode "880" + code + check digit.
+INSERT INTO WebProduct VALUES ('8800000000015', '645300010', '8800000000015', '졸피뎀정10밀리그램(대한) 30정', '일반');
+INSERT INTO WebProduct VALUES ('8800000000039', '', '8800000000039', '알프라졸람정0.25밀리그램(대한) 30정', '일반');
+INSERT INTO WebProduct VALUES ('8800000000183', '645400030', '8800000000183', '펜타닐패치12마이크로그램(대한) 5매', '중점관리대상');
 
-INSERT INTO BPUseProduct VALUES ('B0001', '643000012', '졸피뎀정10mg');
-INSERT INTO BPUseProduct VALUES ('B0002', '650000001', '알프라졸람정0.25mg');
+INSERT INTO BPUseProduct VALUES ('B0001', '000000001', '졸피뎀정10밀리그램(대한) 30정');
+INSERT INTO BPUseProduct VALUES ('B0002', '000000003', '알프라졸람정0.25밀리그램(대한) 30정');
 INSERT INTO BPUseProduct VALUES ('B0003', 'A64300001', '구코드상품');
 
 INSERT INTO BPStock VALUES ('B0001', 30);
