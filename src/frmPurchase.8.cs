@@ -2,17 +2,12 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using TalnoLio.Business.GalvoNo;
 using TalnoLio.Core;
-using TalnoLio.Core.DashBoard;
-using TalnoLio.Core.DataAccess;
-using YS.Core.Data;
-using YS.Core.Debug;
-using YS.Core.Utilities;
+using YS.Core.WinForm.UI.DevExpress18;
 using Newtonsoft.Json;
 
 namespace TalnoLio.UI.GalvoNo
