@@ -44,6 +44,7 @@ namespace TalnoLio.UI.GalvoNo
             AddMenu("약사정보", () => new frmPharmacist());
             AddMenu("구입보고", () => new frmPurchaseList());
             AddMenu("폐기보고", () => new frmDisuseList());
+            AddMenu("양도보고", () => new frmTransferList());
             AddMenu("보고건수 확인", () => new frmReportCnt(LoginEntity.TestMode, LoginEntity.UID));
         }
 
