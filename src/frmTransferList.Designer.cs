@@ -121,6 +121,8 @@ namespace TalnoLio.UI.GalvoNo
 				
 				pfrmTransfer.MdiParent = this.MdiParent;
 				pfrmTransfer.InsertEntityEvent += new frmTransfer.InsertEventHandler(pfrmTransfer_InsertEntityEvent);
+				// 보고전송 saves the new slip a second time (as an update) with its result status
+				pfrmTransfer.UpdateEntityEvent += new frmTransfer.UpdateEventHandler(pfrmTransfer_UpdateEntityEvent);
 				
 				pfrmTransfer.Show();
 			} 

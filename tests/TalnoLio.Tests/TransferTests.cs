@@ -239,13 +239,15 @@ namespace TalnoLio.Tests
         [Fact]
         public void AReportSentIsAcceptedAndOfferedToTheBuyer()
         {
-            frmTransfer slip = NewSlip(OpenList());
+            frmTransferList list = OpenList();
+            frmTransfer slip = NewSlip(list);
             Fill(slip);
             Assert.Empty(Send(slip));
 
             Assert.Null(Slip());
             DataRow stored = Stored().Single();
             Assert.Equal((int)NimsStatus.Success, stored["전표상태"]);
+            Assert.Equal((int)NimsStatus.Success, F<GridView>(list, "_gvcMasterList").GetDataRow(0)["전표상태"]);
             Assert.True(File.Exists(ConfigManager.ReportFolder + stored["생성파일명"]));
             Core.purchaseinfo.List offered = OfferedToBuyer().Single();
             Assert.Equal(new object[] { stored["USR_RPT_ID_NO"], NimsFixture.BSSH_CD, Zolpidem, "L01", 2.0 },
