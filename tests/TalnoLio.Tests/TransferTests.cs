@@ -91,6 +91,7 @@ namespace TalnoLio.Tests
         private static void Unexpected(XFormDialog popup)
         {
             _unexpected.Add(popup.GetType().Name);
+            Idle(popup);
             popup.Close();
         }
 
@@ -327,12 +328,10 @@ namespace TalnoLio.Tests
 
             slip = Detail(list);
             Assert.Equal(WorkMode.View, slip._pWorkMode);
-            bool opened = false;
-            XFormDialog.TestShown = d => { opened = true; d.Close(); };
             Call(slip, "_xbe제품명_KeyDown", null, new KeyEventArgs(Keys.Return));
             Call(slip, "_xbe제조번호_KeyDown", null, new KeyEventArgs(Keys.Return));
             F<ButtonEdit>(slip, "_xbeOPP_BSSH_NM").PerformClick(null);
-            Assert.False(opened);
+            Assert.Empty(_unexpected);                                       // no picker opened
 
             DevExpressManager.TestInput = prompt => "wrong";
             Call(slip, "_lciRPT_TY_CD_DoubleClick", null, EventArgs.Empty);
