@@ -10,32 +10,22 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
-using YS.Core.Windows.CustomInterface;
-using YS.Core.Windows.UIHelper;
-using YS.Core.Controls;
-using YS.Core.Windows.Utility.DevExpressHelper;
-using YS.Core.Windows.Utility.DevExpressHelper.NewBand;
 
 using DevExpress.XtraEditors.Controls;
 
 using System.Windows.Forms;
-using YS.Core.Controls.YS.X;
-using YS.Core.X.XC;
-using YS.Core.X;
 using System.Linq.Expressions;
 using YS.Core;
 using System.Collections.Concurrent;
 
 using System.ComponentModel;
-using YS.Core.Windows.Core.TransactionManager;
 using Newtonsoft.Json;
 
-using YS.Core.Windows.Layout;
 
 
 namespace TalnoLio.UI.GalvoNo
 {
-    public partial class frmPrescription : XForm
+    public partial class frmPrescription
     {
 
 

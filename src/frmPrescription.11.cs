@@ -6,7 +6,7 @@ using Newtonsoft.Json;
 
 namespace TalnoLio.UI.GalvoNo
 {
-    public partial class frmPrescription : XForm
+    public partial class frmPrescription
     {
         #region 이벤트에 필요한 delegate 변수 선언
         /// <summary>

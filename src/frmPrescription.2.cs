@@ -15,7 +15,7 @@ using YS.Core.WinForm.UI.DevExpress18;
 
 namespace TalnoLio.UI.GalvoNo
 {
-    public partial class frmPrescription : XForm
+    public partial class frmPrescription
     {
         private void _bwcSearch_DoWork(object pSender, DoWorkEventArgs pDoWorkEventArgs)
         {
@@ -55,7 +55,7 @@ namespace TalnoLio.UI.GalvoNo
                 // Re-enables the canvas and returns to browse mode even when loading failed, so
                 // the form is never left locked.
                 DevExpressManager.EnableControl(this, true, _pccCanvas);
-                SetWorkMode(WorkMode.BROWSE);
+                SetWorkMode(WorkMode.View);
                 DevExpressManager.SetCursor(this, Cursors.Default);
                 DevExpressManager.FocusControl(_gccMasterList);
             }
@@ -149,7 +149,7 @@ namespace TalnoLio.UI.GalvoNo
             {
                 // Lines can be added or removed only while a report is being inserted or updated;
                 // in browse mode the buttons do nothing.
-                if (!((_pWorkMode == WorkMode.INSERT) || (_pWorkMode == WorkMode.UPDATE))) { return; }
+                if (!((_pWorkMode == WorkMode.Insert) || (_pWorkMode == WorkMode.Update))) { return; }
 
                 DetailListAdd(false);
             }
@@ -163,7 +163,7 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                if (!((_pWorkMode == WorkMode.INSERT) || (_pWorkMode == WorkMode.UPDATE))) { return; }
+                if (!((_pWorkMode == WorkMode.Insert) || (_pWorkMode == WorkMode.Update))) { return; }
 
                 DataRow p대상로우 = _gvcDetailList.GetFocusedDataRow();
                 if (p대상로우 == null) { return; }
@@ -203,7 +203,7 @@ namespace TalnoLio.UI.GalvoNo
                 {
                     switch (_pWorkMode)
                     {
-                        case WorkMode.INSERT:
+                        case WorkMode.Insert:
 
                             // 입력
                             NimsMasterEntity pNimsMasterEntity = GetEntityFromMasterInputControl();
@@ -257,7 +257,7 @@ namespace TalnoLio.UI.GalvoNo
                             catch { }
 
                             break;
-                        case WorkMode.UPDATE:
+                        case WorkMode.Update:
                             // 수정
                             NimsMasterEntity pNimsMasterEntityUpdate = GetEntityFromMasterInputControl();
                             DataTable pDataTableUpdate = new TalnoLio.Business.GalvoNo.NimsMasterBusiness().Update(pNimsMasterEntityUpdate, _dtDetail, _dtDetailDeleted);
@@ -323,7 +323,7 @@ namespace TalnoLio.UI.GalvoNo
                     // Runs even when the insert or update returned no rows and the method returned
                     // false, so the form always leaves edit mode and the pending deletions are
                     // discarded.
-                    SetWorkMode(WorkMode.BROWSE);
+                    SetWorkMode(WorkMode.View);
                     // Deleted detail rows are only needed for the one Update call; clearing them
                     // here keeps removals from one edit out of the next save.
                     InitializeDetailListDeleted();

@@ -5,17 +5,13 @@ using YS.Core.WinForm.UI.DevExpress18;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using YS.Core.Utility;
-using TalnoLio.Business;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using TalnoLio.Entity.GalvoNo;
-using YS.Core.WinForm.UI;
-using YS.Core.WinForm.Business;
 
 namespace TalnoLio.UI.GalvoNo
 {
-    public partial class frmPrescription : XForm
+    public partial class frmPrescription
     {
         /// <summary>
         /// Builds both grids of the screen: a read-only master list of report headers and an

@@ -1,8 +1,4 @@
-using TalnoLio.Business.GalvoNoacy;
 using TalnoLio.Core;
-using TalnoLio.Entity.Tables;
-using TalnoLio.Entity.Views;
-using TalnoLio.UI.Nims.Popup;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -13,7 +9,7 @@ using System.Windows.Forms;
 
 namespace TalnoLio.UI.GalvoNo
 {
-    public partial class frmPrescription : XForm
+    public partial class frmPrescription
     {
         /// <summary>
         /// 폼 초기화
@@ -55,13 +51,12 @@ namespace TalnoLio.UI.GalvoNo
             // Status items store int values, not strings. SetWorkMode casts EditValue straight to
             // NimsStatus, so each value here must be an int that maps onto that enum.
             _xic전표상태.Properties.Items.Clear();
-            // 0 and 1 are plain ints with no enum member named here. SetWorkMode treats any value
-            // below NimsStatus.Normal as an editable, unsent slip, so these two rely on Normal
-            // being greater than 1.
-            _xic전표상태.Properties.Items.Add(new ImageComboBoxItem("임시", 0));
-            _xic전표상태.Properties.Items.Add(new ImageComboBoxItem("실패", 1));
-            _xic전표상태.Properties.Items.Add(new ImageComboBoxItem("성공", (int)NimsStatus.Normal));
-            _xic전표상태.Properties.Items.Add(new ImageComboBoxItem("변경", (int)NimsStatus.Updated));
+            // SetWorkMode treats any value below NimsStatus.Success as an editable, unsent slip, so
+            // Temporary and Failure rely on Success being greater than 1.
+            _xic전표상태.Properties.Items.Add(new ImageComboBoxItem("임시", (int)NimsStatus.Temporary));
+            _xic전표상태.Properties.Items.Add(new ImageComboBoxItem("실패", (int)NimsStatus.Failure));
+            _xic전표상태.Properties.Items.Add(new ImageComboBoxItem("성공", (int)NimsStatus.Success));
+            _xic전표상태.Properties.Items.Add(new ImageComboBoxItem("변경", (int)NimsStatus.Modify));
             // Starts as 0 so the first cast in SetWorkMode gets a value instead of null.
             _xic전표상태.EditValue = 0;
 
@@ -90,7 +85,7 @@ namespace TalnoLio.UI.GalvoNo
                 return;
             }
 
-            // The mode is stored before the branches run, so Loading is recorded even though it
+            // The mode is stored before the branches run, so Search (loading) is recorded even though it
             // only disables buttons.
             _pWorkMode = pWorkMode;
 
@@ -102,7 +97,7 @@ namespace TalnoLio.UI.GalvoNo
             {
                 // Browse mode: the master list is usable and every header and detail field is
                 // read-only. Only the button set depends on status.
-                case WorkMode.None:
+                case WorkMode.View:
                     //왼쪽 헤더 Left
                     _gccMasterList.Enabled = true;
                     _gvcDetailList.SetGridViewEditable(false);
@@ -150,7 +145,7 @@ namespace TalnoLio.UI.GalvoNo
                     // For a sent slip, a cancel report ("1") cannot be followed up, so Update and
                     // Delete are disabled. Any other sent report offers follow-up change and
                     // cancel reports through the same two buttons, relabelled.
-                    if (ison_status == NimsStatus.Normal)
+                    if (ison_status == NimsStatus.Success)
                     {
                         // This has no null check, unlike the editing modes, so a null report type
                         // throws here.
@@ -179,7 +174,7 @@ namespace TalnoLio.UI.GalvoNo
                             _sbc보고완료.Text = "보고전송";
                         }
                     }
-                    else if (ison_status == NimsStatus.Updated)
+                    else if (ison_status == NimsStatus.Modify)
                     {
                         _sbcUpdate.Enabled = false;
                         _sbcDelete.Enabled = false;
@@ -220,9 +215,9 @@ namespace TalnoLio.UI.GalvoNo
                     _xdt총처방량.UseReadOnly = true;
                     break;
 
-                // Loading only disables the action buttons. The fields keep whatever state the
+                // Search (loading) only disables the action buttons. The fields keep whatever state the
                 // previous mode left them in.
-                case WorkMode.Loading:
+                case WorkMode.Search:
                     _sbcInsert.Enabled = false;
                     _sbcUpdate.Enabled = false;
                     _sbcDelete.Enabled = false;
@@ -235,7 +230,7 @@ namespace TalnoLio.UI.GalvoNo
 
                 // While editing, the master list is locked, so the selection cannot move away from
                 // the slip being edited.
-                case WorkMode.Updating:
+                case WorkMode.Update:
                     //왼쪽 헤더 Left
                     _gccMasterList.Enabled = false;
 
@@ -303,9 +298,9 @@ namespace TalnoLio.UI.GalvoNo
                     }
 
                     _sbcInsert.Enabled = false;
-                    // This relies on the enum ordering: values below Normal (0 and 1) are unsent
+                    // This relies on the enum ordering: values below Success (0 and 1) are unsent
                     // slips that may be saved and sent.
-                    if (ison_status < NimsStatus.Normal)
+                    if (ison_status < NimsStatus.Success)
                     {
                         _sbcUpdate.Enabled = false;
                         _sbcDelete.Enabled = false;
@@ -317,7 +312,7 @@ namespace TalnoLio.UI.GalvoNo
                         _sbcDelete.Text = "삭제";
                         _sbc보고완료.Text = "보고전송";
                     }
-                    else if (ison_status == NimsStatus.Normal)
+                    else if (ison_status == NimsStatus.Success)
                     {
                         _sbcUpdate.Enabled = false;
                         _sbcDelete.Enabled = false;
@@ -360,9 +355,9 @@ namespace TalnoLio.UI.GalvoNo
                     _xdt총처방량.UseReadOnly = true;
                     break;
 
-                // Inserting applies the same field and button rules as Updating. A change to one
+                // Insert applies the same field and button rules as Update. A change to one
                 // should be mirrored in the other.
-                case WorkMode.Inserting:
+                case WorkMode.Insert:
                     //왼쪽 헤더 Left
                     _gccMasterList.Enabled = false;
 
@@ -427,7 +422,7 @@ namespace TalnoLio.UI.GalvoNo
                     }
 
                     _sbcInsert.Enabled = false;
-                    if (ison_status < NimsStatus.Normal)
+                    if (ison_status < NimsStatus.Success)
                     {
                         _sbcUpdate.Enabled = false;
                         _sbcDelete.Enabled = false;
@@ -439,7 +434,7 @@ namespace TalnoLio.UI.GalvoNo
                         _sbcDelete.Text = "삭제";
                         _sbc보고완료.Text = "보고전송";
                     }
-                    else if (ison_status == NimsStatus.Normal)
+                    else if (ison_status == NimsStatus.Success)
                     {
                         _sbcUpdate.Enabled = false;
                         _sbcDelete.Enabled = false;

@@ -6,31 +6,28 @@ using System.Text;
 
 using TalnoLio.Business.GalvoNo;
 using TalnoLio.Core;
-using TalnoLio.Core.GalvoNo;
 using TalnoLio.Entity.GalvoNo;
 using TalnoLio.UI.GalvoNo;
 
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
-using YS.Core.WinForm.Script;
-using YS.Core.WinForm.Comtrol.DevExpress18;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace TalnoLio.UI.GalvoNo
 {
-    public partial class frmPrescription : XForm
+    public partial class frmPrescription
     {
         /// <summary>
-        /// Validates the form before a save. Only Append and Edit modes are checked; any other mode
+        /// Validates the form before a save. Only Insert and Update modes are checked; any other mode
         /// returns true at once. Stops at the first failure after telling the user, and may change
         /// data on the way: it can fill the disease code, move blank detail rows into
         /// _dtDetailDeleted, and fill product fields from the product lookup.
         /// </summary>
         private bool CheckInputData()
         {
-            if (_pWorkMode == WorkMode.Append || _pWorkMode == WorkMode.Edit)
+            if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)
             {
                 // The integration key and the business code come from the login entity, not from
                 // this form, so the user is sent to the pharmacy settings instead of a field here.

@@ -9,12 +9,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using YS.Core;
-using YS.Core.WinForm.UI;
 using YS.Core.WinForm.UI.DevExpress18;
 
-using TalnoLio.UI.Popup;
-using TalnoLio.Entity.MaterialTrace;
-using TalnoLio.Business.MaterialTrace;
 
 using TalnoLio.Core.placeinfo;
 using TalnoLio.Entity.GalvoNo;
@@ -24,10 +20,9 @@ using Newtonsoft.Json;
 using TalnoLio.UI.GalvoNo.Popup;
 namespace TalnoLio.UI.GalvoNo
 {
-    public partial class frmPrescription : XForm
+    public partial class frmPrescription
     {
         #region Nims Master Control Member variable
-        private NimsMasterEntity _pNimsMasterEntity = null;
         private bool bMulProduct = false;
         #endregion
         #region Nims Master Control Events
@@ -167,7 +162,7 @@ namespace TalnoLio.UI.GalvoNo
                 // Each lookup key works only while a report is being added or edited and the
                 // report type is not "1"; the key is still handled in every case so it never
                 // reaches the base form.
-                if (_pWorkMode == WorkMode.New || _pWorkMode == WorkMode.Update)
+                if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)
                 {
                     if (_xicRPT_TY_CD.EditValue.ToString() != "1")
                     {
@@ -184,7 +179,7 @@ namespace TalnoLio.UI.GalvoNo
             }
             else if (pKeys == Keys.F3)
             {
-                if (_pWorkMode == WorkMode.New || _pWorkMode == WorkMode.Update)
+                if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)
                 {
                     if (_xicRPT_TY_CD.EditValue.ToString() != "1")
                     {
@@ -198,7 +193,7 @@ namespace TalnoLio.UI.GalvoNo
             }
             else if (pKeys == Keys.F4)
             {
-                if (_pWorkMode == WorkMode.New || _pWorkMode == WorkMode.Update)
+                if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)
                 {
                     if (_xicRPT_TY_CD.EditValue.ToString() != "1")
                     {
@@ -210,7 +205,7 @@ namespace TalnoLio.UI.GalvoNo
             }
             else if (pKeys == Keys.F5)
             {
-                if (_pWorkMode == WorkMode.New || _pWorkMode == WorkMode.Update)
+                if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)
                 {
                     if (_xicRPT_TY_CD.EditValue.ToString() != "1")
                     {
@@ -513,7 +508,7 @@ namespace TalnoLio.UI.GalvoNo
 
         private void _xbe제품명_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (_pWorkMode == WorkMode.New || _pWorkMode == WorkMode.Update)
+            if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)
             {
                 if (_xicRPT_TY_CD.EditValue.ToString() != "1")
                 {
@@ -524,7 +519,7 @@ namespace TalnoLio.UI.GalvoNo
 
         private void _xbe보험코드_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (_pWorkMode == WorkMode.New || _pWorkMode == WorkMode.Update)
+            if (_pWorkMode == WorkMode.Insert || _pWorkMode == WorkMode.Update)
             {
                 if (_xicRPT_TY_CD.EditValue.ToString() != "1")
                 {
@@ -570,7 +565,8 @@ namespace TalnoLio.UI.GalvoNo
                     }
                     else
                     {
-                        View.FocusedColumn = View.Columns["PRDUCT_CD"];
+                        // 제품코드 칸은 읽기 전용이라, 제품을 입력하는 제품명 칸으로 보낸다.
+                        View.FocusedColumn = View.Columns["PRDUCT_NM"];
                     }
                     View.ShowEditor();
                 }

@@ -14,14 +14,14 @@ using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
 using YS.Core.WinForm.UI.DevExpress18.BaseControl;
 
+using TalnoLio.Core;
 using TalnoLio.Business.GalvoNo;
 using TalnoLio.Entity.GalvoNo;
-using TalnoLio.UI.Popup;
 using TalnoLio.UI.GalvoNo.Popup;
 
 namespace TalnoLio.UI.GalvoNo
 {
-    public partial class frmPrescription : XForm
+    public partial class frmPrescription
     {
         private void pfrmProductinfo_SelectDataRowEvent(ProductinfoEntity pProductinfoEntity)
         {
@@ -79,7 +79,7 @@ namespace TalnoLio.UI.GalvoNo
         }
         private void _xbe제품코드_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (this._pWorkMode == WorkMode.INS || this._pWorkMode == WorkMode.UPT)
+            if (this._pWorkMode == WorkMode.Insert || this._pWorkMode == WorkMode.Update)
             {
                 // Report type "1" gets no stock lookup. The search runs only in insert or update
                 // mode for the other types.
@@ -92,12 +92,12 @@ namespace TalnoLio.UI.GalvoNo
 
         private void StockinfoList(string sSearchText, bool bGrid, bool bEnterYn, int fg)
         {
-            string sTestMode = base.MainForm.LoginEntity.TestMode;
+            int iTestMode = base.MainForm.LoginEntity.TestMode;
             string sPharmacyNo = base.MainForm.LoginEntity.UID;
 
             var gv = this._gvcDetailList;
 
-            frmStockinfo pfrmStockinfo = new frmStockinfo(sTestMode, sPharmacyNo, sSearchText, fg);
+            frmStockinfo pfrmStockinfo = new frmStockinfo(iTestMode, sPharmacyNo, sSearchText, fg);
             pfrmStockinfo.SelectDataRowEvent += new frmStockinfo.SelectEventHandler(pfrmStockinfo_SelectDataRowEvent);
             pfrmStockinfo.ShowDialog();
 
@@ -178,7 +178,9 @@ namespace TalnoLio.UI.GalvoNo
                 dr["PRD_TOT_PCE_QY"] = pStockinfoEntity.PRD_TOT_PCE_QY;
                 dr["PRD_PCE_UNIT"] = pStockinfoEntity.PRD_PCE_UNIT;
                 dr["MDC_AFT_DSUSE_UNIT"] = pStockinfoEntity.PRD_PCE_UNIT;
-                dr["중점일반"] = pStockinfoEntity.PRTM_SE_CD;
+                // 재고 조회는 중점/일반 구분을 코드(1-중점 / 2-일반)로만 주므로, 다른 경로와 같이
+                // 이름으로 바꿔 넣는다 (코드를 넣으면 중점관리대상 일련번호 확인이 걸리지 않는다).
+                dr["중점일반"] = pStockinfoEntity.PRTM_SE_CD == "1" ? "중점관리대상" : "일반관리대상";
 
                 this._xtt제품낱개단위.Text = pStockinfoEntity.PRD_TOT_PCE_QY.ToString() +
                                                 pStockinfoEntity.PRD_PCE_UNIT;
@@ -216,7 +218,7 @@ namespace TalnoLio.UI.GalvoNo
         }
         private void _xbe제조번호_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (this._pWorkMode == WorkMode.INS || this._pWorkMode == WorkMode.UPT)
+            if (this._pWorkMode == WorkMode.Insert || this._pWorkMode == WorkMode.Update)
             {
                 if (this._xicRPT_TY_CD.EditValue.ToString() != "1")
                 {
@@ -227,7 +229,7 @@ namespace TalnoLio.UI.GalvoNo
 
         private void _xbe일련번호_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (this._pWorkMode == WorkMode.INS || this._pWorkMode == WorkMode.UPT)
+            if (this._pWorkMode == WorkMode.Insert || this._pWorkMode == WorkMode.Update)
             {
                 if (this._xicRPT_TY_CD.EditValue.ToString() != "1")
                 {
@@ -241,12 +243,12 @@ namespace TalnoLio.UI.GalvoNo
         /// </summary>
         private void SeqinfoList(string sSearchText, int iFg, bool bGrid, bool bEnterYn)
         {
-            string sTestMode = base.MainForm.LoginEntity.TestMode;
+            int iTestMode = base.MainForm.LoginEntity.TestMode;
             string sPharmacyNo = base.MainForm.LoginEntity.UID;
 
             var gv = this._gvcDetailList;
 
-            frmSeqinfo pfrmSeqinfo = new frmSeqinfo(sTestMode, sPharmacyNo, sSearchText, iFg);
+            frmSeqinfo pfrmSeqinfo = new frmSeqinfo(iTestMode, sPharmacyNo, sSearchText, iFg);
             pfrmSeqinfo.SelectDataRowEvent += new frmSeqinfo.SelectEventHandler(pfrmSeqinfo_SelectDataRowEvent);
             pfrmSeqinfo.ShowDialog();
 
@@ -320,7 +322,7 @@ namespace TalnoLio.UI.GalvoNo
 
         private void _becRPTR_NM_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (this._pWorkMode == WorkMode.INS || this._pWorkMode == WorkMode.UPT)
+            if (this._pWorkMode == WorkMode.Insert || this._pWorkMode == WorkMode.Update)
             {
                 frmPharmacistinfo pfrmPharmacistinfo = new frmPharmacistinfo();
                 pfrmPharmacistinfo.SelectDataRowEvent += new frmPharmacistinfo.SelectEventHandler(pfrmPharmacistinfo_SelectDataRowEvent_RPTR_NM);
@@ -343,7 +345,7 @@ namespace TalnoLio.UI.GalvoNo
 
         private void _becCHRG_NM_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (this._pWorkMode == WorkMode.INS || this._pWorkMode == WorkMode.UPT)
+            if (this._pWorkMode == WorkMode.Insert || this._pWorkMode == WorkMode.Update)
             {
                 frmPharmacistinfo pfrmPharmacistinfo = new frmPharmacistinfo();
                 pfrmPharmacistinfo.SelectDataRowEvent += new frmPharmacistinfo.SelectEventHandler(pfrmPharmacistinfo_SelectDataRowEvent_CHRG_NM);
@@ -448,17 +450,17 @@ namespace TalnoLio.UI.GalvoNo
                         // status to success.
                         if (DevExpressManager.ShowQuestionMessage(sb.ToString(), System.Windows.Forms.MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.Yes)
                         {
-                            // Slip status 2 is the success state. It is set without any upload,
+                            // Slip status Success is set without any upload,
                             // based only on the user's confirmation.
-                            this._xic전표상태.EditValue = 2;
+                            this._xic전표상태.EditValue = (int)NimsStatus.Success;
 
                             this.Form_SaveButtonClicked(null, null);
                         }
                         else
                         {
-                            // Status 1, together with a cleared file name, marks the slip as not
+                            // Failure, together with a cleared file name, marks the slip as not
                             // successfully reported, so it can be reported again.
-                            this._xic전표상태.EditValue = 1;
+                            this._xic전표상태.EditValue = (int)NimsStatus.Failure;
                             this._xtt생성파일명.Text = "";
 
 
@@ -478,11 +480,11 @@ namespace TalnoLio.UI.GalvoNo
 
         private void pfrmUploadXml_ResultEvent(string ResultCd)
         {
-            // Only result code "0000" counts as success. Any other code returns the slip to status
-            // 1 and clears the generated file name.
+            // Only result code "0000" counts as success. Any other code returns the slip to Failure
+            // and clears the generated file name.
             if (ResultCd == "0000")
             {
-                this._xic전표상태.EditValue = 2;
+                this._xic전표상태.EditValue = (int)NimsStatus.Success;
 
                 // The success path saves through the form's save handler. The failure path calls
                 // SaveData and then switches back to update mode.
@@ -490,7 +492,7 @@ namespace TalnoLio.UI.GalvoNo
             }
             else
             {
-                this._xic전표상태.EditValue = 1;
+                this._xic전표상태.EditValue = (int)NimsStatus.Failure;
                 this._xtt생성파일명.Text = "";
 
                 if (this.SaveData())

@@ -13,7 +13,6 @@ using System.Xml;
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
 using YS.Core.WinForm.UI.DevExpress18.BaseControl;
-using YS.Core.WinForm.UI.DevExpress18.RepositoryControl;
 using TalnoLio.Core;
 using TalnoLio.Business.GalvoNo;
 using TalnoLio.Entity.GalvoNo;
@@ -23,7 +22,7 @@ using System.Collections.Generic;
 
 namespace TalnoLio.UI.GalvoNo
 {
-    public partial class frmPrescription : XForm
+    public partial class frmPrescription
     {
         private bool XmlCreatePMM(ref string sFileName)
         {
@@ -39,7 +38,7 @@ namespace TalnoLio.UI.GalvoNo
                 // example, A1 + 2 + 20240101093000 + _ + 0007 gives "A1220240101093000_0007.xml".
                 // Two files for the same slip within one second get the same name.
                 string sFile = base.MainForm.LoginEntity.BSSH_CD + _xttRPT_SE_CD.Text + dtNow.ToString("yyyyMMddHHmmss") + "_" + _xtt전표코드.Text.YSGetRightString(4) + ".xml";
-                sFileName = ("C:\\Nims\\Report\\") + sFile;
+                sFileName = ConfigManager.ReportFolder + sFile;
 
                 if (sFileName != "")
                 {
@@ -450,7 +449,7 @@ namespace TalnoLio.UI.GalvoNo
             {
                 // Rows can only be copied or split while the form is in new or modify mode. In
                 // other modes the click does nothing.
-                if (_pWorkMode != WorkMode.Modify && _pWorkMode != WorkMode.New)
+                if (_pWorkMode != WorkMode.Update && _pWorkMode != WorkMode.Insert)
                 {
                     return;
                 }
@@ -495,7 +494,7 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                if (_pWorkMode != WorkMode.Modify && _pWorkMode != WorkMode.New)
+                if (_pWorkMode != WorkMode.Update && _pWorkMode != WorkMode.Insert)
                 {
                     return;
                 }
@@ -512,7 +511,7 @@ namespace TalnoLio.UI.GalvoNo
 
                 // Stock is queried by the focused row's product code. Lots of that product are
                 // then matched below.
-                stockinfo.RootObject objStk = JsonConvert.DeserializeObject<stockinfo.RootObject>(new StockinfoBusiness().List(base.MainForm.LoginEntity.TestMode, base.MainForm.LoginEntity.UID, "2", "1", drFocus["PRDUCT_CD"].ToString(), "2"));
+                TalnoLio.Core.stockinfo.RootObject objStk = JsonConvert.DeserializeObject<TalnoLio.Core.stockinfo.RootObject>(new StockinfoBusiness().List(base.MainForm.LoginEntity.TestMode, base.MainForm.LoginEntity.UID, "2", "1", drFocus["PRDUCT_CD"].ToString(), "2"));
 
                 if (objStk.response.header.RESULT_CODE == 0 && objStk.response.body.TOTAL_COUNT > 0)
                 {
@@ -565,13 +564,13 @@ namespace TalnoLio.UI.GalvoNo
                 // Products are looked up by the focused row's insurance code. Candidates may
                 // therefore have a different product code from the focused row, such as other
                 // packagings under the same code.
-                productinfo.RootObject objItem = JsonConvert.DeserializeObject<productinfo.RootObject>(new ProductinfoBusiness().List(base.MainForm.LoginEntity.TestMode, base.MainForm.LoginEntity.UID, "3", "1", "", "", drFocus["보험코드"].ToString(), ""));
+                TalnoLio.Core.productinfo.RootObject objItem = JsonConvert.DeserializeObject<TalnoLio.Core.productinfo.RootObject>(new ProductinfoBusiness().List(base.MainForm.LoginEntity.TestMode, base.MainForm.LoginEntity.UID, "3", "1", "", "", drFocus["보험코드"].ToString(), ""));
 
                 if (objItem.response.header.RESULT_CODE == 0 && objItem.response.body.TOTAL_COUNT > 0)
                 {
                     foreach (var litem in objItem.response.body.list)
                     {
-                        stockinfo.RootObject objStkInfo = JsonConvert.DeserializeObject<stockinfo.RootObject>(new StockinfoBusiness().List(base.MainForm.LoginEntity.TestMode, base.MainForm.LoginEntity.UID, "2", "1", litem.PRDUCT_CD, "2"));
+                        TalnoLio.Core.stockinfo.RootObject objStkInfo = JsonConvert.DeserializeObject<TalnoLio.Core.stockinfo.RootObject>(new StockinfoBusiness().List(base.MainForm.LoginEntity.TestMode, base.MainForm.LoginEntity.UID, "2", "1", litem.PRDUCT_CD, "2"));
                         if (objStkInfo.response.header.RESULT_CODE == 0 && objStkInfo.response.body.TOTAL_COUNT > 0)
                         {
                             foreach (var liItem2 in objStkInfo.response.body.list)
@@ -660,7 +659,7 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                stockinfo.RootObject objStk = JsonConvert.DeserializeObject<stockinfo.RootObject>(new StockinfoBusiness().List(base.MainForm.LoginEntity.TestMode, base.MainForm.LoginEntity.UID, "2", "1", s제품코드, "2"));
+                TalnoLio.Core.stockinfo.RootObject objStk = JsonConvert.DeserializeObject<TalnoLio.Core.stockinfo.RootObject>(new StockinfoBusiness().List(base.MainForm.LoginEntity.TestMode, base.MainForm.LoginEntity.UID, "2", "1", s제품코드, "2"));
                 if (objStk.response.header.RESULT_CODE == 0 && objStk.response.body.TOTAL_COUNT > 0)
                 {
                     foreach (var litem in objStk.response.body.list)
@@ -690,7 +689,7 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                reportinfo.RootObject objstk = JsonConvert.DeserializeObject<reportinfo.RootObject>(new ReportinfoBusiness().List(base.MainForm.LoginEntity.TestMode, base.MainForm.LoginEntity.UID, "1", "1", s사용자보고식별번호));
+                TalnoLio.Core.reportinfo.RootObject objstk = JsonConvert.DeserializeObject<TalnoLio.Core.reportinfo.RootObject>(new ReportinfoBusiness().List(base.MainForm.LoginEntity.TestMode, base.MainForm.LoginEntity.UID, "1", "1", s사용자보고식별번호));
                 if (objstk.response.header.RESULT_CODE == 0 && objstk.response.body.TOTAL_COUNT > 0)
                 {
                     foreach (var litem in objstk.response.body.list)

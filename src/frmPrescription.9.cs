@@ -13,22 +13,13 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using YS.Core.WinForm.UI.DevExpress18.BaseControl;
-using YS.Core.Entity;
-using TalnoLio.Business;
-using TalnoLio.Entity;
 using YS.Core.WinForm.UI.DevExpress18;
-using YS.Core.Business;
-using YS.Core.WinForm.UI.DevExpress18.Internal;
-using YS.Core.IO;
-using YS.Core.Security;
-using TalnoLio.Business.BNFac;
-using YS.Core.Data;
 
 #endregion
 
 namespace TalnoLio.UI.GalvoNo
 {
-    public partial class frmPrescription : XForm
+    public partial class frmPrescription
     {
 
         #region private void InitializeComponent ()

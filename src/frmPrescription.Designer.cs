@@ -1,6 +1,6 @@
 namespace TalnoLio.UI.GalvoNo
 {
-    partial class frmPrescription : YS.Core.WinForm.UI.DevExpress18.XForm
+    partial class frmPrescription
     {
         private void InitializeComponentPart2()
         {

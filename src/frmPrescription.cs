@@ -240,7 +240,7 @@ namespace TalnoLio.UI.GalvoNo
                 }
                 else
                 {
-                    _pWorkMode = WorkMode.Select;
+                    _pWorkMode = WorkMode.Search;
                     FormPara = "Search";
                 }
 
@@ -447,21 +447,21 @@ namespace TalnoLio.UI.GalvoNo
                 // the catch below.
                 NimsStatus pNimsStatus = (NimsStatus)_xic전표상태.EditValue;
 
-                if (pNimsStatus == NimsStatus.반려)
+                if (pNimsStatus == NimsStatus.Success)
                 {
-                    // A rejected report reopens as a new resubmission: the report type becomes
-                    // "2", the status goes back to 준비 and the file creation time is reset to now,
+                    // A sent report (성공) reopens as a change report: the report type becomes
+                    // "2", the status goes back to 임시 and the file creation time is reset to now,
                     // and the form switches to Insert mode so the save path treats it as a new
                     // report.
                     _xicRPT_TY_CD.EditValue = "2";          //   - 반려 후  신청 상태가 수정가능상태로 바뀌면서 보고유형 자동 변경
-                    _xic전표상태.EditValue = (int)NimsStatus.준비;                 //   - 반려 후  신청 상태가 수정가능상태로 바뀌면서 전표상태:준비로 자동 변경
+                    _xic전표상태.EditValue = (int)NimsStatus.Temporary;                 //   - 반려 후  신청 상태가 수정가능상태로 바뀌면서 전표상태:준비로 자동 변경
                     _dteFILE_CREAT_DT.DateTime = DateTime.Now;         //   - 반려 후  신청 상태가 수정가능상태로 바뀌면서 생성파일일시:수정시점 일시로 자동 변경
                     // 핵심 : Detail Data Status 를 Insert 상태로 모두 변경하는 부분 포함
                     if (_dtDetail != null)
                     {
                         // Rows are first accepted so SetAdded, which requires an Unchanged row,
                         // does not throw; after that every loaded detail row is saved as a new
-                        // insert for the resubmission, not as an update of the rejected rows.
+                        // insert for the change report, not as an update of the sent rows.
                         foreach (DataRow pDataRow in _dtDetail.Rows)    // pDataRow.SetAdded() : Insert Status to Detail grid
                         {
                             pDataRow.AcceptChanges();
@@ -470,9 +470,9 @@ namespace TalnoLio.UI.GalvoNo
                     }
                     SetWorkMode(WorkMode.Insert);
                 }
-                else if (pNimsStatus != NimsStatus.최종보고)
+                else if (pNimsStatus != NimsStatus.Modify)
                 {
-                    // 전표상태 : 0:준비, 2:반려, 3:최종보고, 4:오류
+                    // 전표상태 : 0:임시, 1:실패, 2:성공, 3:변경
                     if (_becRPTR_NM.Text.IsNullOrEmpty()) _becRPTR_NM.Text = MainForm.LoginEntity.RPTR_NM;
                     if (_xttRPTR_ENTRPS_NM.Text.IsNullOrEmpty()) _xttRPTR_ENTRPS_NM.Text = MainForm.LoginEntity.RPTR_ENTRPS_NM;
                     if (_becCHRG_NM.Text.IsNullOrEmpty()) _becCHRG_NM.Text = MainForm.LoginEntity.CHRG_NM;
@@ -495,7 +495,7 @@ namespace TalnoLio.UI.GalvoNo
             {
                 NimsStatus pNimsStatus = (NimsStatus)_xic전표상태.EditValue;
 
-                if (pNimsStatus == NimsStatus.반려)
+                if (pNimsStatus == NimsStatus.Success)
                 {
                     if (_gvcMasterList.GetFocusedDataRow() == null)
                     {
@@ -505,11 +505,11 @@ namespace TalnoLio.UI.GalvoNo
 
                     InitializeDetailListDeleted();      // 수정시 입력된 조회결과를 삭제하기 위해 백업
 
-                    // On a rejected report, Delete does not remove anything from the server. It
-                    // turns the report into a fresh one: type "1", status 준비, RMK empty, file time
-                    // now, and an empty detail list in Insert mode.
+                    // On a sent report (성공), Delete does not remove anything from the server. It
+                    // turns the report into a cancel report: type "1", status 임시, RMK empty, file
+                    // time now, and an empty detail list in Insert mode.
                     _xicRPT_TY_CD.EditValue = "1";          //   - 신청 상태가 수정가능상태로 바뀌면서 보고유형 자동 변경
-                    _xic전표상태.EditValue = (int)NimsStatus.준비;                 //   - 신청 상태가 수정가능상태로 바뀌면서 전표상태:준비로 자동 변경
+                    _xic전표상태.EditValue = (int)NimsStatus.Temporary;                 //   - 신청 상태가 수정가능상태로 바뀌면서 전표상태:준비로 자동 변경
                     _xttRMK.Text = "";                  //  RMK 공백으로 자동 변경
                     _dteFILE_CREAT_DT.DateTime = DateTime.Now;         //   - 신청 상태가 수정가능상태로 바뀌면서 생성파일일시:수정시점 일시로 자동 변경
                     // 핵심 : Detail Data 를 삭제목록으로 옮기는 부분 포함
@@ -539,7 +539,7 @@ namespace TalnoLio.UI.GalvoNo
                     SetWorkMode(WorkMode.Insert);
                     _xttRMK.Focus();
                 }
-                else if (pNimsStatus != NimsStatus.최종보고)
+                else if (pNimsStatus != NimsStatus.Modify)
                 {
                     DataRow pDataRow = _gvcMasterList.GetFocusedDataRow(); // 마스터 Focus
                     int iDataRow = _gvcMasterList.FocusedRowHandle;
@@ -598,7 +598,7 @@ namespace TalnoLio.UI.GalvoNo
                 {
                     // 조회된 Data.Row 에 대한 수정된 내용 역으로 처리
                     if (_dtDetail != null) { _dtDetail.RejectChanges(); }
-                    SetWorkMode(WorkMode.Search);
+                    SetWorkMode(WorkMode.View);
                     UpdateFocusedMasterRow(_gvcMasterList.FocusedRowHandle); // 화면 갱신
                 }
             }
@@ -612,9 +612,9 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                SetWorkMode(WorkMode.Select);
-                // When the input check fails, the mode returns to Search and no query runs.
-                if (!CheckInputData()) { SetWorkMode(WorkMode.Search); return; }
+                SetWorkMode(WorkMode.Search);
+                // When the input check fails, the mode returns to View and no query runs.
+                if (!CheckInputData()) { SetWorkMode(WorkMode.View); return; }
                 STORGE_NM_Fill();
                 // Null key parts are passed as empty strings so the query condition never holds
                 // null.

@@ -98,26 +98,26 @@ namespace TalnoLio.UI.GalvoNo
             {
                 // A running search always blocks closing. Insert or update modes ask first, and
                 // only a No answer cancels the close.
-                if (_pWorkMode == WorkMode.Worked)
+                if (_pWorkMode == WorkMode.Search)
                 {
                     DevExpressManager.ShowInformationMessage("조회 작업중 입니다.");
                     pFormClosingEventArgs.Cancel = true;
                     return;
                 }
 
-                if (_pWorkMode == WorkMode.Inserted && DevExpressManager.ShowQuestionMessage("추가 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
+                if (_pWorkMode == WorkMode.Insert && DevExpressManager.ShowQuestionMessage("추가 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
                 {
                     pFormClosingEventArgs.Cancel = true;
                     return;
                 }
 
-                if (_pWorkMode == WorkMode.Updated && DevExpressManager.ShowQuestionMessage("수정 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
+                if (_pWorkMode == WorkMode.Update && DevExpressManager.ShowQuestionMessage("수정 작업중입니다.\n창을 닫으시겠습니까?") == DialogResult.No)
                 {
                     pFormClosingEventArgs.Cancel = true;
                     return;
                 }
 
-                // Reached in Normal mode or when the user agreed to close.
+                // Reached in View mode or when the user agreed to close.
                 pFormClosingEventArgs.Cancel = false;
             }
             catch (Exception pException)
@@ -312,14 +312,14 @@ namespace TalnoLio.UI.GalvoNo
         {
             try
             {
-                // Worked disables the buttons and makes Form_Closing refuse to close, which keeps
+                // Search disables the buttons and makes Form_Closing refuse to close, which keeps
                 // the search from being started twice or the form closing under the worker.
-                SetWorkMode(WorkMode.Worked);
+                SetWorkMode(WorkMode.Search);
 
                 if (!CheckInputData())
                 {
                     // CheckInputData always returns true, so this branch is never taken.
-                    SetWorkMode(WorkMode.Normal);
+                    SetWorkMode(WorkMode.View);
                     return;
                 }
 
@@ -356,7 +356,7 @@ namespace TalnoLio.UI.GalvoNo
         /// <summary>
         /// Runs on the worker thread. SetWorkMode and UpdateFocusedMasterRow marshal themselves
         /// onto the UI thread, and the finally block always re-enables the screen and returns to
-        /// Normal, even when loading throws.
+        /// View, even when loading throws.
         /// </summary>
         private void _bwcSearch_DoWork(object pSender, DoWorkEventArgs pDoWorkEventArgs)
         {
@@ -398,7 +398,7 @@ namespace TalnoLio.UI.GalvoNo
             {
                 HideProgressBar();
                 DevExpressManager.EnableControl(this, true, _pccCanvas);
-                SetWorkMode(WorkMode.Normal);
+                SetWorkMode(WorkMode.View);
                 DevExpressManager.SetCursor(this, Cursors.Default);
                 DevExpressManager.FocusControl(_gccMasterList);
             }
@@ -503,7 +503,7 @@ namespace TalnoLio.UI.GalvoNo
             _gvcMasterList.Columns.Add(DevExpressManager.GetGridColumn("파일생성일시", "FILE_CREAT_DT", UnboundColumnType.String, 100, HorzAlignment.Near, false, FormatType.None, null, 57, false));
             
             // The detail view gets different SetGridView flags from the master; its editability is
-            // switched off again in Normal mode.
+            // switched off again in View mode.
             DevExpressManager.SetGridView(_gvcDetailList, string.Empty, false, true, false, GridMultiSelectMode.RowSelect, false, false, true);
 
             _gvcDetailList.Columns.Add(DevExpressManager.GetGridColumn("일련", "상세일련", UnboundColumnType.String, 34, HorzAlignment.Near, true, FormatType.None, null, 0, true));
@@ -564,7 +564,7 @@ namespace TalnoLio.UI.GalvoNo
 
         /// <summary>
         /// Marshals to the UI thread when needed, because the worker's finally block calls this.
-        /// Only Normal and Worked change controls; any other mode only updates _pWorkMode.
+        /// Only View and Search change controls; any other mode only updates _pWorkMode.
         /// </summary>
         private void SetWorkMode(WorkMode pWorkMode)
         {
@@ -579,9 +579,9 @@ namespace TalnoLio.UI.GalvoNo
 
             switch (pWorkMode)
             {
-                case WorkMode.Normal:
+                case WorkMode.View:
                     {
-                        // Normal turns the detail grid read-only again.
+                        // View turns the detail grid read-only again.
                         _gccMasterList.Enabled = true;
                         DevExpressManager.SetGridViewEditable(_gvcDetailList, false);
 
@@ -592,7 +592,7 @@ namespace TalnoLio.UI.GalvoNo
                     }
                     break;
 
-                case WorkMode.Worked:
+                case WorkMode.Search:
                     {
                         _sbcSearch.Enabled = false;
                         _sbcInsert.Enabled = false;
