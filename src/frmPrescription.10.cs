@@ -75,7 +75,7 @@ namespace TalnoLio.UI.GalvoNo
             _xit전표연동.StyleController = _lccMain;
             _xit전표연동.TabIndex = 46;
             _xit전표연동.UseEnterFocus = false;
-            _xit전표연동.UseMaskType = UseMaskTypes.Custom;
+            _xit전표연동.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Integer;
             _xit전표연동.UseReadOnly = true;
             _xit전표연동.Value = 0;
             //
@@ -221,7 +221,7 @@ namespace TalnoLio.UI.GalvoNo
             _dteFILE_CREAT_DT.EditValue = null;
             _dteFILE_CREAT_DT.Location = new Point(589, 722);
             _dteFILE_CREAT_DT.Margin = new Padding(0);
-            _dteFILE_CREAT_DT.MaskType = UseMaskTypes.DateTime;
+            _dteFILE_CREAT_DT.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
             _dteFILE_CREAT_DT.Name = "_dteFILE_CREAT_DT";
             _dteFILE_CREAT_DT.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             _dteFILE_CREAT_DT.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] { new EditorButton() });
@@ -318,7 +318,7 @@ namespace TalnoLio.UI.GalvoNo
             _xitRND_DTL_RPT_CNT.StyleController = _lccMain;
             _xitRND_DTL_RPT_CNT.TabIndex = 24;
             _xitRND_DTL_RPT_CNT.UseEnterFocus = false;
-            _xitRND_DTL_RPT_CNT.UseMaskType = UseMaskTypes.Custom;
+            _xitRND_DTL_RPT_CNT.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Integer;
             _xitRND_DTL_RPT_CNT.UseReadOnly = true;
             _xitRND_DTL_RPT_CNT.Value = 0;
             //
@@ -413,7 +413,7 @@ namespace TalnoLio.UI.GalvoNo
             _dteHDR_DE.EditValue = null;
             _dteHDR_DE.Location = new Point(341, 55);
             _dteHDR_DE.Margin = new Padding(0);
-            _dteHDR_DE.MaskType = UseMaskTypes.Date;
+            _dteHDR_DE.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             _dteHDR_DE.Name = "_dteHDR_DE";
             _dteHDR_DE.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             _dteHDR_DE.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] { new EditorButton() });
@@ -434,7 +434,7 @@ namespace TalnoLio.UI.GalvoNo
             _dteNow.EditValue = null;
             _dteNow.Location = new Point(93, 55);
             _dteNow.Margin = new Padding(0);
-            _dteNow.MaskType = UseMaskTypes.Date;
+            _dteNow.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             _dteNow.Name = "_dteNow";
             _dteNow.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             _dteNow.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] { new EditorButton() });

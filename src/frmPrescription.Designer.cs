@@ -51,7 +51,7 @@ namespace TalnoLio.UI.GalvoNo
             this._xdt조제수량.StyleController = this._lccMain;
             this._xdt조제수량.TabIndex = 57;
             this._xdt조제수량.UseEnterFocus = true;
-            this._xdt조제수량.UseMaskType = 1;
+            this._xdt조제수량.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Double;
             this._xdt조제수량.UseReadOnly = false;
             this._xdt조제수량.Value = 0D;
             this._xdt조제수량.Leave += new System.EventHandler(this._xxx조제정보_Leave);
@@ -82,7 +82,7 @@ namespace TalnoLio.UI.GalvoNo
             this._xdt사용후폐기량.StyleController = this._lccMain;
             this._xdt사용후폐기량.TabIndex = 56;
             this._xdt사용후폐기량.UseEnterFocus = true;
-            this._xdt사용후폐기량.UseMaskType = 1;
+            this._xdt사용후폐기량.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Double;
             this._xdt사용후폐기량.UseReadOnly = false;
             this._xdt사용후폐기량.Value = 0D;
             this._xdt사용후폐기량.Leave += new System.EventHandler(this._xxx조제정보_Leave);
@@ -113,7 +113,7 @@ namespace TalnoLio.UI.GalvoNo
             this._xdt총처방량.StyleController = this._lccMain;
             this._xdt총처방량.TabIndex = 55;
             this._xdt총처방량.UseEnterFocus = false;
-            this._xdt총처방량.UseMaskType = 1;
+            this._xdt총처방량.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Double;
             this._xdt총처방량.UseReadOnly = false;
             this._xdt총처방량.Value = 0D;
             this._xdt총처방량.KeyDown += new System.Windows.Forms.KeyEventHandler(this._xdt총처방량_KeyDown);
@@ -144,7 +144,7 @@ namespace TalnoLio.UI.GalvoNo
             this._xit총투여일수.StyleController = this._lccMain;
             this._xit총투여일수.TabIndex = 54;
             this._xit총투여일수.UseEnterFocus = true;
-            this._xit총투여일수.UseMaskType = 1;
+            this._xit총투여일수.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Double;
             this._xit총투여일수.UseReadOnly = false;
             this._xit총투여일수.Value = 0;
             this._xit총투여일수.Leave += new System.EventHandler(this._xxx조제정보_Leave);
@@ -174,7 +174,7 @@ namespace TalnoLio.UI.GalvoNo
             this._xit1일투여횟수.StyleController = this._lccMain;
             this._xit1일투여횟수.TabIndex = 53;
             this._xit1일투여횟수.UseEnterFocus = true;
-            this._xit1일투여횟수.UseMaskType = 1;
+            this._xit1일투여횟수.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Double;
             this._xit1일투여횟수.UseReadOnly = false;
             this._xit1일투여횟수.Value = 0;
             this._xit1일투여횟수.Leave += new System.EventHandler(this._xxx조제정보_Leave);
@@ -205,7 +205,7 @@ namespace TalnoLio.UI.GalvoNo
             this._xdt1회투여량.StyleController = this._lccMain;
             this._xdt1회투여량.TabIndex = 52;
             this._xdt1회투여량.UseEnterFocus = true;
-            this._xdt1회투여량.UseMaskType = 1;
+            this._xdt1회투여량.UseMaskType = YS.Core.WinForm.UI.DevExpress18.BaseControl.XMaskType.Double;
             this._xdt1회투여량.UseReadOnly = false;
             this._xdt1회투여량.Value = 0D;
             this._xdt1회투여량.Leave += new System.EventHandler(this._xxx조제정보_Leave);

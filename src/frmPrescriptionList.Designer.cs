@@ -249,7 +249,7 @@ namespace TalnoLio.UI.GalvoNo
             this._dte종료일자.EditValue = null;
             this._dte종료일자.Location = new System.Drawing.Point(361, 3);
             this._dte종료일자.Margin = new System.Windows.Forms.Padding(0);
-            this._dte종료일자.MaskType = 1;
+            this._dte종료일자.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this._dte종료일자.Name = "_dte종료일자";
             this._dte종료일자.Properties.Appearance.Options.UseTextOptions = true;
             this._dte종료일자.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
@@ -279,7 +279,7 @@ namespace TalnoLio.UI.GalvoNo
             this._dte시작일자.EditValue = null;
             this._dte시작일자.Location = new System.Drawing.Point(214, 3);
             this._dte시작일자.Margin = new System.Windows.Forms.Padding(0);
-            this._dte시작일자.MaskType = 1;
+            this._dte시작일자.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this._dte시작일자.Name = "_dte시작일자";
             this._dte시작일자.Properties.Appearance.Options.UseTextOptions = true;
             this._dte시작일자.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
