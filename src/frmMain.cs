@@ -39,6 +39,8 @@ namespace TalnoLio.UI.GalvoNo
             LoginEntity.CHRG_NM = ConfigManager.CHRG_NM;
             LoginEntity.CHRG_TEL_NO = ConfigManager.CHRG_TEL_NO;
             LoginEntity.CHRG_MP_NO = ConfigManager.CHRG_MP_NO;
+
+            AddMenu("조제보고", () => new frmPrescriptionList());
         }
 
         private void AddMenu(string text, Func<Form> create)

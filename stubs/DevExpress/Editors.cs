@@ -34,7 +34,24 @@ namespace DevExpress.XtraEditors
             Inner.KeyPress += (s, e) => OnKeyPress(e);
             Inner.DoubleClick += (s, e) => OnDoubleClick(e);
             Inner.TextChanged += (s, e) => InnerChanged();
+            DataBindings.CollectionChanged += (s, e) => FollowRowChanges(e.Element as Binding);
         }
+
+        /// <summary>
+        /// 코드가 바인딩된 DataTable 의 행 값을 바꾸면 편집기에 다시 읽는다 (Mono 의 CurrencyManager 는 빈 표에 걸린 바인딩에
+        /// 나중에 더해진 행의 값 변경을 알리지 않는다)
+        /// </summary>
+        void FollowRowChanges(Binding b)
+        {
+            if (b == null || !(b.DataSource is System.Data.DataTable table)) return;
+            table.ColumnChanged += (s, e) =>
+            {
+                if (!_writing && b.IsBinding && b.Control == this && b.BindingManagerBase?.Current is System.Data.DataRowView v && v.Row == e.Row)
+                    b.ReadValue();
+            };
+        }
+
+        bool _writing;
 
         protected abstract Control CreateInner();
         public RepositoryItem Properties => _props;
@@ -68,9 +85,11 @@ namespace DevExpress.XtraEditors
         /// <summary>사용자가 바꾼 값은 바로 EditValue 바인딩의 자료에 쓴다</summary>
         void WriteBindings()
         {
+            _writing = true;
             foreach (Binding b in DataBindings)
                 if (b.PropertyName == nameof(EditValue) && b.DataSourceUpdateMode != DataSourceUpdateMode.Never)
                     try { b.WriteValue(); } catch (Exception) { }
+            _writing = false;
         }
 
         void SetValue(object value)

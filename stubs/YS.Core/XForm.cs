@@ -43,6 +43,21 @@ namespace YS.Core.WinForm.UI.DevExpress18
 
         public XMainForm MainForm => (MdiParent as XMainForm) ?? XMainForm.Current;
 
+        /// <summary>
+        /// 닫기. 팝업이 떠 있는 동안 (Mono 는 그동안 다른 창을 끄고, 꺼진 창의 닫기를 무시한다) 부르면 팝업이 닫혀 다시 켜질 때 닫는다.
+        /// </summary>
+        public new void Close()
+        {
+            if (IsHandleCreated && !Enabled)
+            {
+                EventHandler h = null;
+                h = (s, e) => { if (Enabled) { EnabledChanged -= h; base.Close(); } };
+                EnabledChanged += h;
+                return;
+            }
+            base.Close();
+        }
+
         void OnUi(Action a)
         {
             if (InvokeRequired && IsHandleCreated) Invoke(a); else a();
