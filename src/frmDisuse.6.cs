@@ -8,7 +8,7 @@ namespace TalnoLio.UI.GalvoNo
     /// <summary>
     /// 저장소 폐기 품목 등록 화면
     /// </summary>
-    public partial class frmDisuse : XForm
+    public partial class frmDisuse : YS.Core.WinForm.UI.DevExpress18.XForm
     {
         /// <summary>
         /// Saves the report header and its line items, then refreshes the master grid and remembers

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Xml;
 using YS.Core;
-using YS.Core.WinForm.Report;
 using YS.Core.WinForm.UI.DevExpress18;
 using YS.Core.WinForm.UI.DevExpress18.BaseControl;
 using TalnoLio.Business.GalvoNo;
@@ -154,7 +153,8 @@ namespace TalnoLio.UI.GalvoNo
                 dr["PRD_MIN_DISTB_UNIT"] = pStockinfoEntity.PRD_MIN_DISTB_UNIT;    //제품최소유통포장단위
                 dr["PRD_TOT_PCE_QY"] = pStockinfoEntity.PRD_TOT_PCE_QY;            //단위제품포장수량
                 dr["PRD_PCE_UNIT"] = pStockinfoEntity.PRD_PCE_UNIT;                //제품포장단위
-                dr["중점일반"] = pStockinfoEntity.PRTM_SE_CD;
+                // PRTM_SE_CD 1-중점 / 2-일반: the line keeps the name that CheckInputData reads, as the product pick does
+                dr["중점일반"] = pStockinfoEntity.PRTM_SE_CD == "1" ? "중점관리대상" : "일반";
 
                 // Label text is count plus unit, e.g. "1" + unit; the piece label is total piece
                 // quantity plus piece unit, e.g. 10 and its unit give "10" followed by the unit.
@@ -209,7 +209,7 @@ namespace TalnoLio.UI.GalvoNo
 
         private void _xbe제조번호_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (this._pWorkMode == WorkMode.New || this._pWorkMode == WorkMode.Update)
+            if (this._pWorkMode == WorkMode.Insert || this._pWorkMode == WorkMode.Update)
             {
                 // Report type "1" blocks the batch and sequence lookups from the header editors;
                 // other types may pick a batch only in New or Update mode.
@@ -222,7 +222,7 @@ namespace TalnoLio.UI.GalvoNo
 
         private void _xbe일련번호_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (this._pWorkMode == WorkMode.New || this._pWorkMode == WorkMode.Update)
+            if (this._pWorkMode == WorkMode.Insert || this._pWorkMode == WorkMode.Update)
             {
                 if (this._xicRPT_TY_CD.EditValue.ToString() != "1")
                 {
@@ -345,7 +345,7 @@ namespace TalnoLio.UI.GalvoNo
         #region 폐기정보
         private void _becRPTR_NM_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (this._pWorkMode == WorkMode.New || this._pWorkMode == WorkMode.Update)
+            if (this._pWorkMode == WorkMode.Insert || this._pWorkMode == WorkMode.Update)
             {
                 Popup.frmPharmacistinfo frm = new Popup.frmPharmacistinfo();
                 frm.SelectDataRowEvent += new TalnoLio.UI.GalvoNo.Popup.frmPharmacistinfo.SelectEventHandler(pfrmPharmacistinfo_SelectDataRowEvent_RPTR_NM);
@@ -368,7 +368,7 @@ namespace TalnoLio.UI.GalvoNo
 
         private void _becCHRG_NM_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (this._pWorkMode == WorkMode.New || this._pWorkMode == WorkMode.Update)
+            if (this._pWorkMode == WorkMode.Insert || this._pWorkMode == WorkMode.Update)
             {
 
                 Popup.frmPharmacistinfo frm = new Popup.frmPharmacistinfo();
