@@ -180,7 +180,7 @@ namespace TalnoLio.UI.GalvoNo
                 dr["MDC_AFT_DSUSE_UNIT"] = pStockinfoEntity.PRD_PCE_UNIT;
                 // 재고 조회는 중점/일반 구분을 코드(1-중점 / 2-일반)로만 주므로, 다른 경로와 같이
                 // 이름으로 바꿔 넣는다 (코드를 넣으면 중점관리대상 일련번호 확인이 걸리지 않는다).
-                dr["중점일반"] = pStockinfoEntity.PRTM_SE_CD == "1" ? "중점관리대상" : pStockinfoEntity.PRTM_SE_CD == "2" ? "일반관리대상" : pStockinfoEntity.PRTM_SE_CD;
+                dr["중점일반"] = pStockinfoEntity.PRTM_SE_CD == "1" ? "중점관리대상" : "일반";
 
                 this._xtt제품낱개단위.Text = pStockinfoEntity.PRD_TOT_PCE_QY.ToString() +
                                                 pStockinfoEntity.PRD_PCE_UNIT;
