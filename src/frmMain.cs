@@ -45,6 +45,7 @@ namespace TalnoLio.UI.GalvoNo
             AddMenu("구입보고", () => new frmPurchaseList());
             AddMenu("폐기보고", () => new frmDisuseList());
             AddMenu("조제보고", () => new frmPrescriptionList());
+            AddMenu("입출이력", () => new frmHistory());
             AddMenu("보고건수 확인", () => new frmReportCnt(LoginEntity.TestMode, LoginEntity.UID));
         }
 

@@ -16,7 +16,7 @@ using static TalnoLio.Tests.PharmacyTests;
 
 namespace TalnoLio.Tests
 {
-    /// <summary>보고건수 확인 (frmReportCnt) from the main menu: this program's slips against the NIMS stand-in's counts.</summary>
+    /// <summary>입출이력 (frmHistory) and 보고건수 확인 (frmReportCnt) from the main menu: the stored slips' movements, and their counts against the NIMS stand-in's.</summary>
     [Collection("NIMS")]
     public class HistoryReportCntTests : IClassFixture<NimsFixture>, IDisposable
     {
@@ -97,6 +97,57 @@ namespace TalnoLio.Tests
             Assert.Equal(new[] { "", "", "" }, new[] { "_xttRESULT_CODE", "_xttTOTAL_COUNT", "_xttIS_END_YN" }.Select(b => F<BaseEdit>(form, b).Text));
             Assert.False(F<SimpleButton>(form, "_sbc다음페이지").Enabled);
             Assert.Equal(0, F<GridView>(form, "_gvcList").RowCount);
+        }
+
+        /// <summary>전표 한 장 (상세 한 줄: 제품, 제조번호, 갑 수, 낱개 수; 1갑 = 30낱개)</summary>
+        private static void Slip(string rpt, string day, string lot, int boxes, int pieces)
+        {
+            var lines = new NimsDetailBusiness().Select("", "", "");
+            var line = lines.NewRow();
+            line["PRDUCT_CD"] = "8800000000053"; line["PRDUCT_NM"] = "졸피뎀정"; line["보험코드"] = "645300010"; line["MNF_NO"] = lot; line["MNF_SEQ"] = "";
+            line["MIN_DISTB_QY"] = boxes; line["PRD_TOT_PCE_QY"] = 30; line["PCE_QY"] = pieces; line["STORGE_NO"] = "1001";
+            lines.Rows.Add(line);
+            new NimsMasterBusiness().Insert(new NimsMasterEntity { 전표구분 = "N", 전표상태 = (int)NimsStatus.Success, HDR_DE = day, RPT_SE_CD = rpt, RPT_TY_CD = "0",
+                                                                  OPP_BSSH_NM = "도매상", MDC_PAT_NM = "환자", FILE_CREAT_DT = day + "090000" }, lines);
+        }
+
+        [Fact]
+        public void HistoryListsTheMovementsAndTheFocusedRowNarrowsTheNextSearch()
+        {
+            Slip("PCM", "20261110", "LZ01", 1, 0);
+            Slip("PMM", "20261111", "LZ01", 0, 5);
+            Slip("PCM", "20261112", "LZ02", 2, 0);
+
+            frmHistory form = Open<frmHistory>(_main, "입출이력", false);
+            F<XDate>(form, "_dte시작일자").DateTime = new DateTime(2026, 11, 1);
+            F<XDate>(form, "_dte종료일자").DateTime = new DateTime(2026, 11, 30);
+            Click(form, "_sbcSearch");
+            Until(() => form._pWorkMode == WorkMode.View);
+
+            GridView grid = F<GridView>(form, "_gvcList");
+            string[] fields = { "취급일자", "이름", "제조번호", "입고수량", "출고수량", "보고구분" };
+            Assert.Equal(3, grid.RowCount);
+            Assert.Equal(new[] { "20261110", "도매상", "LZ01", "30", "0", "PCM" }, Row(grid, 0, fields));
+            Assert.Equal(new[] { "20261111", "환자", "LZ01", "0", "5", "PMM" }, Row(grid, 1, fields));
+
+            // 상세보기 opens the row's slip beside the list: 구입 in frmPurchase, 조제 in frmPrescription
+            grid.FocusedRowHandle = 0;
+            Click(form, "_sbcUpdate");
+            grid.FocusedRowHandle = 1;
+            Click(form, "_sbcUpdate");
+            Assert.Equal(new[] { 1, 1 }, new[] { _main.MdiChildren.OfType<frmPurchase>().Count(), _main.MdiChildren.OfType<frmPrescription>().Count() });
+
+            // the focused row's lot goes into the filter and the next search shows that lot only
+            grid.FocusedRowHandle = 2;
+            Assert.Equal("LZ02", F<BaseEdit>(form, "_xtt제조번호").Text);
+            Click(form, "_sbcSearch");
+            Until(() => form._pWorkMode == WorkMode.View);
+            Assert.Equal(new[] { "20261112", "LZ02", "60" }, Row(grid, 0, "취급일자", "제조번호", "입고수량"));
+            Assert.Equal(1, grid.RowCount);
+
+            Click(form, "_sbcDateD7");
+            Assert.Equal(DateTime.Today.AddDays(-6), F<XDate>(form, "_dte시작일자").DateTime.Date);
+            Assert.Empty(_messages);
         }
     }
 }

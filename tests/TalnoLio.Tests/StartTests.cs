@@ -29,7 +29,9 @@ namespace TalnoLio.Tests
 
                     main.Show();
                     main.MainMenu.Items.Cast<ToolStripItem>().Single(i => i.Text == "약사정보").PerformClick();
-                    Assert.IsType<frmPharmacist>(main.MdiChildren.Single());
+                    var form = Assert.IsType<frmPharmacist>(main.MdiChildren.Single());
+                    // its first search ends before the main window goes (a worker left running reports into the next test)
+                    PharmacyTests.Until(() => form._pWorkMode == YS.Core.WorkMode.View);
                 }
             }
         }
