@@ -84,11 +84,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void EndInit() { }
 
         GridGrid Grid => GridControl?.Grid;
-        void Ui(Action a)
-        {
-            var c = GridControl;
-            if (c != null && c.InvokeRequired && c.IsHandleCreated) c.Invoke(a); else a();
-        }
+        void Ui(Action a) => UiThread.Run(GridControl, a);
 
         internal override void OnGridControlSet()
         {
@@ -130,8 +126,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void List_ListChanged(object sender, ListChangedEventArgs e)
         {
-            var c = GridControl;
-            if (c != null && c.InvokeRequired && c.IsHandleCreated) { c.BeginInvoke(new Action(() => List_ListChanged(sender, e))); return; }
+            Control h = GridControl;
+            while (h != null && !h.IsHandleCreated) h = h.Parent;
+            if (h != null && h.InvokeRequired) { h.BeginInvoke(new Action(() => List_ListChanged(sender, e))); return; }   // 작업 스레드에서 채운 목록
             if (e.ListChangedType == ListChangedType.ItemChanged) { Grid?.Invalidate(); return; }
             Rebuild(false);
         }
@@ -216,7 +213,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             else TypeDescriptor.GetProperties(item)[column.FieldName]?.SetValue(item, value);
             if (_editor != null && rowHandle == _editorRow && column.FieldName == _editorColumn?.FieldName && !_sync) _editor.EditValue = value is DBNull ? null : value;
-            Ui(() => Grid?.InvalidateRow(rowHandle));
+            Ui(() => { var g = Grid; if (g != null && rowHandle < g.RowCount) g.InvalidateRow(rowHandle); });   // 화면 행이 아직 없으면 Rebuild 가 그린다
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 
@@ -445,8 +442,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             var editor = _editor;
             if (editor == null) return;
             _editor = null;
-            editor.Parent?.Controls.Remove(editor);
-            editor.Dispose();
+            void Drop() { editor.Parent?.Controls.Remove(editor); editor.Dispose(); }
+            // 포커스 이동 중 (편집기의 Leave, 폼을 보일 때의 SelectNextControl, 모달 창의 Enabled 변경) 에 컨트롤 목록을 바꾸면
+            // Mono 가 돌던 목록이 깨진다: 창이 있으면 떼어 내기는 지금 처리 중인 메시지 뒤로 미룬다
+            var g = Grid;
+            if (g != null && g.IsHandleCreated && !g.IsDisposed) g.BeginInvoke(new Action(Drop)); else Drop();
         }
         #endregion
 

@@ -215,7 +215,9 @@ namespace DevExpress.XtraLayout
         internal void ApplyVisibility()
         {
             if (_root == null) return;
-            if (InvokeRequired && IsHandleCreated) { Invoke(new Action(ApplyVisibility)); return; }
+            Control w = this;
+            while (w != null && !w.IsHandleCreated) w = w.Parent;
+            if (w != null && w.InvokeRequired) { w.Invoke(new Action(ApplyVisibility)); return; }   // 작업 스레드에서: 창이 있는 부모로 판단
             void Apply(BaseLayoutItem item, bool parentShown)
             {
                 bool shown = parentShown && item.Shown && !HiddenItems.Contains(item);

@@ -5,6 +5,22 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
+    internal static class UiThread
+    {
+        /// <summary>
+        /// 작업 스레드에서 부르면 UI 스레드로 보낸다. Mono 의 InvokeRequired 는 창이 아직 없는 컨트롤(안 보인 탭의 그리드 등)에서
+        /// false 이므로, 창이 있는 가장 가까운 부모로 판단한다. 폼이 이미 없어졌으면 (닫힌 뒤 끝난 조회) 아무것도 하지 않는다.
+        /// </summary>
+        internal static void Run(Control c, Action a)
+        {
+            Control h = c;
+            while (h != null && !h.IsHandleCreated) h = h.Parent;
+            if (h == null) { if (c == null || !c.IsDisposed) a(); }
+            else if (h.InvokeRequired) h.Invoke(a);
+            else a();
+        }
+    }
+
     public enum DefaultBoolean { True, False, Default }
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum HorzAlignment { Default, Near, Center, Far }

@@ -17,6 +17,13 @@ namespace YS.Core.WinForm.UI.DevExpress18
             IsMdiContainer = true;
             Current = this;
         }
+
+        /// <summary>자식 화면의 조회가 끝나기를 (자식 창이 아직 있을 때) 기다린 뒤 없앤다</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) foreach (var child in MdiChildren) (child as XForm)?.WaitForWorkers();
+            base.Dispose(disposing);
+        }
     }
 
     /// <summary>업무 화면의 바탕: 작업모드, 캔버스(_pccCanvas), 아래쪽 진행 표시줄</summary>
@@ -50,9 +57,32 @@ namespace YS.Core.WinForm.UI.DevExpress18
             base.OnLoad(e);
         }
 
-        void OnUi(Action a)
+        void OnUi(Action a) => DevExpressManager.OnUi(this, a);
+
+        /// <summary>
+        /// 폼의 BackgroundWorker 가 아직 돌고 있으면 끝날 때까지 (그 Invoke 와 RunWorkerCompleted 를 받으며) 기다린다:
+        /// 창이 없어진 뒤에 조회가 끝나면 그 Invoke 는 받을 창이 없어 멈추고, 작업 스레드가 없어진 창을 만진다.
+        /// </summary>
+        internal void WaitForWorkers()
         {
-            if (InvokeRequired && IsHandleCreated) Invoke(a); else a();
+            if (InvokeRequired || !IsHandleCreated) return;
+            var workers = new System.Collections.Generic.List<System.ComponentModel.BackgroundWorker>();
+            for (Type t = GetType(); t != typeof(XForm); t = t.BaseType)
+                foreach (var f in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly))
+                    if (f.GetValue(this) is System.ComponentModel.BackgroundWorker w) workers.Add(w);
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while (workers.Exists(w => w.IsBusy) && watch.Elapsed < TimeSpan.FromSeconds(30))
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(5);
+            }
+        }
+
+        /// <summary>창을 없애기 전에 조회가 끝나기를 기다린다</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) WaitForWorkers();
+            base.Dispose(disposing);
         }
 
         public void ShowProgressBar() => OnUi(() => { _progressBar.Value = 0; _progressLabel.Text = ""; _progressPanel.Visible = true; _progressPanel.BringToFront(); });

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
 using System.Linq;
@@ -44,7 +45,16 @@ namespace TalnoLio.Tests
         }
 
         internal static T F<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        internal static void Click(object form, string button) { F<SimpleButton>(form, button).PerformClick(); Application.DoEvents(); }
+        /// <summary>폼의 조회(BackgroundWorker)가 RunWorkerCompleted 까지 끝난 뒤에 누른다: 사용자도 조회 중에는 누를 수 없다</summary>
+        internal static void Click(object form, string button) { Idle(form); F<SimpleButton>(form, button).PerformClick(); Application.DoEvents(); }
+
+        /// <summary>폼의 BackgroundWorker 가 모두 끝날 때까지 (그 RunWorkerCompleted 까지) 메시지를 돌린다</summary>
+        internal static void Idle(object form)
+        {
+            BackgroundWorker[] workers = form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
+                .Where(f => f.FieldType == typeof(BackgroundWorker)).Select(f => (BackgroundWorker)f.GetValue(form)).Where(w => w != null).ToArray();
+            Until(() => !workers.Any(w => w.IsBusy));
+        }
 
         internal static void Until(Func<bool> done)
         {
@@ -63,7 +73,8 @@ namespace TalnoLio.Tests
             main.MainMenu.Items.Cast<ToolStripItem>().Single(i => i.Text == menu).PerformClick();
             T form = main.MdiChildren.OfType<T>().Last();
             Application.DoEvents();
-            if (bSearches) Until(() => form._pWorkMode == WorkMode.View);
+            if (bSearches) Until(() => form._pWorkMode == WorkMode.View);   // 조회 스레드가 View 로 돌린 뒤
+            Idle(form);                                                    // RunWorkerCompleted 까지
             return form;
         }
 
