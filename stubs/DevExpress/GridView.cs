@@ -266,14 +266,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int FocusedRowHandle
         {
             get => _focused;
-            set => SetFocusedRow(value, false);
+            set => SetFocusedRow(value, false, true);
         }
 
-        void SetFocusedRow(int rowHandle, bool raiseAlways)
+        void SetFocusedRow(int rowHandle, bool raiseAlways, bool endCurrentEdit = false)
         {
             Ui(() =>
             {
                 if (rowHandle != _focused) CloseEditor();
+                if (endCurrentEdit && IsValidRowHandle(rowHandle)) EndCurrentEdit();
                 int prev = _focused;
                 _focused = IsValidRowHandle(rowHandle) ? rowHandle : GridControl.InvalidRowHandle;
                 MoveGridCell();
@@ -299,6 +300,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             try { _cm.Position = src; }
             catch (IndexOutOfRangeException) { try { _cm.Refresh(); _cm.Position = src; } catch (Exception) { } }   // 지운 행에 머문 위치 (Mono)
             finally { _sync = false; }
+        }
+
+        /// <summary>
+        /// 포커스 행을 정하면 CurrencyManager 위치가 정해지고, 그때 (같은 위치라도) 바인딩된 편집기 값이 현재 행에 쓰인다
+        /// (.NET 의 EndCurrentEdit). Mono 의 CurrencyManager 는 쓰지 않으므로 여기서 쓴다: 코드가 정한 EditValue 도 행에 간다.
+        /// </summary>
+        void EndCurrentEdit()
+        {
+            if (_cm == null || _cm.Position < 0 || _cm.Count != (_list?.Count ?? 0)) return;
+            (_cm.Current as IEditableObject)?.BeginEdit();   // 행은 다 쓴 뒤에 한 번만 바뀐 것으로 알린다
+            foreach (Binding b in _cm.Bindings)
+                if (b.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                    try { b.WriteValue(); } catch (Exception) { }
+            _cm.EndCurrentEdit();
         }
 
         void Cm_PositionChanged(object sender, EventArgs e)

@@ -138,7 +138,7 @@ namespace TalnoLio.Tests
         private static void Type(Form form, string editor, string text) => F<Control>(form, editor).Text = text;
 
         /// <summary>A new dispensing slip filled as a user fills it: 약사 선택, patient and prescriber, one line from 제품 검색 and 재고 조회.</summary>
-        private frmPrescription NewSlip(frmPrescriptionList list, string 제조번호 = "OX01", double 조제수량 = 10)
+        private frmPrescription NewSlip(frmPrescriptionList list, string 제조번호 = "OX01", double 조제수량 = 10, bool doseInGrid = true)
         {
             frmPrescription form = Opened(() => Click(list, "_sbcInsert"));
             NextPopupPicks(r => true);
@@ -162,6 +162,7 @@ namespace TalnoLio.Tests
 
             GridView lines = F<GridView>(form, "_gvcDetailList");
             lines.SetRowCellValue(0, "PCE_QY", 조제수량);
+            if (!doseInGrid) return form;
             lines.SetRowCellValue(0, "MDC_ONCE_QY", 1.0);
             lines.SetRowCellValue(0, "MDC_ADE_CNT", 2);
             lines.SetRowCellValue(0, "MDC_TOT_DCNT", 5);
@@ -269,6 +270,26 @@ namespace TalnoLio.Tests
             Assert.Equal(new[] { 옥시코돈, "OX01", "S0001", "1001", "10", "10" }, Values(detail, "PRDUCT_CD", "MNF_NO", "MNF_SEQ", "STORGE_NO", "PCE_QY", "MDC_SUM_QY"));
             Assert.Equal(saved["USR_RPT_ID_NO"], F<GridView>(list, "_gvcMasterList").GetDataRow(0)["USR_RPT_ID_NO"]);
             Assert.Equal("김약사", ConfigManager.RPTR_NM);
+        }
+
+        [Fact]
+        public void DoseTypedIntoTheEditorsAboveTheLinesGivesTheTotal()
+        {
+            frmPrescription form = NewSlip(OpenList(), doseInGrid: false);
+            foreach (var (editor, text) in new[] { ("_xdt1회투여량", "0.5"), ("_xit1일투여횟수", "3"), ("_xit총투여일수", "4") })
+            {
+                Control box = F<Control>(form, editor).Controls[0];   // the text box a user types in, then leaves
+                box.Focus();
+                box.Text = text;
+                F<Control>(form, "_xdt사용후폐기량").Controls[0].Focus();
+                Application.DoEvents();
+            }
+            Assert.Equal(6D, F<YS.Core.WinForm.UI.DevExpress18.BaseControl.XDouble>(form, "_xdt총처방량").Value);
+            Click(form, "_sbcSave");
+            Assert.True(form.IsDisposed, string.Join(" | ", _messages));
+            DataRow saved = Masters().Rows.Cast<DataRow>().Single();
+            DataRow detail = new NimsDetailBusiness().Select("N", (string)saved["전표코드"], (string)saved["전표일련"]).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { "0.5", "3", "4", "6" }, Values(detail, "MDC_ONCE_QY", "MDC_ADE_CNT", "MDC_TOT_DCNT", "MDC_SUM_QY"));
         }
 
         [Fact]
