@@ -34,7 +34,7 @@ namespace YS.Core.WinForm.UI.DevExpress18
             Control h = c;
             while (h != null && !h.IsHandleCreated) h = h.Parent;
             if (h == null) { if (c == null || !c.IsDisposed) a(); }
-            else if (h.InvokeRequired) h.Invoke(a);
+            else if ((h.FindForm() ?? h).InvokeRequired) h.Invoke(a);   // 만드는 중인 자식 창은 아직 스레드를 모른다: 폼으로 판단
             else a();
         }
 

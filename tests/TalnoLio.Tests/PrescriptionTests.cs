@@ -116,7 +116,7 @@ namespace TalnoLio.Tests
         {
             _main.MainMenu.Items.Cast<ToolStripItem>().Single(i => i.Text == "조제보고").PerformClick();
             frmPrescriptionList list = _main.MdiChildren.OfType<frmPrescriptionList>().Last();
-            Application.DoEvents();
+            Idle(list);   // the list searches on opening; its buttons stay disabled until the search ends
             return list;
         }
 
