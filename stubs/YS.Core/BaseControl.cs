@@ -72,13 +72,9 @@ namespace YS.Core.WinForm.UI.DevExpress18.BaseControl
     }
 
     /// <summary>정수 편집기: EditValue 는 int</summary>
-    public class XInteger : TextEdit
+    public class XInteger : XText
     {
         public XInteger() { EditValue = 0; }
-        public bool UseReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
-        public bool UseEnterFocus { get; set; }
-        public SimpleButton CommandButton { get; set; }
-        public SimpleButton CancelButton { get; set; }
         public string Mask { get; set; } = "";
         public XMaskType UseMaskType { get; set; } = XMaskType.Integer;
         public int Value
@@ -93,17 +89,12 @@ namespace YS.Core.WinForm.UI.DevExpress18.BaseControl
             return int.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out int v) ? v : EditValue;
         }
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); if (!XKeys.Numeric(e.KeyChar, false)) e.Handled = true; }
-        protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); XKeys.Handle(this, e, UseEnterFocus, CommandButton, CancelButton); }
     }
 
     /// <summary>실수 편집기: EditValue 는 double</summary>
-    public class XDouble : TextEdit
+    public class XDouble : XText
     {
         public XDouble() { EditValue = 0D; }
-        public bool UseReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
-        public bool UseEnterFocus { get; set; }
-        public SimpleButton CommandButton { get; set; }
-        public SimpleButton CancelButton { get; set; }
         public string Mask { get; set; } = "";
         public XMaskType UseMaskType { get; set; } = XMaskType.Double;
         public double Value
@@ -126,7 +117,6 @@ namespace YS.Core.WinForm.UI.DevExpress18.BaseControl
             Inner.Text = d.ToString(fmt, CultureInfo.InvariantCulture);
         }
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); if (!XKeys.Numeric(e.KeyChar, true)) e.Handled = true; }
-        protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); XKeys.Handle(this, e, UseEnterFocus, CommandButton, CancelButton); }
     }
 
     /// <summary>코드(int)와 이름을 고르는 콤보: AddValue 로 항목을 넣고 Value 로 고른다</summary>
