@@ -16,6 +16,7 @@ using TalnoLio.UI.GalvoNo;
 using YS.Core.WinForm.UI.DevExpress18;
 using YS.Core.WinForm.UI.DevExpress18.BaseControl;
 using Xunit;
+using static TalnoLio.Tests.PharmacyTests;
 
 namespace TalnoLio.Tests
 {
@@ -335,23 +336,6 @@ namespace TalnoLio.Tests
         static string[] Column(GridView gv, string field) =>
             Enumerable.Range(0, gv.RowCount).Select(h => gv.GetRowCellValue(h, field).ToString()).ToArray();
 
-        static T F<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
         static void Click(object form, string button) => F<SimpleButton>(form, button).PerformClick();
-
-        /// <summary>Waits, pumping messages, until the form's background search has ended.</summary>
-        static void Idle(object form)
-        {
-            BackgroundWorker bw = F<BackgroundWorker>(form, "_bwcSearch");
-            DateTime until = DateTime.Now.AddSeconds(30);
-            while (bw.IsBusy)
-            {
-                Assert.True(DateTime.Now < until, "search did not end");
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
-            Application.DoEvents();
-        }
     }
 }

@@ -44,7 +44,8 @@ namespace TalnoLio.Tests
             _db.Dispose();
         }
 
-        internal static T F<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        /// <summary>폼의 필드 (없으면 null)</summary>
+        internal static T F<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)?.GetValue(form);
         /// <summary>폼의 조회(BackgroundWorker)가 RunWorkerCompleted 까지 끝난 뒤에 누른다: 사용자도 조회 중에는 누를 수 없다</summary>
         internal static void Click(object form, string button) { Idle(form); F<SimpleButton>(form, button).PerformClick(); Application.DoEvents(); }
 

@@ -19,6 +19,7 @@ using TalnoLio.UI.GalvoNo.Popup;
 using Xunit;
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
+using static TalnoLio.Tests.PharmacyTests;
 
 namespace TalnoLio.Tests
 {
@@ -244,9 +245,6 @@ namespace TalnoLio.Tests
         }
 
         // ---- driving a popup ----
-
-        private static T F<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
         /// <summary>ShowDialog as the opener calls it; act runs once the popup is shown and its first search is done.</summary>
         private static void Show(XFormDialog popup, Action<XFormDialog> act, bool wait = true)

@@ -21,6 +21,7 @@ using TalnoLio.UI.GalvoNo;
 using Xunit;
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
+using static TalnoLio.Tests.PharmacyTests;
 
 namespace TalnoLio.Tests
 {
@@ -64,27 +65,6 @@ namespace TalnoLio.Tests
         }
 
         // ---- helpers: reach the forms' own controls, wait for their work, answer their popups ----
-
-        private static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)?.GetValue(o);
-
-        private static void Pump(Func<bool> until)
-        {
-            Stopwatch sw = Stopwatch.StartNew();
-            while (!until())
-            {
-                Assert.True(sw.ElapsedMilliseconds < 20000, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
-        }
-
-        private static void Idle(Form form)
-        {
-            Application.DoEvents();
-            BackgroundWorker worker = F<BackgroundWorker>(form, "_bwcSearch");
-            Pump(() => worker == null || !worker.IsBusy);
-            Application.DoEvents();
-        }
 
         private Exception _popupFailure;
 
@@ -297,7 +277,7 @@ namespace TalnoLio.Tests
         {
             frmPrescription form = NewSlip(OpenList());
             Assert.Empty(Report(form));
-            Pump(() => form.IsDisposed);
+            Until(() => form.IsDisposed);
 
             DataRow sent = Masters().Rows.Cast<DataRow>().Single();
             Assert.Equal("2", Values(sent, "전표상태")[0]);

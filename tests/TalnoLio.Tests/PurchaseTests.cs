@@ -14,6 +14,7 @@ using TalnoLio.UI.GalvoNo;
 using Xunit;
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
+using static TalnoLio.Tests.PharmacyTests;
 
 namespace TalnoLio.Tests
 {
@@ -53,22 +54,8 @@ namespace TalnoLio.Tests
 
         // ---- driving the forms ----
 
-        private static T F<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-
         private static void Call(object form, string method, params object[] args) =>
             form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-
-        private static void Until(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(30);
-            while (!done())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
-        }
 
         /// <summary>Waits until the form's search worker has finished (mode left Search and the worker no longer busy).</summary>
         private static void Idle(XForm form) =>

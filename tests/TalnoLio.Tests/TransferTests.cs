@@ -19,6 +19,7 @@ using TalnoLio.UI.GalvoNo;
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress18;
 using Xunit;
+using static TalnoLio.Tests.PharmacyTests;
 
 namespace TalnoLio.Tests
 {
@@ -61,31 +62,11 @@ namespace TalnoLio.Tests
 
         // ---- driving the forms ----
 
-        private static T F<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-
         private static object Call(object form, string method, params object[] args) =>
             form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
 
         private static void Click(object form, string button) => F<SimpleButton>(form, button).PerformClick();
         private static void Type(object form, string editor, string text) => F<BaseEdit>(form, editor).Text = text;
-
-        private static void Until(Func<bool> done)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!done())
-            {
-                if (watch.Elapsed > TimeSpan.FromSeconds(20)) throw new TimeoutException();
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-        }
-
-        private static void Idle(Form form)
-        {
-            var worker = form.GetType().GetField("_bwcSearch", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) as BackgroundWorker;
-            Until(() => worker == null || !worker.IsBusy);
-        }
 
         /// <summary>A popup no step expects is closed (the test then fails) rather than left waiting.</summary>
         private static void Unexpected(XFormDialog popup)
