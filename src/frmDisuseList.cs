@@ -153,6 +153,8 @@ namespace TalnoLio.UI.GalvoNo
                 frmDisuse pfrmDisuse = new frmDisuse();
                 pfrmDisuse.MdiParent = this.MdiParent;
                 pfrmDisuse.InsertEntityEvent += new frmDisuse.InsertEventHandler(pfrmDisuse_InsertEntityEvent);
+                // 보고전송 saves the new slip a second time (as an update) with its result status
+                pfrmDisuse.UpdateEntityEvent += new frmDisuse.UpdateEventHandler(pfrmDisuse_UpdateEntityEvent);
                 pfrmDisuse.Show();
             }
             catch (Exception exception)

@@ -185,6 +185,8 @@ namespace TalnoLio.UI.GalvoNo
                 frmPrescription pfrmPrescription = new frmPrescription();
                 pfrmPrescription.MdiParent = this.MdiParent;
                 pfrmPrescription.InsertEntityEvent += new frmPrescription.InsertEventHandler(pfrmPrescription_InsertEntityEvent);
+                // 보고전송 saves the new slip a second time (as an update) with its result status
+                pfrmPrescription.UpdateEntityEvent += new frmPrescription.UpdateEventHandler(pfrmPrescription_UpdateEntityEvent);
                 pfrmPrescription.Show();
             }
             catch (Exception pException)

@@ -133,6 +133,8 @@ namespace TalnoLio.UI.GalvoNo
 				// rather than a modal dialog. The list stays usable while it is open.
 				pfrmPurchase.MdiParent = this.MdiParent;
 				pfrmPurchase.InsertEntityEvent += new frmPurchase.InsertEventHandler(pfrmPurchase_InsertEntityEvent);
+				// 보고전송 saves the new slip a second time (as an update) with its result status
+				pfrmPurchase.UpdateEntityEvent += new frmPurchase.UpdateEventHandler(pfrmPurchase_UpdateEntityEvent);
 				pfrmPurchase.Show();
 			}
 			catch (Exception exception)

@@ -82,7 +82,8 @@ namespace TalnoLio.Business.GalvoNo
 
         /// <summary>
         /// 전표 수정: 상세는 RowState 대로 (Added 추가, Modified 수정) 저장하고, pDetailDeleted 의 행 (Added 상태의 복사본)
-        /// 은 상세일련으로 지운다 (상세일련이 빈 행은 저장된 적이 없는 행). 저장된 전표 행을 돌려준다.
+        /// 은 상세일련으로 지운다 (상세일련이 빈 행은 저장된 적이 없는 행). 성공으로 저장되는 변경/취소보고는 참조하는
+        /// 성공 전표를 변경 (전표상태 3) 으로 바꾼다. 저장된 전표 행을 돌려준다.
         /// </summary>
         public DataTable Update(NimsMasterEntity pEntity, DataTable pDetail, DataTable pDetailDeleted)
         {
@@ -90,6 +91,12 @@ namespace TalnoLio.Business.GalvoNo
             using (var tx = conn.BeginTransaction())
             {
                 Database.Update(conn, tx, "NimsMaster", Database.Values(pEntity), "전표구분", "전표코드", "전표일련");
+                if (pEntity.전표상태 == (int)NimsStatus.Success && (pEntity.RPT_TY_CD == "1" || pEntity.RPT_TY_CD == "2")
+                    && !string.IsNullOrEmpty(pEntity.REF_USR_RPT_ID_NO))
+                {
+                    Database.Execute(conn, tx, "UPDATE NimsMaster SET 전표상태 = @modify WHERE USR_RPT_ID_NO = @ref AND 전표상태 = @success",
+                                     "@modify", (int)NimsStatus.Modify, "@ref", pEntity.REF_USR_RPT_ID_NO, "@success", (int)NimsStatus.Success);
+                }
 
                 if (pDetailDeleted != null)
                 {

@@ -138,7 +138,6 @@ namespace TalnoLio.Tests
             string xml = File.ReadAllText(file);
             Assert.Contains("<aar_regist", xml);
             Assert.DoesNotContain("010-5555-0001", xml);                               // CHRG_MP_NO is encrypted
-            Search(list);
             Assert.Equal(2L, Convert.ToInt64(F<GridView>(list, "_gvcMasterList").GetFocusedRowCellValue("전표상태")));
         }
 

@@ -259,6 +259,7 @@ namespace TalnoLio.Tests
             Assert.Empty(Send(refused));
             DataRow sent = Slips().Rows.Cast<DataRow>().Single();
             Assert.Equal(2, sent["전표상태"]);
+            Assert.Equal(2, F<GridView>(list, "_gvcMasterList").GetDataRow(0)["전표상태"]);        // the list heard the second save
             string file = System.IO.Path.Combine(ConfigManager.ReportFolder, sent["생성파일명"].ToString());
             Assert.Contains("<![CDATA[" + sent["USR_RPT_ID_NO"] + "]]>", System.IO.File.ReadAllText(file));
         }
@@ -276,13 +277,18 @@ namespace TalnoLio.Tests
             F<TextEdit>(change, "_xttRMK").Text = "수량 정정";
             Assert.Empty(Send(change));
 
+            frmPurchase original = Detail(Search(list), 1);                                  // replaced: 변경, closed
+            Assert.Equal(new object[] { NimsStatus.Modify, false, false },
+                         new object[] { (NimsStatus)F<ImageComboBoxEdit>(original, "_xic전표상태").EditValue,
+                                        F<SimpleButton>(original, "_sbcUpdate").Enabled, F<SimpleButton>(original, "_sbcDelete").Enabled });
+
             frmPurchase cancel = Detail(Search(list), 0);
             Click(cancel, "_sbcDelete");                                                     // 취소보고
             F<TextEdit>(cancel, "_xttRMK").Text = "구입 취소";
             Assert.Empty(Send(cancel));
 
             DataRow[] slips = Slips().Rows.Cast<DataRow>().ToArray();
-            Assert.Equal(new[] { "0//2", "2/" + first + "/2", "1/" + slips[1]["USR_RPT_ID_NO"] + "/2" },
+            Assert.Equal(new[] { "0//3", "2/" + first + "/3", "1/" + slips[1]["USR_RPT_ID_NO"] + "/2" },
                          slips.Select(s => $"{s["RPT_TY_CD"]}/{s["REF_USR_RPT_ID_NO"]}/{s["전표상태"]}"));
             Assert.Equal(0, new NimsDetailBusiness().Select("N", slips[2]["전표코드"].ToString(), "01").Rows.Count);
         }
