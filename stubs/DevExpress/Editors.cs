@@ -66,14 +66,16 @@ namespace DevExpress.XtraEditors
 
         public override string Text { get => Inner.Text; set => Inner.Text = value ?? ""; }
 
-        /// <summary>사용자가 바꾼 안쪽 컨트롤 값을 EditValue 로</summary>
+        /// <summary>
+        /// 사용자가 바꾼 안쪽 컨트롤 값을 EditValue 로. 바인딩에 쓴 값이 되돌아와도 (열의 형이 달라 0.0 이 0m 로 오더라도)
+        /// 입력 중인 글 ("0.") 은 그대로 둔다.
+        /// </summary>
         protected void InnerChanged()
         {
             if (Syncing) return;
             Syncing = true;
             object old = _value;
-            try { SetValue(ReadInner()); } finally { Syncing = false; }
-            if (!Equals(old, _value)) WriteBindings();
+            try { SetValue(ReadInner()); if (!Equals(old, _value)) WriteBindings(); } finally { Syncing = false; }
             OnTextChanged(EventArgs.Empty);
         }
 

@@ -256,31 +256,34 @@ namespace TalnoLio.Tests
         public void DoseTypedIntoTheEditorsAboveTheLinesGivesTheTotal()
         {
             frmPrescription form = NewSlip(OpenList(), doseInGrid: false);
-            foreach (var (editor, text) in new[] { ("_xdt1회투여량", "0.5"), ("_xit1일투여횟수", "3"), ("_xit총투여일수", "4") })
+            foreach (var (editor, text) in new[] { ("_xdt1회투여량", "0.5"), ("_xit1일투여횟수", "3"), ("_xit총투여일수", "10") })
             {
-                Control box = F<Control>(form, editor).Controls[0];   // the text box a user types in, then leaves
+                TextBox box = (TextBox)F<Control>(form, editor).Controls[0];   // the text box a user types in, key by key, then leaves
                 box.Focus();
-                box.Text = text;
+                box.SelectAll();
+                foreach (char key in text) box.SelectedText = key.ToString();
                 F<Control>(form, "_xdt사용후폐기량").Controls[0].Focus();
                 Application.DoEvents();
             }
-            Assert.Equal(6D, F<YS.Core.WinForm.UI.DevExpress18.BaseControl.XDouble>(form, "_xdt총처방량").Value);
+            Assert.Equal(15D, F<YS.Core.WinForm.UI.DevExpress18.BaseControl.XDouble>(form, "_xdt총처방량").Value);
             Click(form, "_sbcSave");
             Assert.True(form.IsDisposed, string.Join(" | ", _messages));
             DataRow saved = Masters().Rows.Cast<DataRow>().Single();
             DataRow detail = new NimsDetailBusiness().Select("N", (string)saved["전표코드"], (string)saved["전표일련"]).Rows.Cast<DataRow>().Single();
-            Assert.Equal(new[] { "0.5", "3", "4", "6" }, Values(detail, "MDC_ONCE_QY", "MDC_ADE_CNT", "MDC_TOT_DCNT", "MDC_SUM_QY"));
+            Assert.Equal(new[] { "0.5", "3", "10", "15" }, Values(detail, "MDC_ONCE_QY", "MDC_ADE_CNT", "MDC_TOT_DCNT", "MDC_SUM_QY"));
         }
 
         [Fact]
         public void ReportSendsThePmmFileAndMarksTheSlipSent()
         {
-            frmPrescription form = NewSlip(OpenList());
+            frmPrescriptionList list = OpenList();
+            frmPrescription form = NewSlip(list);
             Assert.Empty(Report(form));
             Until(() => form.IsDisposed);
 
             DataRow sent = Masters().Rows.Cast<DataRow>().Single();
             Assert.Equal("2", Values(sent, "전표상태")[0]);
+            Assert.Equal("2", Values(F<GridView>(list, "_gvcMasterList").GetDataRow(0), "전표상태")[0]);   // the list heard the second save
             string file = Path.Combine(_reportDir, (string)sent["생성파일명"]);
             Assert.StartsWith(NimsFixture.BSSH_CD + "PMM", (string)sent["생성파일명"]);
             XNamespace ns = "https://www.nims.or.kr/schema/nims";
