@@ -521,6 +521,8 @@ namespace TalnoLio.UI.GalvoNo.Popup
 
                     case WorkMode.Search:
                         _sbc조회.Enabled = false;
+                        _sbc다음페이지.Enabled = false;
+                        _sbc이전페이지.Enabled = false;
                         break;
 
                     case WorkMode.Insert:
