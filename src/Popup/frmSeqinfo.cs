@@ -346,7 +346,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
         }
         private void _xttSearch_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && !_bwcSearch.IsBusy)
             {
                 // Enter in the partial-number box starts a new search from page 1.
                 Form_SearchButtonClicked(null, null);
@@ -379,6 +379,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
         {
             // The page number must change before the worker starts, because DoWork reads it from
             // the hidden page box.
+            if (_bwcSearch.IsBusy) return;
             _xit조회페이지.Text = (Convert.ToInt32(_xit조회페이지.Text) - 1).ToString();
             try
             {
@@ -395,6 +396,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
         private void _sbc다음페이지_Click(object sender, EventArgs e)
         {
             // Same rule as previous page: the page box is changed first, then DoWork sends it.
+            if (_bwcSearch.IsBusy) return;
             _xit조회페이지.Text = (Convert.ToInt32(_xit조회페이지.Text) + 1).ToString();
 
             try
