@@ -597,6 +597,8 @@ namespace TalnoLio.UI.GalvoNo.Popup
                 // again while it is busy.
                 case WorkMode.Search:
                     _sbc조회.Enabled = false;
+                    _sbc다음페이지.Enabled = false;
+                    _sbc이전페이지.Enabled = false;
                     break;
                 case WorkMode.Insert:
                     _gccList.Enabled = false;
