@@ -216,9 +216,8 @@ namespace TalnoLio.UI.GalvoNo.Popup
                         {
                             foreach (XmlNode oNode2 in oNode1.ChildNodes)
                             {
-                                // The RESULT_* fields are never reset between sends. A node
-                                // missing from a later reply leaves the value from the previous
-                                // reply in place.
+                                // The RESULT_* fields are cleared before each send. A node
+                                // missing from a reply leaves its field empty.
                                 if (oNode2.Name == "UID")
                                 {
                                     RESULT_UID = oNode2.InnerText;
@@ -417,6 +416,14 @@ namespace TalnoLio.UI.GalvoNo.Popup
                 _dtList.Dispose();
                 _dtList = null;
             }
+
+            RESULT_UID = string.Empty;
+            RESULT_BSSH_CD = string.Empty;
+            RESULT_RPT_SE_CD = string.Empty;
+            RESULT_USR_RPT_ID_NO = string.Empty;
+            RESULT_RESULT_CD = string.Empty;
+            RESULT_RESULT_MSG = string.Empty;
+            RESULT_RPT_RCEPT_NO = string.Empty;
         }
         #endregion
 
