@@ -127,14 +127,19 @@ namespace TalnoLio.UI.GalvoNo
 
                 DataRow dr = null;
 
+                if (this._dtDetail == null)
+                {
+                    return;
+                }
+
                 // An empty detail table gets a fresh row that is only added after all columns are
                 // set; otherwise the focused grid row is overwritten in place, so picking a
                 // product replaces the current line rather than appending one.
                 if (this._dtDetail == null || this._dtDetail.Rows.Count == 0)
                 {
                     bFg = true;
-                    // This branch also runs when _dtDetail is null, and NewRow would then throw;
-                    // callers must have created the table first.
+                    // A missing table has already returned above, so NewRow runs on an existing
+                    // table here.
                     dr = this._dtDetail.NewRow();
                 }
                 else
