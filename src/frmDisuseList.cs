@@ -243,13 +243,17 @@ namespace TalnoLio.UI.GalvoNo
         }
 
         /// <summary>
-        /// Removes the row that is focused now. The entity argument is not used, so this relies on
-        /// the focus still being on the report the input form was opened for.
+        /// Removes the row of the report with the entity's three 전표 keys, whichever row is
+        /// focused now.
         /// </summary>
         private void pfrmDisuse_DeleteEntityEvent(NimsMasterEntity pNimsMasterEntity)
         {
-            var pDataRow = this._gvcMasterList.GetFocusedDataRow();
-            Int32 nRowHandle = this._gvcMasterList.FocusedRowHandle;
+            var pDataRow = FindMasterRow(pNimsMasterEntity);
+            if (pDataRow == null)
+            {
+                return;
+            }
+            Int32 nRowHandle = this._gvcMasterList.GetRowHandle(this._dtMaster.Rows.IndexOf(pDataRow));
 
             this._dtMaster.Rows.Remove(pDataRow);
 
@@ -263,7 +267,7 @@ namespace TalnoLio.UI.GalvoNo
         }
 
         /// <summary>
-        /// Refreshes the focused row in place from a fresh Select on the same keys, by column
+        /// Refreshes the row with the same keys in place from a fresh Select on those keys, by column
         /// position, under the same column-order rule as the insert handler.
         /// </summary>
         private void pfrmDisuse_UpdateEntityEvent(NimsMasterEntity pNimsMasterEntity)
@@ -276,7 +280,11 @@ namespace TalnoLio.UI.GalvoNo
 
             var drUpdated = dtUpdated.Rows[0];
 
-            var drMaster = this._gvcMasterList.GetFocusedDataRow();
+            var drMaster = FindMasterRow(pNimsMasterEntity);
+            if (drMaster == null)
+            {
+                return;
+            }
             for (Int32 i = 0; i < dtUpdated.Columns.Count; i++)
             {
                 drMaster[i] = drUpdated[i];
@@ -656,6 +664,24 @@ namespace TalnoLio.UI.GalvoNo
                 this._dtDetail = new NimsDetailBusiness().Select(pNimsMasterEntity.전표구분, pNimsMasterEntity.전표코드, pNimsMasterEntity.전표일련);
                 DevExpressManager.BindGridControl(this._gccDetailList, _gvcDetailList, this._dtDetail);
             }
+        }
+
+        private DataRow FindMasterRow(NimsMasterEntity pNimsMasterEntity)
+        {
+            if (this._dtMaster == null || pNimsMasterEntity == null)
+            {
+                return null;
+            }
+            foreach (DataRow dr in this._dtMaster.Rows)
+            {
+                if (Convert.ToString(dr["전표구분"]) == Convert.ToString(pNimsMasterEntity.전표구분)
+                    && Convert.ToString(dr["전표코드"]) == Convert.ToString(pNimsMasterEntity.전표코드)
+                    && Convert.ToString(dr["전표일련"]) == Convert.ToString(pNimsMasterEntity.전표일련))
+                {
+                    return dr;
+                }
+            }
+            return null;
         }
 
         private void ClearDetailListData()
