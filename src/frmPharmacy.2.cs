@@ -280,7 +280,7 @@ namespace TalnoLio.UI.GalvoNo {
 			pPharmacyEntity.사업주소2 = _xtt사업주소2.Text.Trim();
 			// The branch is taken from the selected item's code, not its display text, and is not
 			// trimmed like the text fields.
-			pPharmacyEntity.연합회지부 = _xic연합회지부.EditValue.ToString();
+			pPharmacyEntity.연합회지부 = Convert.ToString(_xic연합회지부.EditValue);
 			pPharmacyEntity.EDiid = _xttEDiid.Text.Trim();
 			pPharmacyEntity.암호화Edipass = _xttEdipass.Text.Trim();
 			pPharmacyEntity.산재요양기관번호 = _xtt산재요양기관번호.Text.Trim();
