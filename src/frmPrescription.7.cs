@@ -33,7 +33,8 @@ namespace TalnoLio.UI.GalvoNo
                 // A product pick only appends a row when the detail table has no rows. Otherwise
                 // it overwrites the focused row, so choosing a product replaces the current line
                 // rather than adding a new one.
-                if (this._dtDetail == null || this._dtDetail.Rows.Count == 0)
+                if (this._dtDetail == null) return;
+                if (this._dtDetail.Rows.Count == 0)
                 {
                     isRowAdd = true;
                     dr = this._dtDetail.NewRow();
