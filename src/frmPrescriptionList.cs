@@ -273,10 +273,11 @@ namespace TalnoLio.UI.GalvoNo
         // Delete 후 리스트에서 삭제
         private void pfrmPrescription_DeleteEntityEvent(NimsMasterEntity pNimsMasterEntity)
         {
-            // Takes the focused master row as the deleted report, so the focus must not have moved
-            // since the detail form was opened; the entity passed in is not used to find the row.
-            DataRow dr = _gvcMasterList.GetFocusedDataRow();
-            int rowHandle = _gvcMasterList.FocusedRowHandle;
+            // Finds the deleted report in the list by the key values of the entity passed in.
+            DataRow dr = FindMasterRow(pNimsMasterEntity);
+            if (dr == null)
+                return;
+            int rowHandle = _gvcMasterList.GetRowHandle(_dtMaster.Rows.IndexOf(dr));
 
             _dtMaster.Rows.Remove(dr);
 
@@ -299,15 +300,32 @@ namespace TalnoLio.UI.GalvoNo
 
             DataRow drTemp = dtTemp.Rows[0];
             
-            // Writes into the focused master row, so that row must still be the report the detail
-            // form was opened for.
-            DataRow dr = _gvcMasterList.GetFocusedDataRow();
+            // Writes into the master row whose key values match the saved report.
+            DataRow dr = FindMasterRow(pNimsMasterEntity);
+            if (dr == null)
+                return;
             // Copies by column position, so the Select result and the list table must keep the
             // same column order and count.
             for (int i = 0; i < dtTemp.Columns.Count; i++)
             {
                 dr[i] = drTemp[i];
             }
+        }
+
+        private DataRow FindMasterRow(NimsMasterEntity pNimsMasterEntity)
+        {
+            if (_dtMaster == null)
+                return null;
+
+            foreach (DataRow dr in _dtMaster.Rows)
+            {
+                if (Convert.ToString(dr["전표구분"]) == Convert.ToString(pNimsMasterEntity.전표구분)
+                    && Convert.ToString(dr["전표코드"]) == Convert.ToString(pNimsMasterEntity.전표코드)
+                    && Convert.ToString(dr["전표일련"]) == Convert.ToString(pNimsMasterEntity.전표일련))
+                    return dr;
+            }
+
+            return null;
         }
 
         private void Form_SearchButtonClicked(object pSender, EventArgs pEventArgs)
