@@ -119,12 +119,13 @@ namespace TalnoLio.UI.GalvoNo
                             this.IS_END_YN = item.response.body.IS_END_YN;
 
                             // Every product the service returns for one code becomes its own line,
-                            // and each line carries the full current stock in PCE_QY. For example,
-                            // a code with two service entries and a stock of 30 adds two lines of
-                            // 30 each.
+                            // and only the first line carries the current stock in PCE_QY; the rest
+                            // carry 0. For example, a code with two service entries and a stock of
+                            // 30 adds lines of 30 and 0.
                             if (item.response.header.RESULT_CODE == 0 && item.response.body.TOTAL_COUNT > 0)
                             {
                                 var list = item.response.body.list;
+                                bool b첫행 = true;
 
                                 foreach (List pPProductinfo_List in list)
                                 {
@@ -150,7 +151,8 @@ namespace TalnoLio.UI.GalvoNo
                                     dataRow["MNF_SEQ"] = "9999";
                                     dataRow["MIN_DISTB_QY"] = 0;
                                     dataRow["PRD_MIN_DISTB_UNIT"] = pPProductinfo_List.STD_PACKNG_STLE_NM;
-                                    dataRow["PCE_QY"] = pBPStockEntity.현재고;
+                                    dataRow["PCE_QY"] = b첫행 ? pBPStockEntity.현재고 : 0;
+                                    b첫행 = false;
                                     dataRow["PRD_PCE_UNIT"] = pPProductinfo_List.PCE_CO_UNIT_NM;
                                     dataRow["PRDUCT_NM"] = pPProductinfo_List.PRDUCT_NM;
                                     dataRow["PRD_MIN_DISTB_QY"] = pPProductinfo_List.PRD_MIN_DISTB_QY;
