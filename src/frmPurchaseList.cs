@@ -222,11 +222,15 @@ namespace TalnoLio.UI.GalvoNo
 
 		private void pfrmPurchase_DeleteEntityEvent(NimsMasterEntity pNimsMasterEntity)
 		{
-			// The row removed is whichever master row is focused when the event fires, not one
-			// looked up from the entity passed in. So focus must still be on the report that was
-			// opened.
-			DataRow drTarget = _gvcMasterList.GetFocusedDataRow();
+			// The row removed is the master row whose keys match the entity passed in, so focus
+			// may have moved since the report was opened.
+			DataRow drTarget = FindMasterRow(pNimsMasterEntity);
 			int nRowHandle = _gvcMasterList.FocusedRowHandle;
+
+			if (drTarget == null)
+			{
+				return;
+			}
 
 			_dtMaster.Rows.Remove(drTarget);
 
@@ -250,15 +254,39 @@ namespace TalnoLio.UI.GalvoNo
 			}
 
 			DataRow drRow = dtResult.Rows[0];
-			// The refreshed values are written into the focused row, so this relies on focus not
-			// having moved since the report was opened. Columns are copied by position, so both
-			// tables must keep the same column order.
-			DataRow drUpdate = _gvcMasterList.GetFocusedDataRow();
+			// The refreshed values are written into the master row whose keys match the entity.
+			// Columns are copied by position, so both tables must keep the same column order.
+			DataRow drUpdate = FindMasterRow(pNimsMasterEntity);
+
+			if (drUpdate == null)
+			{
+				return;
+			}
 
 			for (int i = 0; i < dtResult.Columns.Count; i++)
 			{
 				drUpdate[i] = drRow[i];
 			}
+		}
+
+		private DataRow FindMasterRow(NimsMasterEntity pNimsMasterEntity)
+		{
+			if (_dtMaster == null)
+			{
+				return null;
+			}
+
+			foreach (DataRow drRow in _dtMaster.Rows)
+			{
+				if (Convert.ToString(drRow["전표구분"]) == Convert.ToString(pNimsMasterEntity.전표구분)
+					&& Convert.ToString(drRow["전표코드"]) == Convert.ToString(pNimsMasterEntity.전표코드)
+					&& Convert.ToString(drRow["전표일련"]) == Convert.ToString(pNimsMasterEntity.전표일련))
+				{
+					return drRow;
+				}
+			}
+
+			return null;
 		}
 
 		private void Form_SearchButtonClicked(object pSender, EventArgs pEventArgs)
