@@ -47,9 +47,10 @@ namespace TalnoLio.UI.GalvoNo
   
                 #region Save
 
-                // The finally block always puts the form back into View mode and clears the
-                // deleted-detail list, even when the save returns false midway. A failed save
-                // therefore still leaves edit mode.
+                // The finally block puts the form back into View mode and clears the
+                // deleted-detail list only when the save completed. A failed save
+                // therefore stays in edit mode.
+                bool bSaved = false;
                 try
                 {
                     switch (_pWorkMode)
@@ -198,16 +199,21 @@ namespace TalnoLio.UI.GalvoNo
                     }
 
                     #endregion
+
+                    bSaved = true;
                 }
                 finally
                 {
-                    SetWorkMode(WorkMode.View);
+                    if (bSaved)
+                    {
+                        SetWorkMode(WorkMode.View);
 
-                    InitializeDetailListDeleted();
+                        InitializeDetailListDeleted();
 
-                    // Refreshes the input controls from whichever master row is focused after the
-                    // mode switch.
-                    UpdateFocusedMasterRow(_gvcMasterList.FocusedRowHandle);
+                        // Refreshes the input controls from whichever master row is focused after the
+                        // mode switch.
+                        UpdateFocusedMasterRow(_gvcMasterList.FocusedRowHandle);
+                    }
                 }
 
                 #endregion
