@@ -165,9 +165,9 @@ namespace TalnoLio.UI.GalvoNo.Popup
                 // Sorting the user applied in the grid is cleared so each result shows in the
                 // BSSH_NM order set on the DataView.
                 _gvcList.ClearSorting();
-                // RunWorkerAsync throws if the worker is still busy. The search button is disabled
-                // in Search mode, which guards the button path. The page buttons, Enter and the
-                // Form_Load call go through the same busy check only via the catch.
+                // RunWorkerAsync throws if the worker is still busy. The search and page buttons
+                // are disabled in Search mode and Enter checks the worker first, which guards those
+                // paths.
                 this._bwcSearch.RunWorkerAsync();
             }
             catch (Exception e)
@@ -410,6 +410,8 @@ namespace TalnoLio.UI.GalvoNo.Popup
                 // 조회중
                 case WorkMode.Search:
                     _sbc조회.Enabled = false;
+                    _sbc다음페이지.Enabled = false;
+                    _sbc이전페이지.Enabled = false;
                     break;
 
                 // 추가
@@ -484,7 +486,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
         /// </summary>
         private void _xttSearch_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && !_bwcSearch.IsBusy)
             {
                 Form_SearchButtonClicked(null, null);
             }

@@ -214,6 +214,8 @@ namespace TalnoLio.UI.GalvoNo.Popup
                 // 조회중
                 case WorkMode.Search:
                     _sbc조회.Enabled = false;
+                    _sbc다음페이지.Enabled = false;
+                    _sbc이전페이지.Enabled = false;
                     break;
             }
         }
@@ -258,7 +260,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
 
         private void _xttSearch_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && !_bwcSearch.IsBusy)
             {
                 Form_SearchButtonClicked(null, null);
             }

@@ -599,7 +599,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
 
         private void _xttSearch_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && !_bwcSearch.IsBusy)
             {
                 this.Form_SearchButtonClicked(null, null);
             }

@@ -421,6 +421,8 @@ namespace TalnoLio.UI.GalvoNo.Popup
                         break;
                     case WorkMode.Search:       // 검색
                         _sbc조회.Enabled = false;
+                        _sbc다음페이지.Enabled = false;
+                        _sbc이전페이지.Enabled = false;
                         break;
                     case WorkMode.Insert:          // 추가
                         _gccList.Enabled = false;
@@ -483,7 +485,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
 
         private void _xttSearch_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && !_bwcSearch.IsBusy)
             {
                 this.Form_SearchButtonClicked(null, null);
             }

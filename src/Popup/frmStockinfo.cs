@@ -674,7 +674,7 @@ namespace TalnoLio.UI.GalvoNo.Popup
 
         void _xttSearch_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && !_bwcSearch.IsBusy)
             {
                 Form_SearchButtonClicked(null, null);
             }
