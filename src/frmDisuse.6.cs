@@ -30,9 +30,9 @@ namespace TalnoLio.UI.GalvoNo
                     return(false);
                 }
 
-                // The finally block below runs on every exit from here, including the early
-                // returns when the result is empty, so any save attempt that gets past validation
-                // ends in View mode.
+                // The finally block below returns the form to View mode only when the save
+                // completed; an empty result or an exception leaves it in edit mode.
+                bool bSaved = false;
                 try
                 {
                     switch (_pWorkMode)
@@ -100,7 +100,7 @@ namespace TalnoLio.UI.GalvoNo
 
                                 // The update also passes _dtDetailDeleted so removed line items
                                 // are deleted. That list is cleared in the finally block below
-                                // whether or not this succeeds.
+                                // once the save completed.
                                 var dtResult = new TalnoLio.Business.GalvoNo. NimsMasterBusiness().Update(oInputHeader, _dtDetail, _dtDetailDeleted);
                                 if (dtResult == null || dtResult.Rows.Count == 0)
                                 {
@@ -173,14 +173,18 @@ namespace TalnoLio.UI.GalvoNo
 
 
 
+                    bSaved = true;
                 }
                 finally
                 {
                     // Order matters: View mode is set first, then the deleted-detail list is
                     // reset, and finally the focused master row is reloaded into the controls.
-                    SetWorkMode(YS.Core.WorkMode.View);
-                    InitializeDetailListDeleted();
-                    UpdateFocusedMasterRow(_gvcMasterList.FocusedRowHandle);
+                    if (bSaved)
+                    {
+                        SetWorkMode(YS.Core.WorkMode.View);
+                        InitializeDetailListDeleted();
+                        UpdateFocusedMasterRow(_gvcMasterList.FocusedRowHandle);
+                    }
                 }
 
                 return true;
@@ -685,11 +689,13 @@ namespace TalnoLio.UI.GalvoNo
  
                 // 품목 값 insert
                 DataRow dr = null;
-                if (_dtDetail == null || _dtDetail.Rows.Count == 0)
+                if (_dtDetail == null)
+                {
+                    return;
+                }
+                if (_dtDetail.Rows.Count == 0)
                 {
                     _bIsNewRow = true;
-                    // A null _dtDetail also takes this branch and then throws here, so the detail
-                    // table must exist before a product is chosen.
                     dr = _dtDetail.NewRow();
                 }
                 else

@@ -286,6 +286,7 @@ namespace TalnoLio.UI.GalvoNo
                     return;
                 }
 
+                bool bSaved = false;
                 try
                 {
                     switch (_pWorkMode)
@@ -294,9 +295,8 @@ namespace TalnoLio.UI.GalvoNo
 
                             PharmacistEntity pInsertPharmacistEntity = this.GetEntityFromInputControl();
                             DataTable dtInsert = new PharmacistBusiness().Insert(pInsertPharmacistEntity);
-                            // An empty or null result ends the save without touching the list. The
-                            // finally block below still returns the form to View mode and
-                            // redisplays the focused row.
+                            // An empty or null result ends the save without touching the list,
+                            // and the form stays in Insert mode with its input.
                             if (dtInsert == null || dtInsert.Rows.Count == 0)
                             {
                                 return;
@@ -361,15 +361,19 @@ namespace TalnoLio.UI.GalvoNo
                             break;
                     }
 
+                    bSaved = true;
                 }
                 finally
                 {
-                    // This runs even after an early return or an exception. The form never stays
-                    // in Insert or Update, and the detail panel is refilled from the focused grid
-                    // row, which drops any unsaved edits.
-                    this.SetWorkMode(WorkMode.View);
-                    this.UpdateFocusedRow(_gvcList.FocusedRowHandle);
-                    DevExpressManager.FocusControl(_gccList);
+                    // After an early return or an exception the form stays in Insert or Update
+                    // with its input. A completed save returns to View and refills the detail
+                    // panel from the focused grid row.
+                    if (bSaved)
+                    {
+                        this.SetWorkMode(WorkMode.View);
+                        this.UpdateFocusedRow(_gvcList.FocusedRowHandle);
+                        DevExpressManager.FocusControl(_gccList);
+                    }
                 }
             }
             catch (Exception ex)

@@ -388,6 +388,7 @@ namespace TalnoLio.UI.GalvoNo
                     return;
                 }
 
+                bool bSaved = false;
                 try
                 {
                     // Any mode other than insert or edit saves nothing, but the `finally` block
@@ -401,9 +402,8 @@ namespace TalnoLio.UI.GalvoNo
 
                             // 삽입 SP 호출.
                             DataTable pInsertDataTable = new PharmacyBusiness().Insert(pInsertPharmacyEntity);
-                            // Returning here still runs the `finally` block. That leaves insert
-                            // mode and reloads the focused list row, so the blank entry disappears
-                            // when nothing came back.
+                            // Returning here keeps insert mode and the typed entry when nothing
+                            // came back.
                             if (pInsertDataTable == null || pInsertDataTable.Rows.Count == 0)
                             {
                                 return;
@@ -475,9 +475,8 @@ namespace TalnoLio.UI.GalvoNo
 
                             // 수정 SP 호출.
                             DataTable pUpdateDataTable = new PharmacyBusiness().Update(pUpdatePharmacyEntity);
-                            // Returning here still runs the `finally` block. That leaves edit mode
-                            // and reloads the focused list row into the inputs, so an empty result
-                            // shows the old values again.
+                            // Returning here keeps edit mode and the typed values when nothing
+                            // came back.
                             if (pUpdateDataTable == null || pUpdateDataTable.Rows.Count == 0)
                             {
                                 return;
@@ -509,16 +508,20 @@ namespace TalnoLio.UI.GalvoNo
 
                             break;
                     }
+                    bSaved = true;
                 }
                 finally
                 {
-                    // 버튼 제어를 위해서 작업 모드를 변경.
-                    SetWorkMode(WorkMode.View);
+                    if (bSaved)
+                    {
+                        // 버튼 제어를 위해서 작업 모드를 변경.
+                        SetWorkMode(WorkMode.View);
 
-                    // 현재줄 선택.
-                    UpdateFocusedRow(_gvcList.FocusedRowHandle);
-                    // 리스트 컨트롤 포커스 처리.
-                    DevExpressManager.FocusControl(_gccList);
+                        // 현재줄 선택.
+                        UpdateFocusedRow(_gvcList.FocusedRowHandle);
+                        // 리스트 컨트롤 포커스 처리.
+                        DevExpressManager.FocusControl(_gccList);
+                    }
                 }
             }
             catch(Exception e)

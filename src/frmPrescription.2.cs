@@ -199,6 +199,7 @@ namespace TalnoLio.UI.GalvoNo
 
                 if (!CheckInputData()) { return false; }
 
+                bool bSaved = false;
                 try
                 {
                     switch (_pWorkMode)
@@ -317,19 +318,23 @@ namespace TalnoLio.UI.GalvoNo
                         ConfigManager.CHRG_MP_NO = _xttCHRG_MP_NO.Text;
                     }
 
+                    bSaved = true;
                 }
                 finally
                 {
-                    // Runs even when the insert or update returned no rows and the method returned
-                    // false, so the form always leaves edit mode and the pending deletions are
-                    // discarded.
-                    SetWorkMode(WorkMode.View);
-                    // Deleted detail rows are only needed for the one Update call; clearing them
-                    // here keeps removals from one edit out of the next save.
-                    InitializeDetailListDeleted();
-                    // Reloads the input controls and detail grid from whichever master row is
-                    // focused after the save, which for an insert is the newly added row.
-                    UpdateFocusedMasterRow(_gvcMasterList.FocusedRowHandle);
+                    // Leaves edit mode only when the save completed; when the insert or update
+                    // returned no rows or threw, the form stays in edit mode with its input and
+                    // pending deletions.
+                    if (bSaved)
+                    {
+                        SetWorkMode(WorkMode.View);
+                        // Deleted detail rows are only needed for the one Update call; clearing them
+                        // here keeps removals from one edit out of the next save.
+                        InitializeDetailListDeleted();
+                        // Reloads the input controls and detail grid from whichever master row is
+                        // focused after the save, which for an insert is the newly added row.
+                        UpdateFocusedMasterRow(_gvcMasterList.FocusedRowHandle);
+                    }
                 }
 
                 return true;

@@ -42,6 +42,7 @@ namespace TalnoLio.UI.GalvoNo
 
                 if (!CheckInputData()) return false;
 
+                bool bSaved = false;
                 try
                 {
                     switch (_pWorkMode)
@@ -146,15 +147,20 @@ namespace TalnoLio.UI.GalvoNo
                         this.MainForm.LoginEntity.CHRG_MP_NO = _xttCHRG_MP_NO.Text;
                         ConfigManager.CHRG_MP_NO = _xttCHRG_MP_NO.Text;
                     }
+
+                    bSaved = true;
                 }
                 finally
                 {
-                    // This finally block runs even when Insert or Update returns no rows (the
-                    // early return false) or throws. The work mode is reset and the deleted-detail
-                    // list is cleared whether or not the save succeeded.
-                    this.SetWorkMode(YS.Core.WorkMode.View);
-                    InitializeDetailListDeleted();
-                    this.UpdateFocusedMasterRow(_gvcMasterList.FocusedRowHandle);
+                    // Only a completed save resets the work mode and clears the deleted-detail
+                    // list. When Insert or Update returns no rows (the early return false) or
+                    // throws, the form stays in edit mode with its input.
+                    if (bSaved)
+                    {
+                        this.SetWorkMode(YS.Core.WorkMode.View);
+                        InitializeDetailListDeleted();
+                        this.UpdateFocusedMasterRow(_gvcMasterList.FocusedRowHandle);
+                    }
                 }
 
                 return true;
