@@ -347,16 +347,22 @@ namespace TalnoLio.Tests
         {
             frmPurchaseList list = OpenList();
             Click(NewSlip(list), "_sbcSave");
+            Click(NewSlip(list), "_sbcSave");
             frmPurchase slip = Detail(Search(list), 0);
+            GridView rows = F<GridView>(list, "_gvcMasterList");
+            object code = rows.GetDataRow(0)["전표코드"];
+            rows.FocusedRowHandle = 1;                                                       // the list's focus moves on while the slip is open
             Click(slip, "_sbcUpdate");                                                       // 수정
             Click(slip, "_sbcDetailListCopy");
             Lines(slip).Rows[1]["MNF_NO"] = "ZP2402";
             F<GridView>(slip, "_gvcDetailList").FocusedRowHandle = 0;
             Click(slip, "_sbcDetailListRemove");
+            F<TextEdit>(slip, "_xttRMK").Text = "수정";
             Click(slip, "_sbcSave");
 
-            DataRow[] lines = Database.Fill("SELECT * FROM NimsDetail").Rows.Cast<DataRow>().ToArray();
+            DataRow[] lines = Database.Fill("SELECT * FROM NimsDetail WHERE 전표코드 = @c", "@c", code).Rows.Cast<DataRow>().ToArray();
             Assert.Equal(new[] { "ZP2402" }, lines.Select(l => l["MNF_NO"].ToString()));
+            Assert.Equal(new[] { "수정", "" }, new[] { 0, 1 }.Select(h => rows.GetDataRow(h)["RMK"].ToString()));     // its own row took the save
         }
     }
 }
