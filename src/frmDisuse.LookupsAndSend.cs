@@ -108,7 +108,7 @@ namespace TalnoLio.UI.GalvoNo
                 {
                     DevExpressManager.FocusControl(_xbe일련번호);
                 }
-                else if (_xdt유효기한.EditValue.ToString().Trim() == string.Empty)
+                else if (_xdt유효기한.EditValue == null || _xdt유효기한.EditValue.ToString().Trim() == string.Empty)
                 {
                     DevExpressManager.FocusControl(_xdt유효기한);
                 }
@@ -320,7 +320,7 @@ namespace TalnoLio.UI.GalvoNo
                 {
                     DevExpressManager.FocusControl(this._xbe일련번호);
                 }
-                else if (_xdt유효기한.EditValue.ToString().Trim() == string.Empty)
+                else if (_xdt유효기한.EditValue == null || _xdt유효기한.EditValue.ToString().Trim() == string.Empty)
                 {
                     DevExpressManager.FocusControl(this._xdt유효기한);
                 }

@@ -152,7 +152,7 @@ namespace TalnoLio.UI.GalvoNo
                     return;
                 }
 
-                if (_xdt유효기한.EditValue.ToString().Trim() == string.Empty)
+                if (_xdt유효기한.EditValue == null || _xdt유효기한.EditValue.ToString().Trim() == string.Empty)
                 {
                     DevExpressManager.FocusControl(_xdt유효기한);
                     return;
@@ -296,7 +296,7 @@ namespace TalnoLio.UI.GalvoNo
                     return;
                 }
 
-                if (_xdt유효기한.EditValue.ToString().Trim() == string.Empty)
+                if (_xdt유효기한.EditValue == null || _xdt유효기한.EditValue.ToString().Trim() == string.Empty)
                 {
                     DevExpressManager.FocusControl(_xdt유효기한);
                     return;

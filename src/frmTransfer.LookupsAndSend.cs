@@ -93,7 +93,7 @@ namespace TalnoLio.UI.GalvoNo
                     _xbe제조번호.FocusControl();
                 else if (_xbe일련번호.Text.Trim() == string.Empty)
                     _xbe일련번호.FocusControl();
-                else if (_xdt유효기한.EditValue.ToString().Trim() == string.Empty)
+                else if (_xdt유효기한.EditValue == null || _xdt유효기한.EditValue.ToString().Trim() == string.Empty)
                     _xdt유효기한.FocusControl();
                 else
                     _xdt유통단위양도수량.FocusControl();
@@ -267,7 +267,7 @@ namespace TalnoLio.UI.GalvoNo
                     _xbe제조번호.FocusControl();
                 else if (_xbe일련번호.Text.Trim() == string.Empty)
                     _xbe일련번호.FocusControl();
-                else if (_xdt유효기한.EditValue.ToString().Trim() == string.Empty)
+                else if (_xdt유효기한.EditValue == null || _xdt유효기한.EditValue.ToString().Trim() == string.Empty)
                     _xdt유효기한.FocusControl();
                 else
                     _xdt유통단위양도수량.FocusControl();
