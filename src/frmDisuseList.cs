@@ -248,7 +248,7 @@ namespace TalnoLio.UI.GalvoNo
         /// </summary>
         private void pfrmDisuse_DeleteEntityEvent(NimsMasterEntity pNimsMasterEntity)
         {
-            var pDataRow = FindMasterRow(pNimsMasterEntity);
+            var pDataRow = new NimsMasterBusiness().FindRow(_dtMaster, pNimsMasterEntity);
             if (pDataRow == null)
             {
                 return;
@@ -280,7 +280,7 @@ namespace TalnoLio.UI.GalvoNo
 
             var drUpdated = dtUpdated.Rows[0];
 
-            var drMaster = FindMasterRow(pNimsMasterEntity);
+            var drMaster = new NimsMasterBusiness().FindRow(_dtMaster, pNimsMasterEntity);
             if (drMaster == null)
             {
                 return;
@@ -664,24 +664,6 @@ namespace TalnoLio.UI.GalvoNo
                 this._dtDetail = new NimsDetailBusiness().Select(pNimsMasterEntity.전표구분, pNimsMasterEntity.전표코드, pNimsMasterEntity.전표일련);
                 DevExpressManager.BindGridControl(this._gccDetailList, _gvcDetailList, this._dtDetail);
             }
-        }
-
-        private DataRow FindMasterRow(NimsMasterEntity pNimsMasterEntity)
-        {
-            if (this._dtMaster == null || pNimsMasterEntity == null)
-            {
-                return null;
-            }
-            foreach (DataRow dr in this._dtMaster.Rows)
-            {
-                if (Convert.ToString(dr["전표구분"]) == Convert.ToString(pNimsMasterEntity.전표구분)
-                    && Convert.ToString(dr["전표코드"]) == Convert.ToString(pNimsMasterEntity.전표코드)
-                    && Convert.ToString(dr["전표일련"]) == Convert.ToString(pNimsMasterEntity.전표일련))
-                {
-                    return dr;
-                }
-            }
-            return null;
         }
 
         private void ClearDetailListData()

@@ -274,7 +274,7 @@ namespace TalnoLio.UI.GalvoNo
         private void pfrmPrescription_DeleteEntityEvent(NimsMasterEntity pNimsMasterEntity)
         {
             // Finds the deleted report in the list by the key values of the entity passed in.
-            DataRow dr = FindMasterRow(pNimsMasterEntity);
+            DataRow dr = new NimsMasterBusiness().FindRow(_dtMaster, pNimsMasterEntity);
             if (dr == null)
                 return;
             int rowHandle = _gvcMasterList.GetRowHandle(_dtMaster.Rows.IndexOf(dr));
@@ -301,7 +301,7 @@ namespace TalnoLio.UI.GalvoNo
             DataRow drTemp = dtTemp.Rows[0];
             
             // Writes into the master row whose key values match the saved report.
-            DataRow dr = FindMasterRow(pNimsMasterEntity);
+            DataRow dr = new NimsMasterBusiness().FindRow(_dtMaster, pNimsMasterEntity);
             if (dr == null)
                 return;
             // Copies by column position, so the Select result and the list table must keep the
@@ -310,22 +310,6 @@ namespace TalnoLio.UI.GalvoNo
             {
                 dr[i] = drTemp[i];
             }
-        }
-
-        private DataRow FindMasterRow(NimsMasterEntity pNimsMasterEntity)
-        {
-            if (_dtMaster == null)
-                return null;
-
-            foreach (DataRow dr in _dtMaster.Rows)
-            {
-                if (Convert.ToString(dr["전표구분"]) == Convert.ToString(pNimsMasterEntity.전표구분)
-                    && Convert.ToString(dr["전표코드"]) == Convert.ToString(pNimsMasterEntity.전표코드)
-                    && Convert.ToString(dr["전표일련"]) == Convert.ToString(pNimsMasterEntity.전표일련))
-                    return dr;
-            }
-
-            return null;
         }
 
         private void Form_SearchButtonClicked(object pSender, EventArgs pEventArgs)

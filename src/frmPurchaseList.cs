@@ -224,7 +224,7 @@ namespace TalnoLio.UI.GalvoNo
 		{
 			// The row removed is the master row whose keys match the entity passed in, so focus
 			// may have moved since the report was opened.
-			DataRow drTarget = FindMasterRow(pNimsMasterEntity);
+			DataRow drTarget = new NimsMasterBusiness().FindRow(_dtMaster, pNimsMasterEntity);
 			int nRowHandle = _gvcMasterList.FocusedRowHandle;
 
 			if (drTarget == null)
@@ -256,7 +256,7 @@ namespace TalnoLio.UI.GalvoNo
 			DataRow drRow = dtResult.Rows[0];
 			// The refreshed values are written into the master row whose keys match the entity.
 			// Columns are copied by position, so both tables must keep the same column order.
-			DataRow drUpdate = FindMasterRow(pNimsMasterEntity);
+			DataRow drUpdate = new NimsMasterBusiness().FindRow(_dtMaster, pNimsMasterEntity);
 
 			if (drUpdate == null)
 			{
@@ -267,26 +267,6 @@ namespace TalnoLio.UI.GalvoNo
 			{
 				drUpdate[i] = drRow[i];
 			}
-		}
-
-		private DataRow FindMasterRow(NimsMasterEntity pNimsMasterEntity)
-		{
-			if (_dtMaster == null)
-			{
-				return null;
-			}
-
-			foreach (DataRow drRow in _dtMaster.Rows)
-			{
-				if (Convert.ToString(drRow["전표구분"]) == Convert.ToString(pNimsMasterEntity.전표구분)
-					&& Convert.ToString(drRow["전표코드"]) == Convert.ToString(pNimsMasterEntity.전표코드)
-					&& Convert.ToString(drRow["전표일련"]) == Convert.ToString(pNimsMasterEntity.전표일련))
-				{
-					return drRow;
-				}
-			}
-
-			return null;
 		}
 
 		private void Form_SearchButtonClicked(object pSender, EventArgs pEventArgs)

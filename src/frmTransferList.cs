@@ -187,7 +187,7 @@ namespace TalnoLio.UI.GalvoNo
 		}
 		private void pfrmTransfer_DeleteEntityEvent(NimsMasterEntity pNimsMasterEntity)
 		{
-			DataRow drFocused = FindMasterRow(pNimsMasterEntity);
+			DataRow drFocused = new NimsMasterBusiness().FindRow(_dtMaster, pNimsMasterEntity);
 			if (drFocused == null) return;
 			int nFocusedHandle = _gvcMasterList.FocusedRowHandle;
 			
@@ -205,26 +205,13 @@ namespace TalnoLio.UI.GalvoNo
 			if (dt == null || dt.Rows.Count == 0) return;
 			
 			DataRow drNewInsert = dt.Rows[0];
-			DataRow drMasterFocusedRow = FindMasterRow(pNimsMasterEntity);
+			DataRow drMasterFocusedRow = new NimsMasterBusiness().FindRow(_dtMaster, pNimsMasterEntity);
 			if (drMasterFocusedRow == null) return;
 			
 			for (int i = 0; i < dt.Columns.Count; i++)
 			{
 				drMasterFocusedRow[i] = drNewInsert[i];
 			}
-		}
-		
-		private DataRow FindMasterRow(NimsMasterEntity pNimsMasterEntity)
-		{
-			if (_dtMaster == null) return null;
-			foreach (DataRow dr in _dtMaster.Rows)
-			{
-				if (Convert.ToString(dr["전표구분"]) == Convert.ToString(pNimsMasterEntity.전표구분)
-					&& Convert.ToString(dr["전표코드"]) == Convert.ToString(pNimsMasterEntity.전표코드)
-					&& Convert.ToString(dr["전표일련"]) == Convert.ToString(pNimsMasterEntity.전표일련))
-					return dr;
-			}
-			return null;
 		}
 		
 		private void Form_SearchButtonClicked(object pSender, EventArgs pEventArgs)

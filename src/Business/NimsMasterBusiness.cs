@@ -146,6 +146,14 @@ namespace TalnoLio.Business.GalvoNo
             return Database.ToEntity<NimsMasterEntity>(pRow);
         }
 
+        /// <summary>목록 표에서 전표 (전표구분, 전표코드, 전표일련) 가 같은 행; 없으면 null</summary>
+        public DataRow FindRow(DataTable pTable, NimsMasterEntity pEntity)
+        {
+            if (pTable == null || pEntity == null) return null;
+            return pTable.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r["전표구분"]) == pEntity.전표구분
+                && Convert.ToString(r["전표코드"]) == pEntity.전표코드 && Convert.ToString(r["전표일련"]) == pEntity.전표일련);
+        }
+
         /// <summary>상세 한 줄을 다음 상세일련 (3자리) 으로 넣는다</summary>
         private static void InsertLine(SQLiteConnection conn, SQLiteTransaction tx, DataRow pRow, string p전표구분, string p전표코드, string p전표일련)
         {
