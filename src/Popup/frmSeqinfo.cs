@@ -292,6 +292,8 @@ namespace TalnoLio.UI.GalvoNo.Popup
                     break;
                 case WorkMode.Search:
                     _sbc조회.Enabled = false;
+                    _sbc다음페이지.Enabled = false;
+                    _sbc이전페이지.Enabled = false;
                     break;
                 case WorkMode.Insert:
                     _gccList.Enabled = false;
@@ -379,7 +381,6 @@ namespace TalnoLio.UI.GalvoNo.Popup
         {
             // The page number must change before the worker starts, because DoWork reads it from
             // the hidden page box.
-            if (_bwcSearch.IsBusy) return;
             _xit조회페이지.Text = (Convert.ToInt32(_xit조회페이지.Text) - 1).ToString();
             try
             {
@@ -396,7 +397,6 @@ namespace TalnoLio.UI.GalvoNo.Popup
         private void _sbc다음페이지_Click(object sender, EventArgs e)
         {
             // Same rule as previous page: the page box is changed first, then DoWork sends it.
-            if (_bwcSearch.IsBusy) return;
             _xit조회페이지.Text = (Convert.ToInt32(_xit조회페이지.Text) + 1).ToString();
 
             try
