@@ -166,9 +166,18 @@ namespace TalnoLio.UI.GalvoNo
         {
             if (pStockinfoEntity != null)
             {
-                // Stock picks never add a row. They write into the focused grid row, so a row must
-                // already have focus.
-                DataRow dr = this._gvcDetailList.GetDataRow(this._gvcDetailList.FocusedRowHandle);
+                var isRowAdd = false;
+                DataRow dr = null;
+
+                // As with a product pick, a stock pick appends a row when the detail table has no
+                // rows, and otherwise writes into the focused grid row.
+                if (this._dtDetail == null) return;
+                if (this._dtDetail.Rows.Count == 0)
+                {
+                    isRowAdd = true;
+                    dr = this._dtDetail.NewRow();
+                }
+                else dr = this._gvcDetailList.GetDataRow(this._gvcDetailList.FocusedRowHandle);
 
                 dr["PRDUCT_CD"] = pStockinfoEntity.PRDUCT_CD;
                 dr["PRDUCT_NM"] = pStockinfoEntity.PRDUCT_NM;
@@ -195,6 +204,10 @@ namespace TalnoLio.UI.GalvoNo
                 pStockinfoEntity.PRD_VALID_DE = (pStockinfoEntity.PRD_VALID_DE.Trim() == string.Empty ? "99991231" : pStockinfoEntity.PRD_VALID_DE);
                 dr["PRD_VALID_DE"] = pStockinfoEntity.PRD_VALID_DE.YSYYYYMMDDToDateTime();
 
+                if (isRowAdd)
+                {
+                    this._dtDetail.Rows.Add(dr);
+                }
             }
         }
 

@@ -235,6 +235,20 @@ namespace TalnoLio.Tests
             Assert.Contains("환자명을 입력하세요.", _messages.Last());
             Assert.Contains("담당자명을 입력하세요.", _messages.Last());
             Assert.Equal(0, Masters().Rows.Count);
+            // with the only line removed, a lot picked in 재고 조회 (제품코드 button) comes back as a line
+            Click(form, "_sbcDetailListRemove");
+            OnNextPopup(dialog =>
+            {
+                Type(dialog, "_xtt제품코드", 옥시코돈);
+                F<SimpleButton>(dialog, "_sbc조회").PerformClick();
+                Idle(dialog);
+                GridView view = F<GridView>(dialog, "_gvcList");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => (string)view.GetDataRow(h)["MNF_NO"] == "OX01");
+                dialog.GetType().GetMethod("_gvcList_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+            });
+            F<ButtonEdit>(form, "_xbe제품코드").PerformClick(null);
+            Assert.Null(_popupFailure);
+            Assert.Equal(new[] { 옥시코돈, "OX01" }, Values(F<GridView>(form, "_gvcDetailList").GetDataRow(0), "PRDUCT_CD", "MNF_NO"));
             form.Close();
 
             form = NewSlip(list);
