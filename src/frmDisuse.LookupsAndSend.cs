@@ -336,6 +336,7 @@ namespace TalnoLio.UI.GalvoNo
             if (pSeqinfoEntity != null)
             {
                 DataRow dr = this._gvcDetailList.GetDataRow(this._gvcDetailList.FocusedRowHandle);
+                if (dr == null) return;
 
                 dr["MNF_NO"] = pSeqinfoEntity.MNF_NO;              //제조번호
                 dr["MNF_SEQ"] = pSeqinfoEntity.MNF_SEQ;            //제조일련번호

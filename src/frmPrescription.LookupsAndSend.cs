@@ -324,6 +324,7 @@ namespace TalnoLio.UI.GalvoNo
             if (pSeqinfoEntity != null)
             {
                 DataRow dr = this._gvcDetailList.GetDataRow(this._gvcDetailList.FocusedRowHandle);
+                if (dr == null) return;
 
                 dr["MNF_NO"] = pSeqinfoEntity.MNF_NO;
                 dr["MNF_SEQ"] = pSeqinfoEntity.MNF_SEQ;

@@ -134,8 +134,9 @@ namespace TalnoLio.UI.GalvoNo
             if (pSeqinfoEntity != null)
             {
                 // The pick is written into the focused grid row, whichever row that is. If no row
-                // is focused, GetDataRow returns null and the assignment throws.
+                // is focused, GetDataRow returns null and the pick is not taken.
                 DataRow dr = this._gvcDetailList.GetDataRow(this._gvcDetailList.FocusedRowHandle);
+                if (dr == null) return;
                 dr["MNF_NO"] = pSeqinfoEntity.MNF_NO;
 
                 dr["MNF_SEQ"] = pSeqinfoEntity.MNF_SEQ;

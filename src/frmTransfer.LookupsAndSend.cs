@@ -278,9 +278,10 @@ namespace TalnoLio.UI.GalvoNo
         {
             if (pSeqinfoEntity != null)
             {
-                // This handler always writes into the focused row and never adds one, so it
-                // expects the grid to already hold a row.
+                // This handler always writes into the focused row and never adds one; with no
+                // row to write into, the pick is not taken.
                 DataRow dr = _gvcDetailList.GetDataRow(_gvcDetailList.FocusedRowHandle);
+                if (dr == null) return;
                 dr["MNF_NO"] = pSeqinfoEntity.MNF_NO;
                 dr["MNF_SEQ"] = pSeqinfoEntity.MNF_SEQ;
                 pSeqinfoEntity.PRD_VALID_DE = pSeqinfoEntity.PRD_VALID_DE.Trim() == string.Empty ? "99991231" : pSeqinfoEntity.PRD_VALID_DE;

@@ -326,6 +326,21 @@ namespace TalnoLio.Tests
             Assert.Equal("0000", (string)_nims.Upload("tnt", "WHOLESALE01", "W00000001", "W-TNT-" + Guid.NewGuid().ToString("N").Substring(0, 8), _today,
                                                       NimsFixture.BSSH_CD, "1001", "0", "", "2001," + Fentanyl + ",F01,S0001,2,0,20281130").Element("RESULT_CD"));
             frmTransfer slip = NewSlip(OpenList());
+            // a lot picked from the 제조번호 button while no line is left has no line to go to: it is not taken
+            Click(slip, "_sbcDetailListRemove");
+            Exception failure = null;
+            OnDialog(d =>
+            {
+                Type(d, "_xtt제품코드", Fentanyl);
+                Click(d, "_sbc조회");
+                try { Pick(d, r => (string)r["MNF_NO"] == "F01"); }
+                catch (Exception ex) { failure = ex; d.Close(); }
+            });
+            F<ButtonEdit>(slip, "_xbe제조번호").PerformClick(null);
+            Assert.Null(failure);
+            Assert.Equal(0, F<GridView>(slip, "_gvcDetailList").RowCount);
+            Click(slip, "_sbcDetailListAdd");
+
             Fill(slip, Fentanyl, "펜타닐");
             Assert.Equal("중점관리대상", F<BaseEdit>(slip, "_xtt중점일반관리구분").Text);
             Click(slip, "_sbcSave");
