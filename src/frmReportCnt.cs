@@ -235,6 +235,25 @@ namespace TalnoLio.UI.GalvoNo
                 this.nRecord = ReportCntRoot.response.body.nRecord.ToString();
                 this.IS_END_YN = ReportCntRoot.response.body.IS_END_YN;
 
+                // The service lists the dates in ascending order, a page at a time. The BP rows are
+                // kept to the dates of this page: after the last date of the page before, and up to
+                // this page's last date while more pages follow.
+                string sFromDE = string.Empty;
+                string sToDE = this.IS_END_YN == "N" ? ReportCntRoot.response.body.list[ReportCntRoot.response.body.list.Count - 1].DE : null;
+                if (this._xit조회페이지.Text.YSToInt32() > 1)
+                {
+                    var PrevList = Newtonsoft.Json.JsonConvert.DeserializeObject<TalnoLio.Core.reportcnt.Root>(new TalnoLio.Business.GalvoNo.ReportCntBusiness().ListNims(
+                        this.iTestMode
+                        , this.sUID
+                        , "2"
+                        , (this._xit조회페이지.Text.YSToInt32() - 1).ToString()
+                        , "1"
+                        , this._xic전표종류.EditValue.ToString()
+                        , this._cec취급일자.Checked ? "2" : "1"
+                        , this._dte시작일자.Text.Replace("-", "")
+                        , this._dte종료일자.Text.Replace("-", ""))).response.body.list;
+                    sFromDE = PrevList[PrevList.Count - 1].DE;
+                }
 
                 // The in-memory database lives only inside this using block. _dtList is filled
                 // from it before it closes and is the only thing that outlives the connection.
@@ -270,6 +289,10 @@ namespace TalnoLio.UI.GalvoNo
 
                     if( null != _dtListBP && _dtListBP.Rows.Count > 0 ) {
                         foreach( DataRow row in this._dtListBP.Rows ) {
+
+                            if (sFromDE != string.Empty && string.CompareOrdinal(row["DE"].ToString(), sFromDE) <= 0
+                                || sToDE != null && string.CompareOrdinal(row["DE"].ToString(), sToDE) > 0)
+                                continue;
 
                             // Each BP row goes in with zero service counts, and each service row
                             // below goes in with zero BP counts. Both sources can give the same
@@ -310,9 +333,8 @@ namespace TalnoLio.UI.GalvoNo
                     // NIMS 데이터를 Compare table에 넣어줌.
                     if (ReportCntRoot.response.header.RESULT_CODE == 0 && ReportCntRoot.response.body.TOTAL_COUNT > 0)
                     {
-                        // Only the page of service results named by _xit조회페이지 is merged. BP rows,
-                        // in contrast, cover the whole date range, so dates that belong to other
-                        // service pages show BP counts against zero.
+                        // Only the page of service results named by _xit조회페이지 is merged, against
+                        // the BP rows of the same dates (kept above).
                         foreach ( List ReportCntlist in ReportCntRoot.response.body.list )
                         {
 

@@ -23,9 +23,11 @@ namespace TalnoLio.Tests
         private readonly TestDatabase _db = new TestDatabase();
         private readonly List<string> _messages = new List<string>();
         private readonly frmMain _main;
+        private readonly NimsFixture _nims;
 
         public HistoryReportCntTests(NimsFixture nims)
         {
+            _nims = nims;
             new PharmacyBusiness().Insert(new PharmacyEntity { 약국명 = "테스트약국", 요양기관번호 = "12345678", 마약류키 = NimsFixture.UID, 마약류식별 = NimsFixture.BSSH_CD });
             XtraMessageBox.TestHook = (text, caption, buttons) => { _messages.Add(text); return DialogResult.OK; };
             _main = new frmMain();
@@ -76,6 +78,24 @@ namespace TalnoLio.Tests
             F<CheckEdit>(form, "_cec보고일자").Checked = true;
             Search(form);
             Assert.Equal(new[] { "보고일자", "20261110", "1" }, Row(grid, 0, "DE_CD", "DE", "BP_COUNT_T"));
+
+            // eleven days reported on both sides take two NIMS pages (10 days a page): each page compares its own days
+            for (int day = 1; day <= 11; day++)
+            {
+                string de = "202612" + day.ToString("00");
+                new NimsMasterBusiness().Insert(new NimsMasterEntity { 전표구분 = "N", 전표상태 = (int)NimsStatus.Success, HDR_DE = de, RPT_SE_CD = "PCM", RPT_TY_CD = "0", FILE_CREAT_DT = de + "090000" }, null);
+                _nims.Upload("pcm", NimsFixture.UID, NimsFixture.BSSH_CD, "PCMN" + de + "00001", de, "W00000002", "2101", "0", "", "1002,8800000000053,LZ01,,1,0,20291231");
+            }
+            F<CheckEdit>(form, "_cec취급일자").Checked = true;
+            F<XDate>(form, "_dte시작일자").DateTime = new DateTime(2026, 12, 1);
+            F<XDate>(form, "_dte종료일자").DateTime = new DateTime(2026, 12, 11);
+            Search(form);
+            Assert.Equal(10, grid.RowCount);
+            Assert.All(Enumerable.Range(0, grid.RowCount), h => Assert.Equal("0", Row(grid, h, "CP_COUNT_T")[0]));
+            Click(form, "_sbc다음페이지");
+            Until(() => form._pWorkMode == WorkMode.View);
+            Assert.Equal(1, grid.RowCount);
+            Assert.Equal(new[] { "20261211", "1", "1", "0" }, Row(grid, 0, "DE", "BP_COUNT_T", "RPT_COUNT_T", "CP_COUNT_T"));
             Assert.Empty(_messages);
         }
 
