@@ -209,16 +209,18 @@ namespace TalnoLio.UI.GalvoNo
                 // Dates go out as yyyyMMdd by stripping the dashes from the yyyy-MM-dd display
                 // text, e.g. "2024-03-05" becomes "20240305". This relies on the editors' display
                 // format staying as set in the designer.
-                string _Result = new TalnoLio.Business.GalvoNo.ReportCntBusiness().ListNims(
+                // One search, asked page by page: this page here, and the page before below.
+                Func<string, string> ListNimsPage = sPage => new TalnoLio.Business.GalvoNo.ReportCntBusiness().ListNims(
                     this.iTestMode
                     , this.sUID
                     , "2"
-                    , this._xit조회페이지.Text
+                    , sPage
                     ,  "1"
                     , this._xic전표종류.EditValue.ToString()
                     , this._cec취급일자.Checked ? "2" : "1"
                     , this._dte시작일자.Text.Replace("-", "")
                     , this._dte종료일자.Text.Replace("-", ""));
+                string _Result = ListNimsPage(this._xit조회페이지.Text);
                 
                 this.SetProgressBar("데이터 로딩...", 50);
 
@@ -240,18 +242,10 @@ namespace TalnoLio.UI.GalvoNo
                 // this page's last date while more pages follow.
                 string sFromDE = string.Empty;
                 string sToDE = this.IS_END_YN == "N" ? ReportCntRoot.response.body.list[ReportCntRoot.response.body.list.Count - 1].DE : null;
-                if (this._xit조회페이지.Text.YSToInt32() > 1)
+                int nPage = this._xit조회페이지.Text.YSToInt32();
+                if (nPage > 1)
                 {
-                    var PrevList = Newtonsoft.Json.JsonConvert.DeserializeObject<TalnoLio.Core.reportcnt.Root>(new TalnoLio.Business.GalvoNo.ReportCntBusiness().ListNims(
-                        this.iTestMode
-                        , this.sUID
-                        , "2"
-                        , (this._xit조회페이지.Text.YSToInt32() - 1).ToString()
-                        , "1"
-                        , this._xic전표종류.EditValue.ToString()
-                        , this._cec취급일자.Checked ? "2" : "1"
-                        , this._dte시작일자.Text.Replace("-", "")
-                        , this._dte종료일자.Text.Replace("-", ""))).response.body.list;
+                    var PrevList = Newtonsoft.Json.JsonConvert.DeserializeObject<TalnoLio.Core.reportcnt.Root>(ListNimsPage((nPage - 1).ToString())).response.body.list;
                     sFromDE = PrevList[PrevList.Count - 1].DE;
                 }
 
